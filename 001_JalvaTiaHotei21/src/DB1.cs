@@ -1,0 +1,206 @@
+namespace JalvaTia.Hotei21 {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class DB : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class KOBETU7DataTable : global::System.Data.DataTable, System.Collections.IEnumerable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            internal void InitVars() {
+                this.columnVIEWIDX = base.Columns["VIEWIDX"];
+                this.columnC1201 = base.Columns["C1201"];
+                this.columnC1203 = base.Columns["C1203"];
+                this.columnC1204 = base.Columns["C1204"];
+                this.columnC1205 = base.Columns["C1205"];
+                this.columnC1206 = base.Columns["C1206"];
+                this.columnC1207 = base.Columns["C1207"];
+                this.columnC1208 = base.Columns["C1208"];
+                this.columnC1209 = base.Columns["C1209"];
+                this.columnC1210 = base.Columns["C1210"];
+                this.columnC1211 = base.Columns["C1211"];
+                this.columnC1212 = base.Columns["C1212"];
+                this.columnC1213 = base.Columns["C1213"];
+                this.columnC1214 = base.Columns["C1214"];
+                this.columnC1215 = base.Columns["C1215"];
+                this.columnC1216 = base.Columns["C1216"];
+                this.columnC1217 = base.Columns["C1217"];
+                this.columnC1218 = base.Columns["C1218"];
+                this.columnC1219 = base.Columns["C1219"];
+                this.columnC1220 = base.Columns["C1220"];
+                this.columnC1221 = base.Columns["C1221"];
+                this.columnC1222 = base.Columns["C1222"];
+                this.columnC1223 = base.Columns["C1223"];
+                this.columnC1224 = base.Columns["C1224"];
+                this.columnC1225 = base.Columns["C1225"];
+                this.columnC1226 = base.Columns["C1226"];
+                this.columnC1227 = base.Columns["C1227"];
+                this.columnC1228 = base.Columns["C1228"];
+                this.columnC1229 = base.Columns["C1229"];
+                this.columnC1230 = base.Columns["C1230"];
+                this.columnC1231 = base.Columns["C1231"];
+                this.columnC1232 = base.Columns["C1232"];
+                this.columnC1233 = base.Columns["C1233"];
+                this.columnC1234 = base.Columns["C1234"];
+                this.columnC1235 = base.Columns["C1235"];
+                this.columnC1236 = base.Columns["C1236"];
+                this.columnC1237 = base.Columns["C1237"];
+                this.columnC1238 = base.Columns["C1238"];
+                this.columnC1239 = base.Columns["C1239"];
+                this.columnC1240 = base.Columns["C1240"];
+                this.columnC1241 = base.Columns["C1241"];
+                this.columnC1242 = base.Columns["C1242"];
+                this.columnC1243 = base.Columns["C1243"];
+                this.columnC1244 = base.Columns["C1244"];
+                this.columnC1245 = base.Columns["C1245"];
+                this.columnC1246 = base.Columns["C1246"];
+                this.columnC1247 = base.Columns["C1247"];
+                this.columnC1248 = base.Columns["C1248"];
+                this.columnC1249 = base.Columns["C1249"];
+                this.columnC1250 = base.Columns["C1250"];
+                this.columnC1251 = base.Columns["C1251"];
+                this.columnC1252 = base.Columns["C1252"];
+                this.columnC1253 = base.Columns["C1253"];
+                this.columnC1254 = base.Columns["C1254"];
+                this.columnC1255 = base.Columns["C1255"];
+                this.columnC1256 = base.Columns["C1256"];
+                this.columnC1257 = base.Columns["C1257"];
+                this.columnC1258 = base.Columns["C1258"];
+                this.columnC1259 = base.Columns["C1259"];
+                this.columnC1260 = base.Columns["C1260"];
+                this.columnC1261 = base.Columns["C1261"];
+                this.columnC1283 = base.Columns["C1283"];
+                this.columnC1284 = base.Columns["C1284"];
+                this.columnC1285 = base.Columns["C1285"];
+                this.columnC1262 = base.Columns["C1262"];
+                this.columnC1263 = base.Columns["C1263"];
+                this.columnC1264 = base.Columns["C1264"];
+                this.columnC1265 = base.Columns["C1265"];
+                this.columnC1266 = base.Columns["C1266"];
+                this.columnC1267 = base.Columns["C1267"];
+                this.columnC1268 = base.Columns["C1268"];
+                this.columnC1269 = base.Columns["C1269"];
+                this.columnC1270 = base.Columns["C1270"];
+                this.columnC1271 = base.Columns["C1271"];
+                this.columnC1272 = base.Columns["C1272"];
+                this.columnC1273 = base.Columns["C1273"];
+                this.columnC1274 = base.Columns["C1274"];
+                this.columnC1275 = base.Columns["C1275"];
+                this.columnC1276 = base.Columns["C1276"];
+                this.columnC1277 = base.Columns["C1277"];
+                this.columnC1278 = base.Columns["C1278"];
+                this.columnC1279 = base.Columns["C1279"];
+                this.columnC1280 = base.Columns["C1280"];
+                this.columnC1281 = base.Columns["C1281"];
+                this.columnC1282 = base.Columns["C1282"];
+                this.columnC1286 = base.Columns["C1286"];
+                this.columnC1287 = base.Columns["C1287"];
+                this.columnC1288 = base.Columns["C1288"];
+                this.columnC1289 = base.Columns["C1289"];
+                this.columnC1290 = base.Columns["C1290"];
+                this.columnC1291 = base.Columns["C1291"];
+                this.columnC1292 = base.Columns["C1292"];
+                this.columnC1293 = base.Columns["C1293"];
+                this.columnA_VIEWIDX = base.Columns["A_VIEWIDX"];
+                this.columnA_C1201 = base.Columns["A_C1201"];
+                this.columnA_C1203 = base.Columns["A_C1203"];
+                this.columnA_C1204 = base.Columns["A_C1204"];
+                this.columnA_C1205 = base.Columns["A_C1205"];
+                this.columnA_C1206 = base.Columns["A_C1206"];
+                this.columnA_C1207 = base.Columns["A_C1207"];
+                this.columnA_C1208 = base.Columns["A_C1208"];
+                this.columnA_C1209 = base.Columns["A_C1209"];
+                this.columnA_C1210 = base.Columns["A_C1210"];
+                this.columnA_C1211 = base.Columns["A_C1211"];
+                this.columnA_C1212 = base.Columns["A_C1212"];
+                this.columnA_C1213 = base.Columns["A_C1213"];
+                this.columnA_C1214 = base.Columns["A_C1214"];
+                this.columnA_C1215 = base.Columns["A_C1215"];
+                this.columnA_C1216 = base.Columns["A_C1216"];
+                this.columnA_C1217 = base.Columns["A_C1217"];
+                this.columnA_C1218 = base.Columns["A_C1218"];
+                this.columnA_C1219 = base.Columns["A_C1219"];
+                this.columnA_C1220 = base.Columns["A_C1220"];
+                this.columnA_C1221 = base.Columns["A_C1221"];
+                this.columnA_C1222 = base.Columns["A_C1222"];
+                this.columnA_C1223 = base.Columns["A_C1223"];
+                this.columnA_C1224 = base.Columns["A_C1224"];
+                this.columnA_C1225 = base.Columns["A_C1225"];
+                this.columnA_C1226 = base.Columns["A_C1226"];
+                this.columnA_C1227 = base.Columns["A_C1227"];
+                this.columnA_C1228 = base.Columns["A_C1228"];
+                this.columnA_C1229 = base.Columns["A_C1229"];
+                this.columnA_C1230 = base.Columns["A_C1230"];
+                this.columnA_C1231 = base.Columns["A_C1231"];
+                this.columnA_C1232 = base.Columns["A_C1232"];
+                this.columnA_C1233 = base.Columns["A_C1233"];
+                this.columnA_C1234 = base.Columns["A_C1234"];
+                this.columnA_C1235 = base.Columns["A_C1235"];
+                this.columnA_C1236 = base.Columns["A_C1236"];
+                this.columnA_C1237 = base.Columns["A_C1237"];
+                this.columnA_C1238 = base.Columns["A_C1238"];
+                this.columnA_C1239 = base.Columns["A_C1239"];
+                this.columnA_C1240 = base.Columns["A_C1240"];
+                this.columnA_C1241 = base.Columns["A_C1241"];
+                this.columnA_C1242 = base.Columns["A_C1242"];
+                this.columnA_C1243 = base.Columns["A_C1243"];
+                this.columnA_C1244 = base.Columns["A_C1244"];
+                this.columnA_C1245 = base.Columns["A_C1245"];
+                this.columnA_C1246 = base.Columns["A_C1246"];
+                this.columnA_C1247 = base.Columns["A_C1247"];
+                this.columnA_C1248 = base.Columns["A_C1248"];
+                this.columnA_C1249 = base.Columns["A_C1249"];
+                this.columnA_C1250 = base.Columns["A_C1250"];
+                this.columnA_C1251 = base.Columns["A_C1251"];
+                this.columnA_C1252 = base.Columns["A_C1252"];
+                this.columnA_C1253 = base.Columns["A_C1253"];
+                this.columnA_C1254 = base.Columns["A_C1254"];
+                this.columnA_C1255 = base.Columns["A_C1255"];
+                this.columnA_C1256 = base.Columns["A_C1256"];
+                this.columnA_C1257 = base.Columns["A_C1257"];
+                this.columnA_C1258 = base.Columns["A_C1258"];
+                this.columnA_C1259 = base.Columns["A_C1259"];
+                this.columnA_C1260 = base.Columns["A_C1260"];
+                this.columnA_C1261 = base.Columns["A_C1261"];
+                this.columnA_C1283 = base.Columns["A_C1283"];
+                this.columnA_C1284 = base.Columns["A_C1284"];
+                this.columnA_C1285 = base.Columns["A_C1285"];
+                this.columnA_C1262 = base.Columns["A_C1262"];
+                this.columnA_C1263 = base.Columns["A_C1263"];
+                this.columnA_C1264 = base.Columns["A_C1264"];
+                this.columnA_C1265 = base.Columns["A_C1265"];
+                this.columnA_C1266 = base.Columns["A_C1266"];
+                this.columnA_C1267 = base.Columns["A_C1267"];
+                this.columnA_C1268 = base.Columns["A_C1268"];
+                this.columnA_C1269 = base.Columns["A_C1269"];
+                this.columnA_C1270 = base.Columns["A_C1270"];
+                this.columnA_C1271 = base.Columns["A_C1271"];
+                this.columnA_C1272 = base.Columns["A_C1272"];
+                this.columnA_C1273 = base.Columns["A_C1273"];
+                this.columnA_C1274 = base.Columns["A_C1274"];
+                this.columnA_C1275 = base.Columns["A_C1275"];
+                this.columnA_C1276 = base.Columns["A_C1276"];
+                this.columnA_C1277 = base.Columns["A_C1277"];
+                this.columnA_C1278 = base.Columns["A_C1278"];
+                this.columnA_C1279 = base.Columns["A_C1279"];
+                this.columnA_C1280 = base.Columns["A_C1280"];
+                this.columnA_C1281 = base.Columns["A_C1281"];
+                this.columnA_C1282 = base.Columns["A_C1282"];
+                this.columnA_C1286 = base.Columns["A_C1286"];
+                this.columnA_C1287 = base.Columns["A_C1287"];
+                this.columnA_C1288 = base.Columns["A_C1288"];
+                this.columnA_C1289 = base.Columns["A_C1289"];
+                this.columnA_C1290 = base.Columns["A_C1290"];
+                this.columnA_C1291 = base.Columns["A_C1291"];
+                this.columnA_C1292 = base.Columns["A_C1292"];
+                this.columnA_C1293 = base.Columns["A_C1293"];
+            }
+        }
+    }
+}
