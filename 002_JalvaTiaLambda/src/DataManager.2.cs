@@ -580,7 +580,7 @@ namespace JalvaTia.Lambda
 
                     // The owner's callback picks the list name and also reports whether the field
                     // uses a Denshi list.
-                    this._listName = this._owner.getListNameProc(this._owner, this._fieldName, row_, out this._isDenshi);
+                    this._listName = this._owner.getListNameProc(this._owner, this._fieldName, row_, ref this._isDenshi);
 
                     if (this._isDenshi)
                     {
@@ -608,7 +608,7 @@ namespace JalvaTia.Lambda
                 {
                     this._isDenshi = false;
 
-                    this._listName = this._owner.getListNameProc(this._owner, this._fieldName, row_, out this._isDenshi);
+                    this._listName = this._owner.getListNameProc(this._owner, this._fieldName, row_, ref this._isDenshi);
                     if (this._isDenshi)
                     {
                         // Denshi lists are read-only through this indexer, so assignments to them
@@ -657,7 +657,7 @@ namespace JalvaTia.Lambda
                 {
                     this._isDenshi = false;
 
-                    string ListName = this._owner.getListNameProc(this._owner, this._fieldName, row_, out this._isDenshi);
+                    string ListName = this._owner.getListNameProc(this._owner, this._fieldName, row_, ref this._isDenshi);
                     if (this._isDenshi)
                     {
                         // If no Denshi view callback is set, the result falls back to an empty

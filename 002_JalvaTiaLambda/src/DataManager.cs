@@ -335,7 +335,7 @@ namespace JalvaTia.Lambda
 									dataColumn.DataType.Equals( typeof( System.Int32 ) ) ||
 									dataColumn.DataType.Equals( typeof( System.Int64 ) ) )
 								{
-									if( rows[ i - 1 ][ dataColumn.ColumnName ].Equals( 0 ) )
+									if( rows[ i - 1 ][ dataColumn.ColumnName ] is DBNull || System.Convert.ToInt64( rows[ i - 1 ][ dataColumn.ColumnName ] ) == 0 )
 									{
 										continue;
 									}
@@ -346,7 +346,7 @@ namespace JalvaTia.Lambda
 								}
 								else if( dataColumn.DataType.Equals( typeof( System.Decimal ) ) )
 								{
-									if( rows[ i - 1 ][ dataColumn.ColumnName ].Equals( 0.00M ) )
+									if( rows[ i - 1 ][ dataColumn.ColumnName ] is DBNull || rows[ i - 1 ][ dataColumn.ColumnName ].Equals( 0.00M ) )
 									{
 										continue;
 									}
@@ -417,10 +417,7 @@ namespace JalvaTia.Lambda
 					{
 						if(	copyDataRow.Table.TableName == tableName && row_.ItemArray.Length == copyDataRow.ItemArray.Length )
 						{
-							// 退避用テーブルをデータテーブルに貼付し、行筋を復帰
-							row_.ItemArray = ( object[] )this.copyDataRow.ItemArray.Clone();
-
-							// IDは上書きしない
+							// 退避用テーブルをデータテーブルに貼付し、行筋を復帰（IDは上書きしない）
 							foreach( DataColumn dataColumn in copyDataRow.Table.Columns )
 							{
 								if( ! dataColumn.AutoIncrement )
@@ -1260,8 +1257,9 @@ namespace JalvaTia.Lambda
 				// ここに保存して転写する場合は、常にオリジナルのファイルパスであることが保証できる。
 				this[ "X_FileName" ].SS = FilePath;
 
-				// 現バージョンを保存
+				// 現バージョンと頒布版数を保存
 				this["X_Version"].SS = this.Version;
+				this["X_Ban"].SS = this.Ban;
 				
 				// 帳票提出用の様式バージョンと頒布版数を保存
 				this["K01000_T_99_99_99991"].SS = this.Version;

@@ -3,6 +3,7 @@ namespace JalvaTia.Lambda
     using System;
     using System.Collections;
     using System.ComponentModel;
+    using System.ComponentModel.Design;
     using System.Data;
     using System.Diagnostics;
     using System.IO;

@@ -14,7 +14,7 @@ namespace JalvaTia.Lambda {
 		public DialogSelectFolder() {
 			InitializeComponent();
 
-			SourceFendevioData = null;
+			SourceMahoujinData = null;
 		}
 
 		private void DialogSelectFolder_Load(object sender, EventArgs e) {
@@ -31,11 +31,11 @@ namespace JalvaTia.Lambda {
 		}
         
 
-        public FendevioData SourceFendevioData
+        public MahoujinData SourceMahoujinData
         {
             set
             {
-                FendevioData workData = value;
+                MahoujinData workData = value;
 
                 // The record panel is shown only when a record is given; a null value hides it and
                 // leaves the labels as they were.
@@ -91,11 +91,11 @@ namespace JalvaTia.Lambda {
                 bool bLoop = true;
                 while (bLoop) {
                     bLoop = false;
-                    FileSystemError fileSystemError = FendevioCommon.FSManager.FolderCheck(value);
+                    FileSystemError fileSystemError = FSManager.FolderCheck(value);
                     // Only these three error flags block the folder. Any other flag set by
                     // FolderCheck lets the path through.
                     if ((fileSystemError & (FileSystemError.FOLDER_NotFound | FileSystemError.NO_AccessResources | FileSystemError.PathTooLong)) != 0) {
-                        string message = MessageMan.MessageShow("M22", new string[] { value, FendevioCommon.FSManager.GetFileSystemErrorString(fileSystemError) });
+                        string message = MessageMan.MessageShow("M22", new string[] { value, FSManager.GetFileSystemErrorString(fileSystemError) });
                         switch (message) {
                             case "M22Retry":
                                 bLoop = true;
@@ -165,13 +165,13 @@ namespace JalvaTia.Lambda {
             bool bLoop = true;
             while (bLoop) {
                 bLoop = false;
-                FileSystemError fileSystemSelectError = FendevioCommon.FSManager.FolderCheck(selectDirectory);
+                FileSystemError fileSystemSelectError = FSManager.FolderCheck(selectDirectory);
                 bool bSelectError = ((fileSystemSelectError & (FileSystemError.FOLDER_NotFound | FileSystemError.NO_AccessResources | FileSystemError.PathTooLong)) != 0);
 
-                FileSystemError fileSystemWorkError = FendevioCommon.FSManager.FolderCheck(this.WorkDirectory);
+                FileSystemError fileSystemWorkError = FSManager.FolderCheck(this.WorkDirectory);
                 bool bWorkError = ((fileSystemWorkError & (FileSystemError.FOLDER_NotFound | FileSystemError.NO_AccessResources | FileSystemError.PathTooLong)) != 0);
                 if (bSelectError && bWorkError) {
-                    string message = MessageMan.MessageShow("M22", new string[] { this.WorkDirectory, FendevioCommon.FSManager.GetFileSystemErrorString(fileSystemWorkError) });
+                    string message = MessageMan.MessageShow("M22", new string[] { this.WorkDirectory, FSManager.GetFileSystemErrorString(fileSystemWorkError) });
                     switch (message) {
                         case "M22Retry":
                             bLoop = true;
@@ -189,7 +189,7 @@ namespace JalvaTia.Lambda {
                             continue;
                     }
                 } else if (bSelectError && (bWorkError == false)) {
-                    MessageMan.MessageShow("M63", new string[] { selectDirectory, FendevioCommon.FSManager.GetFileSystemErrorString(fileSystemSelectError) });
+                    MessageMan.MessageShow("M63", new string[] { selectDirectory, FSManager.GetFileSystemErrorString(fileSystemSelectError) });
                     userControlFolderTree1.SelectDirectory = this.WorkDirectory;
                     this.DialogResult = DialogResult.None;
                     return;

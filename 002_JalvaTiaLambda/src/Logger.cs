@@ -100,7 +100,7 @@ namespace JalvaTia.Lambda
             // keeps whatever fields were already set.
             try
             {
-                FendevioData data = new FendevioData();
+                MahoujinData data = new MahoujinData();
                 data.SetFileInfo(new FileInfo(fileName_));
 
                 // Unlike SetDst(string), the file name is assigned only after SetFileInfo
@@ -162,7 +162,7 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                FendevioData data = new FendevioData();
+                MahoujinData data = new MahoujinData();
                 // The file name is assigned before the file is read, so DST_FILENAME is recorded
                 // even if SetFileInfo throws.
                 sl.DST_FILENAME = fileName_;

@@ -280,6 +280,17 @@ namespace JalvaTia.Lambda
             }
         }
 
+        /// <summary>
+        /// 簡易メッセージ（エラー表示、メッセージIDなし）
+        /// </summary>
+        /// <param name="Title_">タイトルメッセージ</param>
+        /// <param name="Message_">表示メッセージ</param>
+        /// <param name="DetailMessage_">詳細メッセージ</param>
+        public static void SimpleMessageShow(string Title_, string Message_, string DetailMessage_)
+        {
+            SimpleMessageShow(Title_, Message_, DetailMessage_, "", MessageIconType.エラー);
+        }
+
         #endregion
 
         #region 置換処理

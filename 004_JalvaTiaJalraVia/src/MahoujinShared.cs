@@ -253,25 +253,25 @@ namespace JalvaTia.JalraVia
                 // Each product has its own rules. Products not listed here select nothing.
                 switch (dm_.Product)
                 {
-                    case ProductType.HM_HOJIN:
+                    case ProductType.ptHojin:
                         return IsSelectHojin(dm_, ID_);
 
-                    case ProductType.HM_UCHIWAKE:
+                    case ProductType.ptUchiwake:
                         return IsSelectUchiwake(dm_, ID_);
 
-                    case ProductType.HM_SHOTOKU:
+                    case ProductType.ptShotoku:
                         return IsSelectShotoku(dm_, ID_);
 
-                    case ProductType.HM_SHOHI:
+                    case ProductType.ptShohi:
                         return IsSelectShohi(dm_, ID_);
 
-                    case ProductType.HM_HOTEI:
+                    case ProductType.ptHotei:
                         return IsSelectHotei(dm_, ID_);
 
-                    case ProductType.HM_GENKA:
+                    case ProductType.ptGenka:
                         return IsSelectGenka(dm_, ID_);
 
-                    case ProductType.HM_SOZOKU:
+                    case ProductType.ptSozoku:
                         return IsSelectSozoku(dm_, ID_);
                 }
             }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.IO;
-using JalvaTia.EdiColor;
 using System.Data;
 using System.Diagnostics;
 using Microsoft.VisualBasic.FileIO;

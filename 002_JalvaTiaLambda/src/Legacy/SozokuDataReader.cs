@@ -1,4 +1,3 @@
-using Hand.Master;
 using System;
 using System.Collections.Generic;
 using System.IO;

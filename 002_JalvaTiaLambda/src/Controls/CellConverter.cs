@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
+
+namespace JalvaTia.Lambda.Controls
+{
+    /// <summary>
+    /// Cell と文字列の変換（.resx の文字列から明細のセルを作る）
+    /// </summary>
+    public class CellConverter : TypeConverter
+    {
+        /// <summary>
+        /// 文字列から変換できる
+        /// </summary>
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+        }
+
+        /// <summary>
+        /// 文字列を Cell にする
+        /// </summary>
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+        {
+            string text = value as string;
+            if (text != null)
+            {
+                return Cell.Parse(text);
+            }
+            return base.ConvertFrom(context, culture, value);
+        }
+
+        /// <summary>
+        /// 文字列へ変換できる
+        /// </summary>
+        public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
+        {
+            return destinationType == typeof(string) || base.CanConvertTo(context, destinationType);
+        }
+
+        /// <summary>
+        /// Cell を文字列にする
+        /// </summary>
+        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+        {
+            Cell cell = value as Cell;
+            if (destinationType == typeof(string) && cell != null)
+            {
+                return cell.ToString();
+            }
+            return base.ConvertTo(context, culture, value, destinationType);
+        }
+    }
+}

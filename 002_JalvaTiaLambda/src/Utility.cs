@@ -1,0 +1,248 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace JalvaTia.Lambda
+{
+    /// <summary>
+    /// 共通処理
+    /// </summary>
+    public static class Utility
+    {
+        /// <summary>
+        /// 元号（番号は和暦データの era の値）
+        /// </summary>
+        public enum Gengo
+        {
+            明治 = 1,
+            大正 = 2,
+            昭和 = 3,
+            平成 = 4
+        }
+
+        /// <summary>
+        /// 和暦から西暦の日付を求める
+        /// </summary>
+        /// <param name="era_">元号の番号（Gengo）</param>
+        public static DateTime WarekiToDateTime(int era_, string yy_, string mm_, string dd_)
+        {
+            int baseYear;
+            switch ((Gengo)era_)
+            {
+                case Gengo.明治: baseYear = 1867; break;
+                case Gengo.大正: baseYear = 1911; break;
+                case Gengo.昭和: baseYear = 1925; break;
+                default: baseYear = 1988; break;
+            }
+            return new DateTime(baseYear + int.Parse(yy_), int.Parse(mm_), int.Parse(dd_));
+        }
+
+        /// <summary>
+        /// 値の先頭の変換抑止文字（'）を除いて表示用にする
+        /// </summary>
+        public static string RemoveAttentionString(string value_)
+        {
+            return (value_ != null && value_.StartsWith("'", StringComparison.Ordinal)) ? value_.Substring(1) : value_;
+        }
+
+        /// <summary>
+        /// 版・バージョンの文字列（例 "2 - 1.0.3"）を比較用の数値にする（数字の並びを 100 進で連結）
+        /// </summary>
+        public static int VersionStringConvert(string version_)
+        {
+            int result = 0;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(version_ ?? "", "[0-9]+"))
+            {
+                result = result * 100 + int.Parse(m.Value) % 100;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// ファイル名に使えない文字を "_" に置き換える
+        /// </summary>
+        public static string ValidateFileName(string fileName_)
+        {
+            StringBuilder sb = new StringBuilder(fileName_ ?? "");
+            foreach (char c in Path.GetInvalidFileNameChars())
+            {
+                sb.Replace(c, '_');
+            }
+            foreach (char c in "\\/:*?\"<>|")
+            {
+                sb.Replace(c, '_');
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// 項目番号（例 KOBETU_D_6_C1111）の列名（C1111）
+        /// </summary>
+        public static string GetColumnName(string fieldNo_)
+        {
+            return fieldNo_.Substring(fieldNo_.LastIndexOf('_') + 1);
+        }
+
+        /// <summary>
+        /// 行を指定しないリスト操作用の空の行
+        /// </summary>
+        public static DataRow GetDummyDataRow()
+        {
+            return new DataTable().NewRow();
+        }
+        /// <summary>
+        /// フォームの最小サイズを設定する
+        /// </summary>
+        public static void FormMinimumSizeChange(Form form_, Size minimumSize_)
+        {
+            form_.MinimumSize = minimumSize_;
+        }
+
+        /// <summary>
+        /// 保存してあるフォームのサイズを復元する
+        /// </summary>
+        public static void FormSizeChange(Form form_)
+        {
+            ConfigManager.GetInstance().Setting.LoadFormSetting(form_, false);
+        }
+
+        /// <summary>
+        /// フォームを既定のサイズにしてから、保存してあるサイズを復元する
+        /// </summary>
+        public static void FormSizeChange(Form form_, Size defaultSize_)
+        {
+            form_.Size = defaultSize_;
+            FormSizeChange(form_);
+        }
+    
+
+        /// <summary>
+        /// 行データの項目が計算で値を入れてよい属性か（2 = 入力、3 = 上書入力 は利用者の入力なので計算しない）
+        /// </summary>
+        /// <param name="attribute_">A_ 列の属性</param>
+        public static bool DataFieldInputCheck(byte attribute_)
+        {
+            return attribute_ != 2 && attribute_ != 3;
+        }
+
+        /// <summary>
+        /// 行データの列（A_ + 列名 の属性）が計算で値を入れてよいか
+        /// </summary>
+        public static bool DataFieldInputCheck(DataRow row_, string columnName_)
+        {
+            object attribute = row_["A_" + columnName_];
+            return attribute == DBNull.Value || DataFieldInputCheck(System.Convert.ToByte(attribute));
+        }
+
+        /// <summary>
+        /// 10 の digits_ 乗の単位未満を切り捨てる（0 = 1円、2 = 100円、3 = 1,000円）
+        /// </summary>
+        public static decimal RoundDown(decimal value_, int digits_)
+        {
+            decimal unit = Pow10(digits_);
+            return decimal.Truncate(value_ / unit) * unit;
+        }
+
+        /// <summary>
+        /// 10 の digits_ 乗の単位未満を切り上げる（0 = 1円）
+        /// </summary>
+        public static decimal RoundUp(decimal value_, int digits_)
+        {
+            decimal unit = Pow10(digits_);
+            decimal work = value_ / unit;
+            return (work >= 0 ? decimal.Ceiling(work) : decimal.Floor(work)) * unit;
+        }
+
+        private static decimal Pow10(int digits_)
+        {
+            decimal unit = 1;
+            for (int i = 0; i < digits_; i++)
+            {
+                unit *= 10;
+            }
+            return unit;
+        }
+
+        /// <summary>
+        /// 負の値を 0 にする
+        /// </summary>
+        public static decimal NegativeToZero(decimal value_)
+        {
+            return value_ < 0 ? 0 : value_;
+        }
+
+        /// <summary>
+        /// 小さい方の値
+        /// </summary>
+        public static decimal Smallest(decimal value1_, decimal value2_)
+        {
+            return Math.Min(value1_, value2_);
+        }
+
+        /// <summary>
+        /// 最も小さい値
+        /// </summary>
+        public static decimal Smallest(decimal value1_, decimal value2_, decimal value3_)
+        {
+            return Math.Min(Math.Min(value1_, value2_), value3_);
+        }
+
+        /// <summary>
+        /// 大きい方の値
+        /// </summary>
+        public static decimal Biggest(decimal value1_, decimal value2_)
+        {
+            return Math.Max(value1_, value2_);
+        }
+
+        /// <summary>
+        /// 最も大きい値
+        /// </summary>
+        public static decimal Biggest(decimal value1_, decimal value2_, decimal value3_)
+        {
+            return Math.Max(Math.Max(value1_, value2_), value3_);
+        }
+
+        /// <summary>
+        /// 割り算（割る数が 0 の時は 0）
+        /// </summary>
+        public static decimal CalcDivision(decimal value_, int divisor_)
+        {
+            return divisor_ == 0 ? 0 : value_ / divisor_;
+        }
+
+        /// <summary>
+        /// null または空文字列か
+        /// </summary>
+        public static bool IsNullOrEmpty(string value_)
+        {
+            return string.IsNullOrEmpty(value_);
+        }
+
+        /// <summary>
+        /// 空白を揃える（固定長の末尾の半角・全角空白を除く。null は空文字列）
+        /// </summary>
+        public static string SpaceConvert(string value_)
+        {
+            return (value_ ?? "").TrimEnd(' ', '　');
+        }
+
+        /// <summary>
+        /// 文字列を 1 行 width_ 文字で折り返し、lineCount_ 行までの複数行データにする
+        /// </summary>
+        public static string ConvertMultiLineData(string value_, int lineCount_, int width_)
+        {
+            string text = (value_ ?? "").Replace("\r", "").Replace("\n", "");
+            List<string> lines = new List<string>();
+            for (int i = 0; i < text.Length && lines.Count < lineCount_; i += width_)
+            {
+                lines.Add(text.Substring(i, Math.Min(width_, text.Length - i)));
+            }
+            return string.Join(Environment.NewLine, lines.ToArray());
+        }
+    }
+}
