@@ -6,7 +6,7 @@ using System.Xml;
 namespace JalvaTia.Lambda
 {
     /// <summary>
-    /// データファイルのヘッダ項目（全体を読まずに単一項目だけを読む）
+    /// データファイルのヘッダ項目（全体を読まずに IT 要素の単一項目だけを読む）
     /// </summary>
     public class MahoujinData
     {
@@ -68,9 +68,9 @@ namespace JalvaTia.Lambda
                     return;
                 }
                 reader.Read();
-                while (reader.IsStartElement(XMLRW.ITEM))
+                while (reader.MoveToContent() == XmlNodeType.Element)
                 {
-                    string name = reader.GetAttribute("Name");
+                    string name = XmlConvert.DecodeName(reader.LocalName);
                     string value = reader.ReadElementContentAsString();
                     if (propertyMode || name.StartsWith("X_", StringComparison.Ordinal))
                     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.IO.Compression;
 using System.Text;
 using System.Xml;
 
@@ -10,25 +9,23 @@ namespace JalvaTia.Lambda
 {
     /// <summary>
     /// DataManager の XML 読み書き
-    /// <br>ファイル：LambdaData 要素の下に Items（単一項目）、Schema と Data（DataSet T）</br>
-    /// <br>DataManager.IsCompress のときはファイル全体を gzip で圧縮する</br>
+    /// <br>ファイル：LambdaData 要素の下に IT（単一項目：項目名の要素、属性 A/LName/LItems/Tag）と T（DataSet のスキーマとデータ）</br>
+    /// <br>DataManager.IsCompress のときは T を gzip 圧縮して Base64 で TZ 要素に入れる（IT は常に平文で、プロパティ編集が書き換える）</br>
     /// </summary>
     public class XMLRW
     {
         public const string ROOT = "LambdaData";
-        public const string ITEMS = "Items";
-        public const string ITEM = "Item";
+        public const string ITEMS = "IT";
 
         /// <summary>
         /// 書込み
         /// </summary>
         public void Write(DataManager dataManager_, string path_)
         {
-            MemoryStream xml = new MemoryStream();
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Encoding = new UTF8Encoding(false);
-            settings.Indent = !dataManager_.IsCompress;
-            using (XmlWriter writer = XmlWriter.Create(xml, settings))
+            settings.Indent = true;
+            using (XmlWriter writer = XmlWriter.Create(path_, settings))
             {
                 writer.WriteStartElement(ROOT);
                 writer.WriteAttributeString("Product", dataManager_.Product.ToString());
@@ -38,8 +35,7 @@ namespace JalvaTia.Lambda
                 writer.WriteStartElement(ITEMS);
                 dataManager_.EnumDataItemProc(delegate(string key_, DataItem item_)
                 {
-                    writer.WriteStartElement(ITEM);
-                    writer.WriteAttributeString("Name", key_);
+                    writer.WriteStartElement(XmlConvert.EncodeLocalName(key_));
                     writer.WriteAttributeString("A", item_.A.ToString());
                     if (item_.LName != null) writer.WriteAttributeString("LName", item_.LName);
                     if (item_.LItems != null) writer.WriteAttributeString("LItems", item_.LItems);
@@ -49,27 +45,36 @@ namespace JalvaTia.Lambda
                 });
                 writer.WriteEndElement();
 
-                writer.WriteStartElement("Schema");
-                dataManager_.T.WriteXmlSchema(writer);
-                writer.WriteEndElement();
-
-                writer.WriteStartElement("Data");
-                dataManager_.T.WriteXml(writer, XmlWriteMode.IgnoreSchema);
-                writer.WriteEndElement();
+                MemoryStream table = new MemoryStream();
+                using (XmlWriter tableWriter = XmlWriter.Create(table, new XmlWriterSettings()))
+                {
+                    tableWriter.WriteStartElement("T");
+                    tableWriter.WriteStartElement("Schema");
+                    dataManager_.T.WriteXmlSchema(tableWriter);
+                    tableWriter.WriteEndElement();
+                    tableWriter.WriteStartElement("Data");
+                    dataManager_.T.WriteXml(tableWriter, XmlWriteMode.IgnoreSchema);
+                    tableWriter.WriteEndElement();
+                    tableWriter.WriteEndElement();
+                }
+                if (dataManager_.IsCompress)
+                {
+                    byte[] buffer;
+                    LambdaStorage.GetGZipBuffer(ref table, out buffer);
+                    writer.WriteElementString("TZ", Convert.ToBase64String(buffer));
+                }
+                else
+                {
+                    table.Position = 0;
+                    using (XmlReader tableReader = XmlReader.Create(table))
+                    {
+                        tableReader.MoveToContent();
+                        writer.WriteNode(tableReader, true);
+                    }
+                }
 
                 writer.WriteEndElement();
             }
-
-            byte[] buffer;
-            if (dataManager_.IsCompress)
-            {
-                LambdaStorage.GetGZipBuffer(ref xml, out buffer);
-            }
-            else
-            {
-                buffer = xml.ToArray();
-            }
-            File.WriteAllBytes(path_, buffer);
         }
 
         /// <summary>
@@ -86,9 +91,9 @@ namespace JalvaTia.Lambda
                 if (reader.ReadToFollowing(ITEMS) && !reader.IsEmptyElement)
                 {
                     reader.Read();
-                    while (reader.IsStartElement(ITEM))
+                    while (reader.MoveToContent() == XmlNodeType.Element)
                     {
-                        DataItem item = dataManager_[reader.GetAttribute("Name")];
+                        DataItem item = dataManager_[XmlConvert.DecodeName(reader.LocalName)];
                         string attribute = reader.GetAttribute("A");
                         item.A = string.IsNullOrEmpty(attribute) ? FieldAttribute.未指定 : (FieldAttribute)Enum.Parse(typeof(FieldAttribute), attribute);
                         item.LName = reader.GetAttribute("LName");
@@ -98,30 +103,52 @@ namespace JalvaTia.Lambda
                     }
                 }
 
-                // 型付き DataSet のようにテーブルを持つ場合はスキーマを読まない
-                if (reader.ReadToFollowing("Schema") && !reader.IsEmptyElement)
+                while (reader.Read() && reader.NodeType != XmlNodeType.Element)
                 {
-                    reader.Read();
-                    if (reader.MoveToContent() == XmlNodeType.Element && dataManager_.T.Tables.Count == 0)
+                }
+                if (reader.NodeType == XmlNodeType.Element && reader.LocalName == "TZ")
+                {
+                    MemoryStream unzip = new MemoryStream();
+                    LambdaStorage.GetGUnzipStream(new MemoryStream(Convert.FromBase64String(reader.ReadElementContentAsString())), ref unzip);
+                    unzip.Position = 0;
+                    using (XmlReader table = XmlReader.Create(unzip))
                     {
-                        dataManager_.T.ReadXmlSchema(reader.ReadSubtree());
+                        ReadTable(dataManager_.T, table);
                     }
                 }
-
-                if (reader.ReadToFollowing("Data") && !reader.IsEmptyElement)
+                else if (reader.NodeType == XmlNodeType.Element && reader.LocalName == "T")
                 {
-                    reader.Read();
-                    if (reader.MoveToContent() == XmlNodeType.Element)
-                    {
-                        dataManager_.T.ReadXml(reader.ReadSubtree(), XmlReadMode.IgnoreSchema);
-                    }
+                    ReadTable(dataManager_.T, reader.ReadSubtree());
                 }
                 dataManager_.T.AcceptChanges();
             }
         }
 
         /// <summary>
-        /// ファイルを開く（gzip なら伸張する）。他のハンドルが開いていても読めるよう共有で開く。
+        /// T 要素（スキーマとデータ）を DataSet に読む。型付き DataSet のようにテーブルを持つ場合はスキーマを読まない。
+        /// </summary>
+        private static void ReadTable(DataSet dataSet_, XmlReader reader_)
+        {
+            if (reader_.ReadToFollowing("Schema") && !reader_.IsEmptyElement)
+            {
+                reader_.Read();
+                if (reader_.MoveToContent() == XmlNodeType.Element && dataSet_.Tables.Count == 0)
+                {
+                    dataSet_.ReadXmlSchema(reader_.ReadSubtree());
+                }
+            }
+            if (reader_.ReadToFollowing("Data") && !reader_.IsEmptyElement)
+            {
+                reader_.Read();
+                if (reader_.MoveToContent() == XmlNodeType.Element)
+                {
+                    dataSet_.ReadXml(reader_.ReadSubtree(), XmlReadMode.IgnoreSchema);
+                }
+            }
+        }
+
+        /// <summary>
+        /// ファイルを開く。DataManager がロックしていても読めるよう共有で開く。
         /// </summary>
         public static XmlReader OpenReader(string path_)
         {
@@ -137,18 +164,10 @@ namespace JalvaTia.Lambda
                     read += n;
                 }
             }
-            MemoryStream xml = new MemoryStream(bytes);
-            if (bytes.Length > 2 && bytes[0] == 0x1f && bytes[1] == 0x8b)
-            {
-                MemoryStream unzip = new MemoryStream();
-                LambdaStorage.GetGUnzipStream(xml, ref unzip);
-                unzip.Position = 0;
-                xml = unzip;
-            }
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.XmlResolver = null;
             settings.DtdProcessing = DtdProcessing.Prohibit;
-            return XmlReader.Create(xml, settings);
+            return XmlReader.Create(new MemoryStream(bytes), settings);
         }
     }
 }
