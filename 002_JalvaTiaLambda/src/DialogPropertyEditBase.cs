@@ -227,7 +227,7 @@ namespace JalvaTia.Lambda
             }
             catch (LambdaException ex )
             {
-			    MessageMan.MessageShow("M52", ex.GetExceptionDetailString());
+			    MessageMan.MessageShow("M52", new string[] { ex.GetExceptionDetailString() });
             }
 
 		}

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using MahoujinCommon;
-using MahoujinShared21;
 using Infragistics.Win.UltraWinEditors;
 
 namespace JalvaTia.Lambda {

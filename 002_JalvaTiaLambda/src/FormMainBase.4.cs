@@ -18,14 +18,8 @@ using Infragistics.Win.AppStyling;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDock;
 
-using DataPack;
-using JalvaTia.Lambda.Calculation;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Dialog;
-using JalvaTia.Lambda.Shimei;
-using JalvaTia.Lambda.UserControls;
-using JalvaTia.Lambda.Utility;
-using JalvaTia.FendevioCommon;
+using JalvaTia.MahoujinCommon;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.FileIO;
 using System.Management;
@@ -52,7 +46,7 @@ namespace JalvaTia.Lambda
 		/// 帳表ツリー
 		/// </summary>
 		[Browsable(false)]
-		public FendevioTree TreeTyohyo
+		public MahoujinTree TreeTyohyo
 		{
 			get{return treeTyohyo;}
 		}
@@ -207,7 +201,7 @@ namespace JalvaTia.Lambda
 
 					//---ユーザー情報保存ファイルの読み込み---
 					configManager.Load();
-					FendevioCommonConfigManager.GetInstance().Load();
+					MahoujinCommonConfigManager.GetInstance().Load();
 
 					#region iniファイルを初回のみランバの\iniフォルダへ移動する
 
@@ -569,7 +563,7 @@ namespace JalvaTia.Lambda
 
 		#endregion
 		#region いろんな定義
-		private JalvaTia.FendevioCommon.ProgramFiles DownloadPageShow()
+		private JalvaTia.MahoujinCommon.ProgramFiles DownloadPageShow()
 		{
 			try
 			{

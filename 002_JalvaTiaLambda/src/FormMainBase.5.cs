@@ -195,7 +195,7 @@ namespace JalvaTia.Lambda
                 }
 
                 // 作業ファイルの格納フォルダチェック
-                if (this.CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
+                if (CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
                 {
                     this.configManager.Setting.WorkDirectoryReset();
                 }
@@ -361,7 +361,7 @@ namespace JalvaTia.Lambda
 				this.StopControlEvnet();
 
 				// 作業ファイルの格納フォルダチェック
-				if (this.CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
+				if (CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
 				{
 					this.configManager.Setting.WorkDirectoryReset();
 				}
@@ -458,7 +458,7 @@ namespace JalvaTia.Lambda
                                     try
                                     {
                                         // データの変更
-                                        convertProc_(this._dataManager, dialog, fileName);
+                                        this._dataManager.Convert(convertProc_, fileName, dialog);
 
                                         RunThread();
                                     }
@@ -682,13 +682,13 @@ namespace JalvaTia.Lambda
 				this.StopControlEvnet();
 
 				// 作業ファイルの格納フォルダチェック
-				if (this.CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
+				if (CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
 				{
 					this.configManager.Setting.WorkDirectoryReset();
 				}
 
 				// 作業ファイルの格納フォルダチェック
-				if (this.CheckOldWorkDirectory(this.configManager.Setting.OldFendevioDataDirectory, this.messageManagerLambda) == false)
+				if (CheckOldWorkDirectory(this.configManager.Setting.OldFendevioDataDirectory, this.messageManagerLambda) == false)
 				{
 					this.configManager.Setting.OldFendevioDataDirectoryReset();
 				}
@@ -728,7 +728,7 @@ namespace JalvaTia.Lambda
                                 bool cancelFlag = false;
 
                                 // ファイル名・事務所情報設定
-                                FendevioData data = oldKurikoshiForm_.GetFendevioData(fileName);
+                                MahoujinData data = oldKurikoshiForm_.GetFendevioData(fileName);
                                 // Number and name are read before the in-use and existence checks
                                 // so that even skipped entries appear in the result list as
                                 // "number - name".
@@ -797,7 +797,7 @@ namespace JalvaTia.Lambda
                                     try
                                     {
                                         // データの変更
-                                        convertProc_(this._dataManager, dialog, fileName);
+                                        this._dataManager.Convert(convertProc_, fileName, dialog);
 
                                         RunThread();
                                     }

@@ -161,6 +161,46 @@ namespace JalvaTia.Lambda
             }
         }
 
+        /// <summary>
+        /// 保存スレッド：データを保存し、結果と完了を返す（例外はダイアログに渡す）
+        /// </summary>
+        private void SaveDataWorker(DialogProgress1 dialog_, object argument_, ref bool result_, ref bool saveFinish_)
+        {
+            try
+            {
+                result_ = _dataManager.Save(dialog_);
+                saveFinish_ = result_;
+                dialog_.SetPosition(100);
+            }
+            catch (LambdaException ex)
+            {
+                result_ = false;
+                dialog_.Threadexception = ex;
+            }
+            catch (ThreadAbortException)
+            {
+                // キャンセルボタンが押下された時
+                result_ = false;
+            }
+            catch (Exception ex)
+            {
+                result_ = false;
+                dialog_.Threadexception = new LambdaException("", ex);
+            }
+        }
+
+        /// <summary>
+        /// 変換スレッドの終わり：計算・自動保存が終わるのを待つ
+        /// </summary>
+        private void RunThread()
+        {
+            using (Mutex mutex = new Mutex(false, _dataManager.MutexName))
+            {
+                mutex.WaitOne();
+                mutex.ReleaseMutex();
+            }
+        }
+
         #endregion
 
         #region ダイアログ表示
@@ -369,12 +409,12 @@ namespace JalvaTia.Lambda
                     result = false;
                     switch (messageMan_.MessageShow("M80", new string[] { checkDirectory_, FSManager.GetFileSystemErrorString(error) }))
                     {
-                        case "M22OK":
+                        case "M80OK":
                             break;
-                        case "M22Retry":
+                        case "M80Retry":
                             retry = true;
                             break;
-                        // Every answer except "M22OK" re-runs the check.
+                        // Every answer except "M80OK" re-runs the check.
                         default:
                             retry = true;
                             break;

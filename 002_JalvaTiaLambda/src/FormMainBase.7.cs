@@ -522,7 +522,7 @@ namespace JalvaTia.Lambda
 					}
                     configManager.SettingReset();
                     configManager.Setting.WorkDirectoryReset();
-                    configManager.Setting.OldMahoujinDataDirectoryReset();
+                    configManager.Setting.OldFendevioDataDirectoryReset();
                     configManager.Setting.OpenFileLogDataListControl = this.UCDataListRecentOpen;
 					this.WindowState = System.Windows.Forms.FormWindowState.Normal;
 					Utility.FormDefaultSizeSet(this);

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.UI;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDock;
@@ -15,8 +14,6 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTree;
-using Fendevio.Lib21;
-using Fendevio.Lib21.Common;
 
 namespace JalvaTia.Lambda
 {
@@ -125,7 +122,7 @@ namespace JalvaTia.Lambda
         // MDI ウィンドウのツールチップの一般的な動作を制御するコンポーネント
         protected UltraToolTipManager ultraToolTipManager1;
         // Treeの表示を行うコントロールです
-        protected FendevioTree ultraTreeTyohyoMenu;
+        protected MahoujinTree ultraTreeTyohyoMenu;
         #endregion
         //ドッキング関連のオブジェクト
         protected UltraDockManager ultraDockManager1;
@@ -317,7 +314,7 @@ namespace JalvaTia.Lambda
         private UltraToolbarsManager toolbars;
 
         //帳票選択ツリーのルート
-        FendevioTree treeTyohyo;
+        MahoujinTree treeTyohyo;
         //ツリーのツールチップ
         protected UltraToolTipInfo treeToolTipInfo;
 

@@ -244,5 +244,153 @@ namespace JalvaTia.Lambda
             }
             return string.Join(Environment.NewLine, lines.ToArray());
         }
+        /// <summary>
+        /// フォームの最小サイズを今のサイズ（画面に収まる大きさ）にする
+        /// </summary>
+        public static void FormMinimumSizeChange(Form form_)
+        {
+            Rectangle area = Screen.GetWorkingArea(form_);
+            form_.MinimumSize = new Size(Math.Min(form_.Width, area.Width), Math.Min(form_.Height, area.Height));
+        }
+
+        /// <summary>
+        /// フォームを既定の状態（画面に収まる大きさで中央）にする
+        /// </summary>
+        public static void FormDefaultSizeSet(Form form_)
+        {
+            form_.WindowState = FormWindowState.Normal;
+            Rectangle area = Screen.GetWorkingArea(form_);
+            form_.Size = new Size(Math.Min(form_.Width, area.Width), Math.Min(form_.Height, area.Height));
+            form_.Location = new Point(area.Left + (area.Width - form_.Width) / 2, area.Top + (area.Height - form_.Height) / 2);
+        }
+
+        /// <summary>
+        /// 保存してあるサイズを捨てて既定の状態に戻す
+        /// </summary>
+        public static void FormSizeReset(Form form_)
+        {
+            ConfigManager.GetInstance().Setting.FormSettings.RemoveAll(delegate(ConfigSerializeClass.FormSetting s) { return s.Name == form_.Name; });
+            FormDefaultSizeSet(form_);
+        }
+
+        /// <summary>
+        /// フォームが画面からはみ出さないようにする
+        /// </summary>
+        public static void FormSizeAdjust(Form form_)
+        {
+            if (form_.WindowState != FormWindowState.Normal)
+            {
+                return;
+            }
+            Rectangle area = Screen.GetWorkingArea(form_);
+            Size size = new Size(Math.Min(form_.Width, area.Width), Math.Min(form_.Height, area.Height));
+            Point location = new Point(Math.Max(area.Left, Math.Min(form_.Left, area.Right - size.Width)), Math.Max(area.Top, Math.Min(form_.Top, area.Bottom - size.Height)));
+            form_.Bounds = new Rectangle(location, size);
+        }
+
+        /// <summary>
+        /// 96 DPI で決めた大きさを画面の DPI に合わせる
+        /// </summary>
+        public static int AdjustDPI(IntPtr handle_, int value_)
+        {
+            using (Graphics g = Graphics.FromHwnd(handle_))
+            {
+                return (int)(value_ * g.DpiX / 96f);
+            }
+        }
+
+        public static Size SizeAdjustDPI(Form form_, Size size_)
+        {
+            return new Size(AdjustDPI(form_.Handle, size_.Width), AdjustDPI(form_.Handle, size_.Height));
+        }
+
+        /// <summary>
+        /// メニュー等に表示する文字列の &amp; をそのまま表示させる
+        /// </summary>
+        public static string EscapeMnemonic(string text_)
+        {
+            return (text_ ?? "").Replace("&", "&&");
+        }
+
+        /// <summary>
+        /// ファイルが他で使用中か（排他で開けないか）
+        /// </summary>
+        public static bool IsInUseFile(string fileName_)
+        {
+            try
+            {
+                using (new FileStream(fileName_, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    return false;
+                }
+            }
+            catch (IOException)
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 例外の中にスレッドの中止（キャンセル）があるか
+        /// </summary>
+        public static bool IsExistThreadAbortException(LambdaException ex_)
+        {
+            for (Exception ex = ex_; ex != null; ex = ex.InnerException)
+            {
+                if (ex is System.Threading.ThreadAbortException)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// このプログラムより新しい版・バージョンのデータが無いかを調べる（あれば M88 を表示して false）
+        /// </summary>
+        public static bool CheckVersion(DataManager dataManager_, MessageManager messageMan_, List<string> files_)
+        {
+            int programVersion = VersionStringConvert(dataManager_.Ban + " - " + dataManager_.Version);
+            foreach (string file in files_)
+            {
+                MahoujinData data = new MahoujinData();
+                data.SetFileInfo(new FileInfo(file));
+                if (VersionStringConvert(data.ItItem("X_Ban") + " - " + data.ItItem("X_Version")) > programVersion)
+                {
+                    messageMan_.MessageShow("M88");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 同じプログラムが既に起動しているか（起動中のプロセス番号を一時フォルダに記録して調べる）
+        /// </summary>
+        public static bool IsDuplexExecution(string productName_)
+        {
+            string pidFile = Path.Combine(Path.GetTempPath(), productName_ + ".pid");
+            int self = System.Diagnostics.Process.GetCurrentProcess().Id;
+            try
+            {
+                int pid;
+                if (File.Exists(pidFile) && int.TryParse(File.ReadAllText(pidFile).Trim(), out pid) && pid != self)
+                {
+                    using (System.Diagnostics.Process other = System.Diagnostics.Process.GetProcessById(pid))
+                    {
+                        if (!other.HasExited)
+                        {
+                            return true;
+                        }
+                    }
+                }
+            }
+            catch (ArgumentException)
+            {
+                // 記録されたプロセスはもう無い
+            }
+            File.WriteAllText(pidFile, self.ToString());
+            return false;
+        }
     }
 }

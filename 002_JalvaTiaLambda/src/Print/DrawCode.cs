@@ -1,5 +1,4 @@
 using System;
-using JalvaTia.Lambda.DenshiMaster;
 
 namespace JalvaTia.Lambda.Print {
   public enum DrawCode {
