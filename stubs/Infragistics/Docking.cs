@@ -25,15 +25,8 @@ namespace Infragistics.Win.UltraWinDock
     public enum WindowStyle { ToolWindow, VisualStudio2005, Office2007 }
     public enum PaneDoubleClickAction { Default, None }
 
-    public class PaneEventArgs : EventArgs
-    {
-        public PaneEventArgs(DockablePaneBase pane) { Pane = pane; }
-        public DockablePaneBase Pane { get; private set; }
-    }
-    public class PaneButtonEventArgs : PaneEventArgs
-    {
-        public PaneButtonEventArgs(DockablePaneBase pane) : base(pane) { }
-    }
+    public class PaneEventArgs : EventArgs { }
+    public class PaneButtonEventArgs : PaneEventArgs { }
     public delegate void PaneEventHandler(object sender, PaneEventArgs e);
     public delegate void PaneButtonEventHandler(object sender, PaneButtonEventArgs e);
 
@@ -64,8 +57,8 @@ namespace Infragistics.Win.UltraWinDock
     /// <summary>A pane that shows one control.</summary>
     public class DockableControlPane : DockablePaneBase
     {
-        public DockableControlPane(Guid id, Guid parentId, int index, Guid dockAreaId, int dockAreaIndex) { Id = id; }
-        internal Guid Id { get; private set; }
+        /// <summary>The ids and indexes place the pane in a saved layout; the stand-in keeps the designer layout.</summary>
+        public DockableControlPane(Guid id, Guid parentId, int index, Guid dockAreaId, int dockAreaIndex) { }
         public Control Control { get; set; }
         public Size FlyoutSize { get; set; }
         public Rectangle OriginalControlBounds { get; set; }
@@ -75,8 +68,6 @@ namespace Infragistics.Win.UltraWinDock
     {
         private readonly List<DockablePaneBase> list = new List<DockablePaneBase>();
         public void AddRange(DockablePaneBase[] panes) { list.AddRange(panes); }
-        public int Count { get { return list.Count; } }
-        public DockablePaneBase this[int index] { get { return list[index]; } }
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
@@ -391,8 +382,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         private readonly List<UltraStatusPanel> list = new List<UltraStatusPanel>();
         private readonly UltraStatusBar bar;
         internal StatusPanelsCollection(UltraStatusBar bar) { this.bar = bar; }
-        public int Count { get { return list.Count; } }
-        public UltraStatusPanel this[int index] { get { return list[index]; } }
         public UltraStatusPanel this[string key]
         {
             get

@@ -13,12 +13,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public enum ViewStyle { Default, Office2007 }
 
-    public class SelectedTabChangedEventArgs : EventArgs
-    {
-        public SelectedTabChangedEventArgs(UltraTab previousSelectedTab, UltraTab tab) { PreviousSelectedTab = previousSelectedTab; Tab = tab; }
-        public UltraTab PreviousSelectedTab { get; private set; }
-        public UltraTab Tab { get; private set; }
-    }
+    public class SelectedTabChangedEventArgs : EventArgs { }
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
 
     public class UltraTabPageControl : TabPage
@@ -171,7 +166,7 @@ namespace Infragistics.Win.UltraWinTabControl
             UltraTab previous = lastSelected;
             lastSelected = now;
             if (initDepth == 0 && previous != null && SelectedTabChanged != null)
-                SelectedTabChanged(this, new SelectedTabChangedEventArgs(previous, now));
+                SelectedTabChanged(this, new SelectedTabChangedEventArgs());
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

@@ -27,8 +27,8 @@ namespace Infragistics.Win.UltraWinToolbars
     }
     public class ToolClickEventArgs : ToolEventArgs
     {
-        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }
-        public object ListToolItem { get; private set; }
+        /// <summary>listToolItem is the clicked entry of a list tool; there are no list tools here.</summary>
+        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { }
     }
     public class CancelableToolEventArgs : CancelEventArgs
     {
@@ -399,8 +399,6 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly UltraToolbarsManager manager;
         internal ToolbarsCollection(UltraToolbarsManager manager) { this.manager = manager; }
 
-        public int Count { get { return list.Count; } }
-        public UltraToolbar this[int index] { get { return list[index]; } }
         public UltraToolbar this[string key]
         {
             get
@@ -456,6 +454,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly Dictionary<string, List<KeyValuePair<ToolStripItem, ToolBase>>> itemsByKey = new Dictionary<string, List<KeyValuePair<ToolStripItem, ToolBase>>>();
         private readonly List<ToolStrip> strips = new List<ToolStrip>();
         private readonly Dictionary<ToolBase, Panel> containerSlots = new Dictionary<ToolBase, Panel>();
+        private readonly List<ToolStripDropDown> containerDropDowns = new List<ToolStripDropDown>();
         private Control dockWithinContainer;
         private UltraToolbarsDockArea topArea;
         private int initDepth, updateDepth, buildDepth;
@@ -492,8 +491,16 @@ namespace Infragistics.Win.UltraWinToolbars
         public Control DockWithinContainer
         {
             get { return dockWithinContainer; }
-            set { dockWithinContainer = value; RequestRebuild(); }
+            set
+            {
+                if (dockWithinContainer != null) dockWithinContainer.Disposed -= OnContainerDisposed;
+                dockWithinContainer = value;
+                if (value != null) value.Disposed += OnContainerDisposed;
+                RequestRebuild();
+            }
         }
+
+        private void OnContainerDisposed(object sender, EventArgs e) { Dispose(); }
 
         public event ToolClickEventHandler ToolClick;
         public event CancelableToolEventHandler BeforeToolActivate;
@@ -626,8 +633,19 @@ namespace Infragistics.Win.UltraWinToolbars
 
             topArea.SuspendLayout();
             DetachContainerControls();
-            foreach (ToolStrip s in strips) { topArea.Controls.Remove(s); s.Dispose(); }
+            foreach (ToolStrip s in strips)
+            {
+                foreach (ToolStripItem i in s.Items)
+                {
+                    ToolStripDropDownItem d = i as ToolStripDropDownItem;
+                    if (d != null && d.DropDown.Visible) d.HideDropDown();
+                }
+                topArea.Controls.Remove(s);
+                DisposeItems(s.Items);
+                s.Dispose();
+            }
             strips.Clear();
+            DisposeOrphanedDropDowns();
             itemsByKey.Clear();
 
             var ordered = new List<UltraToolbar>();
@@ -730,6 +748,7 @@ namespace Infragistics.Win.UltraWinToolbars
                         if (FireDropdown(instance, d)) return;
                         DetachContainerControls();
                         DisposeItems(d.DropDownItems);
+                        DisposeOrphanedDropDowns();
                         AddItems(d.DropDownItems, ((PopupMenuTool)instance.Root).Tools, true, null);
                     };
                 }
@@ -738,8 +757,8 @@ namespace Infragistics.Win.UltraWinToolbars
                     var slot = new Panel { Size = new Size(200, 150) };
                     containerSlots[root] = slot;
                     var dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                    containerDropDowns.Add(dropDown);
                     d.DropDown = dropDown;
-                    d.Disposed += (s, e) => { slot.Controls.Clear(); dropDown.Dispose(); };
                     d.DropDown.Items.Add(new ToolStripControlHost(slot) { AutoSize = false, Size = slot.Size, Margin = Padding.Empty, Padding = Padding.Empty });
                     d.DropDownOpening += (s, e) => ShowContainer(instance, d, slot);
                 }
@@ -780,6 +799,23 @@ namespace Infragistics.Win.UltraWinToolbars
             c.Visible = true;
         }
 
+        /// <summary>
+        /// Disposes the drop-downs made for container tools whose menu item is gone; done here
+        /// explicitly so that no drop-down (and the control host in it) is left to a finalizer.
+        /// </summary>
+        private void DisposeOrphanedDropDowns()
+        {
+            for (int i = containerDropDowns.Count - 1; i >= 0; i--)
+            {
+                ToolStripDropDown d = containerDropDowns[i];
+                if (d.IsDisposed || d.OwnerItem == null || d.OwnerItem.IsDisposed)
+                {
+                    containerDropDowns.RemoveAt(i);
+                    if (!d.IsDisposed) d.Dispose();
+                }
+            }
+        }
+
         /// <summary>Takes hosted controls out of the drop-downs before those are disposed.</summary>
         private void DetachContainerControls()
         {
@@ -787,12 +823,18 @@ namespace Infragistics.Win.UltraWinToolbars
                 while (slot.Controls.Count > 0) slot.Controls.RemoveAt(0);
         }
 
+        /// <summary>Disposes the items and, depth first, the items of their drop-downs.</summary>
         private static void DisposeItems(ToolStripItemCollection items)
         {
             var old = new List<ToolStripItem>();
             foreach (ToolStripItem i in items) old.Add(i);
             items.Clear();
-            foreach (ToolStripItem i in old) i.Dispose();
+            foreach (ToolStripItem i in old)
+            {
+                ToolStripDropDownItem d = i as ToolStripDropDownItem;
+                if (d != null && d.HasDropDownItems && !(d.DropDown.Items.Count == 1 && d.DropDown.Items[0] is ToolStripControlHost)) DisposeItems(d.DropDownItems);
+                i.Dispose();
+            }
         }
 
         private void AddWindowList(ToolStripItemCollection items, MdiWindowListTool tool)
@@ -844,7 +886,7 @@ namespace Infragistics.Win.UltraWinToolbars
             bool inDropDown = item.Owner is ToolStripDropDown || item.Owner == null && toolbar == null;
             bool onMenuBar = toolbar != null && toolbar.IsMainMenuBar;
 
-            if (!(item is ToolStripComboBox)) item.Text = sp.Caption ?? root.Key;
+            if (!(item is ToolStripComboBox)) item.Text = sp.Caption ?? "";
             item.ToolTipText = sp.ToolTipText;
             item.Enabled = sp.Enabled;
             item.Available = sp.Visible;
@@ -894,8 +936,10 @@ namespace Infragistics.Win.UltraWinToolbars
             if (disposing)
             {
                 DetachContainerControls();
-                foreach (ToolStrip s in strips) if (!s.IsDisposed) s.Dispose();
+                foreach (ToolStrip s in strips) if (!s.IsDisposed) { DisposeItems(s.Items); s.Dispose(); }
                 strips.Clear();
+                foreach (ToolStripDropDown d in containerDropDowns) if (!d.IsDisposed) d.Dispose();
+                containerDropDowns.Clear();
                 itemsByKey.Clear();
             }
             base.Dispose(disposing);

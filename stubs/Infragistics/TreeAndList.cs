@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinTree
 
         public UltraTreeNode() { }
         public UltraTreeNode(string key) { Name = key; }
-        public UltraTreeNode(string key, string text) { Name = key; Text = text; }
+        internal UltraTreeNode(string key, string text) { Name = key; Text = text; }
 
         public string Key { get { return Name; } set { Name = value; } }
         public new TreeNodesCollection Nodes { get { return new TreeNodesCollection(base.Nodes); } }
@@ -72,14 +72,13 @@ namespace Infragistics.Win.UltraWinTree
         public IEnumerator GetEnumerator() { return inner.GetEnumerator(); }
     }
 
-    public class SelectedNodesCollection : IEnumerable
+    public class SelectedNodesCollection
     {
         private readonly List<UltraTreeNode> list;
         internal SelectedNodesCollection(List<UltraTreeNode> list) { this.list = list; }
         public int Count { get { return list.Count; } }
         public UltraTreeNode this[int index] { get { return list[index]; } }
         internal bool Contains(UltraTreeNode node) { return list.Contains(node); }
-        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
     public class BeforeSelectEventArgs : CancelEventArgs
@@ -287,7 +286,7 @@ namespace Infragistics.Win.UltraWinListView
         public HeaderMargins HeaderMargins { get; private set; }
     }
 
-    public class UltraListViewGroupsCollection : IEnumerable
+    public class UltraListViewGroupsCollection
     {
         private readonly List<UltraListViewGroup> list = new List<UltraListViewGroup>();
         private readonly UltraListView owner;
@@ -304,7 +303,6 @@ namespace Infragistics.Win.UltraWinListView
         {
             foreach (UltraListViewGroup g in groups) { list.Add(g); ((ListView)owner).Groups.Add(g.Group); }
         }
-        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
     public class UltraListViewSubItem
@@ -359,7 +357,7 @@ namespace Infragistics.Win.UltraWinListView
         public IEnumerator GetEnumerator() { return owner.Items.GetEnumerator(); }
     }
 
-    public class UltraListViewSelectedItemsCollection : IEnumerable
+    public class UltraListViewSelectedItemsCollection
     {
         private readonly ListView owner;
         internal UltraListViewSelectedItemsCollection(ListView owner) { this.owner = owner; }
@@ -367,7 +365,6 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem this[int index] { get { return (UltraListViewItem)owner.SelectedItems[index]; } }
         public void Add(UltraListViewItem item) { item.Selected = true; item.Focused = true; item.EnsureVisible(); }
         public void Clear() { foreach (ListViewItem i in new ArrayList(owner.SelectedItems)) i.Selected = false; }
-        public IEnumerator GetEnumerator() { return owner.SelectedItems.GetEnumerator(); }
     }
 
     public class ItemSettings
@@ -425,7 +422,6 @@ namespace Infragistics.Win.UltraWinListView
             ItemSettings = new ItemSettings(this);
             ViewSettingsDetails = new ViewSettingsDetails(this);
             ViewSettingsList = new ViewSettingsList();
-            HideSelection = false;
         }
 
         public UltraListViewMainColumn MainColumn { get; private set; }

@@ -158,8 +158,8 @@ namespace Infragistics.Win
     public class ValueList
     {
         public ValueList() { ValueListItems = new ValueListItemsCollection(); }
-        public ValueList(int key) : this() { Key = key; }
-        public int Key { get; private set; }
+        /// <summary>The key only matters in a value-list collection, which the stand-in does not have.</summary>
+        public ValueList(int key) : this() { }
         public ValueListItemsCollection ValueListItems { get; private set; }
     }
 
