@@ -2,7 +2,6 @@ namespace JalvaTia.Hotei21
 {
 
   using JalvaTia.Lambda;
-  using DB = DenshiMaster.DataSet;
 
   /// <summary>
   /// Form calculation for the GHOTEI summary. Every section rebuilds its totals from all rows of

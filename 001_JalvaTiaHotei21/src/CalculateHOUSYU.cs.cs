@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using JalvaTia.Lambda;
-using JalvaTia.Shared21;
 using JalvaTia.Hotei21;
 
 namespace JalvaTia.Hotei21

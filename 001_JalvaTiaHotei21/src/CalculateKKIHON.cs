@@ -2,7 +2,6 @@ namespace JalvaTia.Hotei21
 {
 
   using JalvaTia.Lambda;
-  using DB = DenshiMaster.DataSet;
 
   /// <summary>
   /// Form calculation for KKIHON. Fills the two half-year period blocks and the chained month/day

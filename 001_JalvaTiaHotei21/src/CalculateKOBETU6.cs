@@ -592,10 +592,10 @@ namespace JalvaTia.Hotei21 {
                                 // The joined text is passed through a cell limited by MaxInt 100
                                 // before it is stored. Long lists of dependants are cut to that
                                 // limit.
-                                Row row = new Row();
+                                Row limitRow = new Row();
                                 Cell cell = new Cell();
                                 cell.MaxInt = 100;
-                                KOBETU6.C1122 = row.LimitInputCheckStr(cell, work); // (74表)摘要(未使用)の配置説明値
+                                KOBETU6.C1122 = limitRow.LimitInputCheckStr(cell, work); // (74表)摘要(未使用)の配置説明値
                             }
                             // Same rule as C1117: exactly 4 recomputes, any other value keeps the
                             // stored amount rounded down.
@@ -680,10 +680,10 @@ namespace JalvaTia.Hotei21 {
                                         KOBETU2.C621,
                                         KOBETU2.C622 != "" ? "：" + KOBETU2.C622 : "");
                                 }
-                                Row row = new Row();
+                                Row limitRow = new Row();
                                 Cell cell = new Cell();
                                 cell.MaxInt = 100;
-                                KOBETU6.C1125 = row.LimitInputCheckStr(cell, work); // (74表)摘要(未使用)の配置説明値
+                                KOBETU6.C1125 = limitRow.LimitInputCheckStr(cell, work); // (74表)摘要(未使用)の配置説明値
                             }
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1126)) KOBETU6.C1126 = KOBETU5.C1019; // (74表)(元号)住宅借入金等特別税額控除適用数
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1127)) KOBETU6.C1127 = KOBETU5.C1020; // (74表)住宅借入金等特別税額控除適用数
@@ -949,10 +949,10 @@ namespace JalvaTia.Hotei21 {
                                         KOBETU2.C621,
                                         KOBETU2.C622 != "" ? "：" + KOBETU2.C622 : "");
                                 }
-                                Row row = new Row();
+                                Row limitRow = new Row();
                                 Cell cell = new Cell();
                                 cell.MaxInt = 100;
-                                KOBETU6.C1122 = row.LimitInputCheckStr(cell, work);
+                                KOBETU6.C1122 = limitRow.LimitInputCheckStr(cell, work);
                             }
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1123)) KOBETU6.C1123 = 0; // (74表)住宅借入金等特別税額控除額の計算(控除額)
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1124)) KOBETU6.C1124 = 0;

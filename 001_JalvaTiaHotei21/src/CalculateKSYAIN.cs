@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using JalvaTia;
 using JalvaTia.Lambda;
-using JalvaTia.Shared;
 
 namespace JalvaTia.Hotei21
 {
@@ -44,7 +43,7 @@ namespace JalvaTia.Hotei21
 						
 					// Only rows linked through R_KSITYO1 are refilled. A parent with no children
 					// leaves the array empty and the inner loop skips it.
-					drsKSYAIN1s = (DB.KSYAIN1Row[])drKSITYO1.GetChildRows("R_KSITYO1");
+					drsKSYAIN1s = Array.ConvertAll(drKSITYO1.GetChildRows("R_KSITYO1"), r => (DB.KSYAIN1Row)r);
 
 					for (int j = 0; j != drsKSYAIN1s.Length; j++)
 					{

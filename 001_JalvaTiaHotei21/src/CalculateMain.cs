@@ -4,7 +4,7 @@ using System.Data;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.FendevioCommon;
+using JalvaTia.MahoujinCommon;
 using JalvaTia.Athena.DenshiMaster;
 
 namespace JalvaTia.Hotei21
@@ -15,8 +15,8 @@ namespace JalvaTia.Hotei21
     public class CalculateMain : CalcManager
     {
         /// <summary>
-        /// Shared by every instance because it is static; each constructor call appends a further
-        /// full set, so a second instance would make every form run twice per pass.
+        /// Shared by every instance because it is static; each constructor rebuilds it, so a second
+        /// instance does not make any form run twice per pass.
         /// </summary>
         private static List<ICalculate> calculateOrder = new List<ICalculate>();
         private static List<ICalculate> singleCalculateOrder = new List<ICalculate>();
@@ -58,6 +58,7 @@ namespace JalvaTia.Hotei21
             {
                 // Registration order is the calculation order: a form may read values that forms
                 // earlier in this list have already written.
+                calculateOrder.Clear();
                 calculateOrder.Add(new CalculateKKIHON(
                     ));
                 calculateOrder.Add(new CalculateKSITYO(
@@ -100,8 +101,6 @@ namespace JalvaTia.Hotei21
                     ));
                 calculateOrder.Add(new CalculateGHKYJU(
                     ));
-                calculateOrder.Add(new CalculateGHAITO(
-                    ));
                 calculateOrder.Add(new CalculateHAITOU(
                     ));
                 calculateOrder.Add(new CalculateGHAITO(
@@ -116,10 +115,10 @@ namespace JalvaTia.Hotei21
                     ));
                 calculateOrder.Add(new CalculateKZDAIR(
                     ));
-                // The master file is loaded before the DENSHI helper is created; if loading
-                // throws, the empty catch leaves _calculateDENSHI null.
-                MasterFileLibrary.Load(FendevioCommonConfigManager.GetInstance().MasterFilePath);
+                // The DENSHI helper is created before the master file is loaded, so a master that
+                // cannot be loaded only leaves its lists empty.
                 _calculateDENSHI = new CalculateDENSHI();
+                MasterFileLibrary.Load(MahoujinCommonConfigManager.GetInstance().MasterFilePath);
             }
             catch (Exception) 
             {
@@ -135,14 +134,14 @@ namespace JalvaTia.Hotei21
             string calcItemName = "";
             if (eventArgs_ is DataItemEventArgs)
             {
-                if ((eventArgs_ as DataItemEventArgs).fieldName.StartsWith("X_"))
+                if ((eventArgs_ as DataItemEventArgs).FieldName.StartsWith("X_"))
                     calcFormName = "KKIHON";
                 else
                 {
-                    // The first six characters of the field name are taken as the form name, so a
-                    // name shorter than six characters throws here.
-                    calcFormName = (eventArgs_ as DataItemEventArgs).fieldName.Substring(0, 6);
-                    switch ((eventArgs_ as DataItemEventArgs).fieldName)
+                    // The first six characters of the field name are taken as the form name; a name
+                    // shorter than six characters is padded and so matches no form.
+                    calcFormName = (eventArgs_ as DataItemEventArgs).FieldName.PadRight(6).Substring(0, 6);
+                    switch ((eventArgs_ as DataItemEventArgs).FieldName)
                     {
                         case "TMESAI_T_0_0_CALC":
                         case "KOBETU_T_0_0_CALC":
@@ -713,9 +712,7 @@ namespace JalvaTia.Hotei21
                 {
                     if (i == 0 || i == 1)
                     {
-                        // Rows 0 and 1 both write to the first cell, which leaves row 1's first
-                        // cell null rather than empty.
-                        sAry[0, 0] = string.Empty;
+                        sAry[i, 0] = string.Empty;
                     }
                     else
                     {

@@ -4,11 +4,8 @@ using System.Data;
 
 using JalvaTia.Lambda;
 
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
 
-using DB;
+using static JalvaTia.Hotei21.DB;
 
 namespace JalvaTia.Hotei21
 {

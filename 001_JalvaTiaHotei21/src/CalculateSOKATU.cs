@@ -4,11 +4,8 @@ using System.Data;
 
 using JalvaTia.Lambda;
 
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
 
-using DB;
+using static JalvaTia.Hotei21.DB;
 
 namespace JalvaTia.Hotei21
 {
@@ -56,7 +53,7 @@ namespace JalvaTia.Hotei21
 
 					row.BeginEdit();
 
-					KSYAIN1Row[] ksyain_row = row.GetChildRows( "R_KSITYO1" ) as KSYAIN1Row[];
+					KSYAIN1Row[] ksyain_row = Array.ConvertAll( row.GetChildRows( "R_KSITYO1" ), r => (KSYAIN1Row)r );
 					// C45 of zero selects attribute 4 for the computed fields, any other value
 					// selects 2.
 					byte LINE_TYPE = ( row.C45 == 0 ) ? (byte)4 : (byte)2;

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 
 using JalvaTia.Lambda;
 using JalvaTia.Hotei21;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 
 namespace JalvaTia.Hotei21
 {

@@ -1,9 +1,6 @@
 using System.Data.OleDb;
 using Microsoft.Win32;
 
-using CBA;
-using JalvaTia.DenshiMaster;
-using JalvaTia.MahoujinShared;
 
 namespace JalvaTia.Hotei21
 {

@@ -392,5 +392,112 @@ namespace JalvaTia.Lambda
             File.WriteAllText(pidFile, self.ToString());
             return false;
         }
+
+        /// <summary>
+        /// ファイルサイズの表示（例 "1,234 KB"）を KB 単位の数値にする（並べ替え用）
+        /// </summary>
+        public static decimal SizeStringToSize(string size_)
+        {
+            string text = (size_ ?? "").Replace(",", "").Trim().ToUpperInvariant();
+            decimal factor = 1;
+            if (text.EndsWith("GB")) { factor = 1024m * 1024m; }
+            else if (text.EndsWith("MB")) { factor = 1024m; }
+            else if (text.EndsWith("KB")) { factor = 1; }
+            else if (text.EndsWith("B")) { factor = 1m / 1024m; }
+            decimal value;
+            string number = text.TrimEnd('G', 'M', 'K', 'B', ' ');
+            return decimal.TryParse(number, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out value) ? value * factor : 0;
+        }
+
+        /// <summary>
+        /// 版・年度の表示（"3"、"３"、"三"、"二十一" など）を数値にする（並べ替え用、読めなければ 0）
+        /// </summary>
+        public static int BanConvert(string ban_)
+        {
+            string text = (ban_ ?? "").Trim();
+            int value = 0;
+            bool isDigit = false;
+            foreach (char c in text)
+            {
+                if (char.IsDigit(c))
+                {
+                    value = value * 10 + (int)char.GetNumericValue(c);
+                    isDigit = true;
+                }
+                else if (isDigit)
+                {
+                    break;
+                }
+            }
+            if (isDigit)
+            {
+                return value;
+            }
+
+            // 漢数字（九十九まで）
+            const string KANJI = "〇一二三四五六七八九";
+            int tens = 0;
+            int ones = 0;
+            foreach (char c in text)
+            {
+                int n = KANJI.IndexOf(c);
+                if (c == '十')
+                {
+                    tens = (ones == 0 ? 1 : ones);
+                    ones = 0;
+                }
+                else if (n >= 0)
+                {
+                    ones = n;
+                }
+            }
+            return tens * 10 + ones;
+        }
+
+        /// <summary>
+        /// 表示書式に項目の値を入れる
+        /// <br>"&lt;X_NENBUN&gt;" は項目の値、"&lt;X_SOSINKUBUN=0:,1:訂正分&gt;" は値に当たる表示名（無ければ値）、</br>
+        /// <br>&lt;&gt; の外はそのまま。&lt; を含まない書式は項目名とみなしてその値を返す</br>
+        /// </summary>
+        public static string FieldFormatDecode(MahoujinData data_, string format_)
+        {
+            if (string.IsNullOrEmpty(format_))
+            {
+                return "";
+            }
+            if (format_.IndexOf('<') < 0)
+            {
+                return RemoveAttentionString(data_.ItItem(format_));
+            }
+            return System.Text.RegularExpressions.Regex.Replace(format_, "<([^<>=]+)(=([^<>]*))?>", delegate(System.Text.RegularExpressions.Match m)
+            {
+                string value = RemoveAttentionString(data_.ItItem(m.Groups[1].Value));
+                if (!m.Groups[2].Success)
+                {
+                    return value;
+                }
+                foreach (string pair in m.Groups[3].Value.Split(','))
+                {
+                    int colon = pair.IndexOf(':');
+                    if (colon >= 0 && pair.Substring(0, colon) == value)
+                    {
+                        return pair.Substring(colon + 1);
+                    }
+                }
+                return value;
+            });
+        }
+
+        /// <summary>
+        /// 文字列が長い時は先頭を「…」にして末尾を残し、最大文字数に収めます（フォルダ名の表示など）
+        /// </summary>
+        public static string GetEllipsisString(string value_, int maxLength_)
+        {
+            if (value_ == null || value_.Length <= maxLength_)
+            {
+                return value_ ?? "";
+            }
+            return "…" + value_.Substring(value_.Length - (maxLength_ - 1));
+        }
     }
 }
