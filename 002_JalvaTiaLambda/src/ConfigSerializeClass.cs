@@ -365,5 +365,35 @@ namespace JalvaTia.Lambda
         public UchiwakeSetting UchiwakeSetting { get { return uchiwakeSetting; } set { uchiwakeSetting = value; } }
 
         #endregion
+
+        #region 最近開いたデータの一覧
+
+        /// <summary>最近開いたデータを表示する一覧</summary>
+        private UserControlDataList openFileLogDataListControl;
+
+        /// <summary>
+        /// 最近開いたデータを表示する一覧（OpenFileLogListUp で表示する）
+        /// </summary>
+        [XmlIgnore]
+        public UserControlDataList OpenFileLogDataListControl
+        {
+            set { openFileLogDataListControl = value; }
+        }
+
+        /// <summary>
+        /// 最近開いたデータ（今もあるファイル）を一覧に表示する
+        /// </summary>
+        public void OpenFileLogListUp()
+        {
+            if (openFileLogDataListControl == null)
+            {
+                return;
+            }
+            List<string> files = openFileLog.FindAll(delegate(string f) { return File.Exists(f); });
+            // 一覧ができていれば作り直す（まだなら表示するときに作る）
+            openFileLogDataListControl.Datas = files;
+        }
+
+        #endregion
     }
 }

@@ -18,6 +18,8 @@ namespace JalvaTia.Lambda
         private int _instance_id;
         /// <summary>ハンドル値</summary>
         private IntPtr _conversation_handle;
+        /// <summary>DDEMLに渡したコールバック（DDEMLが使う間、回収されないように保持する）</summary>
+        private Ddeml.DdeCallback _callback;
         
         /// <summary>
         /// コンストラクタ
@@ -39,12 +41,10 @@ namespace JalvaTia.Lambda
         public void Initialize(int afCmd)
         {
             int DdeInstanceId = 0;
-            // The delegate is held only by a local variable, so nothing in this class keeps it
-            // reachable after Initialize returns while DDEML still holds its pointer.
-            Ddeml.DdeCallback callback = new Ddeml.DdeCallback(_dde_call_back);
+            _callback = new Ddeml.DdeCallback(_dde_call_back);
 
             // DDEML初期化
-            Ddeml.DdeInitialize(ref DdeInstanceId, callback, afCmd, 0);
+            Ddeml.DdeInitialize(ref DdeInstanceId, _callback, afCmd, 0);
             
             // DdeInitialize's return code is not checked; a zero instance id is taken as the
             // failure signal instead.
@@ -147,10 +147,9 @@ namespace JalvaTia.Lambda
             // survive CF_TEXT. The length check above counts chars, not these bytes.
             szCommand_array = System.Text.Encoding.GetEncoding("shift_jis").GetBytes(command + '\0');
             
-            // The byte count passed is one more than the buffer length, which already holds the
-            // NUL.
+            // The byte count is the buffer length, which already holds the NUL.
             result_ptr = Ddeml.DdeClientTransaction(
-                                szCommand_array, szCommand_array.Length + 1,
+                                szCommand_array, szCommand_array.Length,
                                 _conversation_handle, IntPtr.Zero,
                                 Ddeml.CF_TEXT, Ddeml.XTYP_EXECUTE,
                                 timeout, ref pdwResult);

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Hand.Kaikei.Shared.CommonClass;
 
 namespace JalvaTia.Lambda
 {

@@ -269,19 +269,22 @@ namespace JalvaTia.Lambda
             catch (Exception)
             {
             }
-            // A null value from GetValue does not equal "" and so skips the Acrobat lookup.
-            if (HelpPath == "")
+            // A missing key, or a key without a value, leads to the Acrobat lookup.
+            if (string.IsNullOrEmpty(HelpPath))
             {
                 try
                 {
                     RegistryKey key = Registry.LocalMachine.OpenSubKey(reg2);
                     HelpPath = (string)key.GetValue(s);
                     key.Close();
+                    if (string.IsNullOrEmpty(HelpPath))
+                    {
+                        throw new FileNotFoundException(reg2);
+                    }
                 }
                 catch (Exception)
                 {
-                    // This message is shown only when the Acrobat lookup throws; an Acrobat key
-                    // that opens but holds no path falls through to Process.Start with that path.
+                    // This message is shown when neither key gives the viewer's path.
                     MessageManager.SimpleMessageShow("エラー", "Adobe Readerが見つかりません",
                         "魔法陣のヘルプをご覧になるにはAdobe Reader8.0以上が必要です。" + Environment.NewLine +
                         "魔法陣CD-ROMよりインストールしてください。",

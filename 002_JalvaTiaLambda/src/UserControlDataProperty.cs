@@ -6,9 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using JalvaTia.Common;
-using JalvaTia.Shared;
-
 namespace JalvaTia.Lambda
 {
   public class UserControlDataProperty : System.Windows.Forms.UserControl
@@ -258,10 +255,9 @@ namespace JalvaTia.Lambda
 
         //ファイルに書き込む
         string doc;
-        // The pattern is greedy and (.|\n) also matches \r, so it spans from the first "<IT" to
-        // the last "</IT>" in the file. Everything in between is replaced by the rebuilt element,
-        // and "<IT" also matches any tag whose name begins with IT.
-        string uxp = @"<IT(.|\n)*</IT>";
+        // The pattern matches the IT element itself (not a tag that only begins with IT) up to its
+        // own closing tag, so only that element is replaced by the rebuilt one.
+        string uxp = @"<IT(\s[^>]*)?>(.|\n)*?</IT>";
         string itXml = xmlDocument.OuterXml;
         using (StreamReader sr = new StreamReader(this.fileName, System.Text.Encoding.UTF8))
         {

@@ -21,6 +21,7 @@ namespace JalvaTia.Lambda
         private string workDirectory = "";
         private string rootNodeCaption = "作業フォルダ";
         private MessageManager messageMan;
+        private UserControlDataList dataListControl;
 
         public UserControlFolderTree()
         {
@@ -44,6 +45,12 @@ namespace JalvaTia.Lambda
         public bool IsDirectoryEditable { get; set; }
         public bool IsOldWorkDirectory { get; set; }
         public bool IsReadOnlyDirectory { get; set; }
+
+        /// <summary>選んだフォルダのデータを表示する一覧</summary>
+        public UserControlDataList DataListControl
+        {
+            set { dataListControl = value; }
+        }
 
         /// <summary>根のノードの表示名</summary>
         public string RootNodeCaption
@@ -142,6 +149,11 @@ namespace JalvaTia.Lambda
 
         private void treeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            if (dataListControl != null)
+            {
+                dataListControl.CurrentDirectory = SelectDirectory;
+                dataListControl.Redraw();
+            }
             if (AfterFolderSelected != null)
             {
                 AfterFolderSelected(this);

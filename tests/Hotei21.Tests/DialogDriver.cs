@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Hotei21.Tests
 {
     /// <summary>
