@@ -7,6 +7,13 @@ dotnet build tests/Hotei21.Tests/Hotei21.Tests.csproj -c Release -nologo -v q
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 result="$(mktemp -d)/result.xml"
 export MONO_IOMAP=all
+# printing goes to a CUPS PDF printer on this machine (the tests print and preview through it)
+if command -v cupsd >/dev/null 2>&1; then
+  pgrep -x cupsd >/dev/null || cupsd
+  for i in $(seq 20); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.5; done
+  lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m "$(lpinfo -m | awk '/CUPS-PDF/ {print $1; exit}')"
+  lpadmin -d PDF
+fi
 display=""
 if [ -z "${DISPLAY:-}" ]; then display="xvfb-run -a"; fi
 status=0

@@ -15,7 +15,7 @@ namespace JalvaTia.Hotei21
         {
             // When X_NENBUN is above 21, the layout ID gets the "_1" suffix. The same test is
             // repeated in every constructor call, so keep all three in step.
-            DrawHAITOU dc = new DrawHAITOU( ((Lambda.decimalPlus) DataManager["X_NENBUN"]).I > 21 ? (ID + "_1") : ID, "HoteiPrn21.dll", DataManager);
+            DrawHAITOU dc = new DrawHAITOU( DataManager["X_NENBUN"].I > 21 ? (ID + "_1") : ID, "HoteiPrn21.dll", DataManager);
             dc.ViewIndex = item_;
             this.drawClasses.Add(dc);
         }
@@ -27,13 +27,13 @@ namespace JalvaTia.Hotei21
                 System.Data.DataTable dt = ShiharaiTyosyoDrawClass.GetPrintData(items_, DataManager.T.Tables["HAITOU1"]);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    DrawHAITOU dc = new DrawHAITOU(((Lambda.decimalPlus)DataManager["X_NENBUN"]).I > 21 ? (ID + "_1") : ID, "HoteiPrn21.dll", DataManager);
+                    DrawHAITOU dc = new DrawHAITOU(DataManager["X_NENBUN"].I > 21 ? (ID + "_1") : ID, "HoteiPrn21.dll", DataManager);
                     this.drawClasses.Add(ShiharaiTyosyoDrawClass.SetDrawClass(dc, dt, ref i));
                 }
             }
             else
             {
-                DrawHAITOU dc = new DrawHAITOU(((Lambda.decimalPlus)DataManager["X_NENBUN"]).I > 21 ? (ID + "_1") : ID, "HoteiPrn21.dll", DataManager);
+                DrawHAITOU dc = new DrawHAITOU(DataManager["X_NENBUN"].I > 21 ? (ID + "_1") : ID, "HoteiPrn21.dll", DataManager);
                 dc.ViewIndex = 1;
                 this.drawClasses.Add(dc);
             }

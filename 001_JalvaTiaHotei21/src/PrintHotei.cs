@@ -317,7 +317,7 @@ namespace JalvaTia.Hotei21
             {
                 // Errors are shown through MessageManager rather than rethrown, so the caller
                 // never sees the exception.
-                this.MessageManager.MessageShow("M64", new LambdaException("", ex_).GetExceptionDetailString());
+                this.MessageManager.MessageShow("M64", new string[] { new LambdaException("", ex_).GetExceptionDetailString() });
             }
         }
 
@@ -336,7 +336,7 @@ namespace JalvaTia.Hotei21
             }
             catch (Exception ex_)
             {
-                this.MessageManager.MessageShow("M64", new LambdaException("", ex_).GetExceptionDetailString());
+                this.MessageManager.MessageShow("M64", new string[] { new LambdaException("", ex_).GetExceptionDetailString() });
             }
         }
 
@@ -355,7 +355,7 @@ namespace JalvaTia.Hotei21
             }
             catch (Exception ex_)
             {
-                this.MessageManager.MessageShow("M64", new LambdaException("", ex_).GetExceptionDetailString());
+                this.MessageManager.MessageShow("M64", new string[] { new LambdaException("", ex_).GetExceptionDetailString() });
             }
         }
 
@@ -419,7 +419,7 @@ namespace JalvaTia.Hotei21
             }
             catch (Exception ex_)
             {
-                this.MessageManager.MessageShow("M64", new LambdaException("", ex_).GetExceptionDetailString());
+                this.MessageManager.MessageShow("M64", new string[] { new LambdaException("", ex_).GetExceptionDetailString() });
             }
         }
     }

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Lambda.DataUtil;
-using PrintGHOTEI;
 using System.Drawing.Printing;
 using Infragistics.Win.Misc;
 
@@ -191,7 +189,7 @@ namespace JalvaTia.Hotei21
         public PrintOCRDialog()
         {
             InitializeComponent();
-            this.PrintMode = PrintMode.印刷;
+            this.PrintMode = PrintMode.OCR;
 
             //「帳票を選択」は非表示にする。
             this.tabPrint.Tabs[2].Visible = false;

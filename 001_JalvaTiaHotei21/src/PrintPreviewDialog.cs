@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.DataAccess;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Printing;

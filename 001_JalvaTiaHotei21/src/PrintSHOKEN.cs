@@ -108,7 +108,7 @@ namespace JalvaTia.Hotei21
                         if ((decimal)this.DataRows[1][0]["C977"] != 0) {
                             this.isHaigusyaPrint = true;
                         } else if ((decimal)this.DataRows[1][0]["C941"] <= 10000000 &&
-                            Fendevio.Lambda.ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption.Haigusya == 1) {
+                            JalvaTia.Lambda.ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption.Haigusya == 1) {
                             this.isHaigusyaPrint = true;
                         } else {
                             this.isHaigusyaPrint = false;

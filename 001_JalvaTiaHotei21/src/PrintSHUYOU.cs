@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms ;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Lambda.Utility;
 
 namespace JalvaTia.Hotei21
 {

@@ -146,6 +146,7 @@ namespace JalvaTia.Hotei21
                 // store 0 so that C224 never takes the shared "C2" value.
                 nrow["C224"] = ViewIndex >= 13 ? row_[FieldNoList[ViewIndex, 6]] : 0;
                 nrow["C231"] = row_[FieldNoList[ViewIndex, 7]];
+                nrow["VIEWIDX"] = table_.Rows.Count + 1;
 
                 nrow.EndEdit();
                 this._table.Rows.Add(nrow);

@@ -4,11 +4,6 @@ namespace JalvaTia.Hotei21
     using System.ComponentModel;
     using System.Windows.Forms;
     using JalvaTia.Lambda;
-    using JalvaTia.Shared;
-    using JalvaTia.Lambda.LambdaGengo;
-    using JalvaTia.Lambda.LambdaGengo.FrameGengo;
-    using JalvaTia.Lambda.LambdaGengo.FormGengo;
-    using JalvaTia.Lambda.LambdaGengo.BinderGengo;
     using JalvaTia.Lambda.Controls;
     using Infragistics.Win  ;
     using Infragistics.Win.UltraWinToolbars;
@@ -18,7 +13,6 @@ namespace JalvaTia.Hotei21
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinDock;
     using Microsoft.VisualBasic;
-    using JalvaTia.Shared.Forms;
 
     /// <summary>
     /// Form

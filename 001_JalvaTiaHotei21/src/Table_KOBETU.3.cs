@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JalvaTia.DenshiMaster;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.MahoujinCommon;
 using JalvaTia.JalraVia;
-using JalvaTia.JalraVia.FillPages;
-using JalvaTia.JalraVia.Shares;
 
 using Microsoft.VisualBasic;
 using Infragistics.Win;

@@ -34,7 +34,7 @@ namespace JalvaTia.Hotei21
                 this.toolBarDataSelect31.comboBoxKobetu.SelectedIndexChanged += this.comboBoxKobetu_SelectedIndexChanged;
                 this.toolBarDataSelect31.comboBoxKobetu.KeyDown += this.comboBoxKobetu_KeyDown;
                 this.toolBarDataSelect31.buttonSyain.Click += this.buttonSyain_Click;
-                // These are static settings, so they stay set after this screen.
+                // The submission settings belong to this screen only.
                 TeisyutuSettei.IsAutoSettei = true;
                 TeisyutuSettei.TeisyutuKubun = "C1062";
                 ((Control)this.ultraTabControl1).Paint += this.ultraTabControl1_Paint;

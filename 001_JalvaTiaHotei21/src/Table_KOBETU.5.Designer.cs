@@ -8,13 +8,8 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic.CompilerServices;
-using JalvaTia.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.ImageList;
-using JalvaTia.Lambda.Resources;
-using JalvaTia.MusicDataManager;
-using JalvaTia.Utility;
 
 namespace JalvaTia.Hotei21
 {

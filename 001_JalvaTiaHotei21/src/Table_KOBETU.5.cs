@@ -10,18 +10,8 @@ namespace JalvaTia.Hotei21
     /// handles the toolbar dialogs and search window, and clears conflicting options before
     /// calculation. Field numbers have the form "KOBETU_D_&lt;section&gt;_C&lt;column&gt;".
     /// </summary>
-    public class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
+    public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
     {
-        private RowList rowList1;
-        private RowList rowList2;
-        private RowList rowList3;
-        private RowList rowList4;
-        private RowList rowList5;
-        private RowList rowList8;
-        public Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
-        public System.Windows.Forms.TabControl tabControl1;
-        private FormEmployeeSerch _formEmployeeSerch;
-
 
         /// <summary>
         /// Handles custom moves for specific fields. Each branch that moves the cursor sets
@@ -606,12 +596,50 @@ namespace JalvaTia.Hotei21
             {
             }
 
+            // タブの最初の項目で Shift+Tab なら前のタブの最後の項目へ、最後の項目で Tab なら次のタブの最初の項目へ
+            if (!e_.Handled && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab)
+            {
+                e_.Handled = MoveTab(e_.FNo, e_.KeyEventArgs.Shift);
+            }
+
             // Reached after an exception as well, so a failed custom move still gets the default
             // movement.
             if (!e_.Handled)
             {
                 base.FormMDIBase_MovingCell(e_);
             }
+        }
+
+        /// <summary>
+        /// タブの端の項目から隣のタブへ移る（移る先の項目は ultraTabControl1_SelectedTabChanged が決める）
+        /// </summary>
+        private bool MoveTab(string fno_, bool isShift_)
+        {
+            // タブのキー（0～10）ごとの最初と最後の項目
+            string[] first = { "KOBETU_D_1_C101", "KOBETU_D_2_C401", "KOBETU_D_3_C751", "KOBETU_D_4_C801", "KOBETU_D_5_C1001", "KOBETU_D_6_C1061",
+                               "KOBETU_D_6_C1061", "KOBETU_D_6_C1051", "KOBETU_D_6_C1051", "KOBETU_D_7_C1203", "KOBETU_D_7_C1203" };
+            string[] last = { "KOBETU_D_1_C336", "KOBETU_D_2_C712", "KOBETU_D_3_C763", "KOBETU_D_4_C976", "KOBETU_D_5_C1031", "KOBETU_D_6_C1122",
+                              "KOBETU_D_6_C1139", "KOBETU_D_6_C1122", "KOBETU_D_6_C1139", "KOBETU_D_7_C1261", "KOBETU_D_7_C1280" };
+            int key = int.Parse(this.ultraTabControl1.SelectedTab.Key);
+            if (fno_ != (isShift_ ? first[key] : last[key]))
+            {
+                return false;
+            }
+            for (int i = 0; i < this.ultraTabControl1.Tabs.Count; i++)
+            {
+                if (this.ultraTabControl1.Tabs[i].Selected)
+                {
+                    int next = i + (isShift_ ? -1 : 1);
+                    if (next < 0 || next >= this.ultraTabControl1.Tabs.Count)
+                    {
+                        return false;
+                    }
+                    this.IsShiftTabMove = isShift_;
+                    this.ultraTabControl1.Tabs[next].Selected = true;
+                    return true;
+                }
+            }
+            return false;
         }
 
 

@@ -4,13 +4,12 @@ using System.Drawing;
 using System.Data;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.DAO;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 
 namespace JalvaTia.Hotei21
 {
-    public partial class Table_KOBETU : JalvaTia.Lambda.FormMDIBaseHotei, IHoteiGamen2
+    public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
     {
         // 入力属性(読取専用)
         private const byte C_READONLY = 1;

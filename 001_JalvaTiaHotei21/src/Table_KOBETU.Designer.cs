@@ -1,10 +1,6 @@
 using Microsoft.VisualBasic;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Files;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Wrappers;
-using JalvaTia.Lambda.General;
-using JalvaTia.DenshiMaster27;
 
 
 namespace JalvaTia.Hotei21
@@ -12,10 +8,6 @@ namespace JalvaTia.Hotei21
 	public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
 	{
 		
-		/// <summary> 
-		/// 必要なデザイナ変数です。
-		/// </summary>
-		private System.ComponentModel.Container components = null;
 		
 		#region component design単位
 		

@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
-using JalvaTia.DenshiMaster;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.FendevioCommon;
-using JalvaTia.FendevioShared21;
 
 namespace JalvaTia.Hotei21
 {

@@ -5,29 +5,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using JalvaTia;
-using JalvaTia.Attribute;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Controls.Layouts;
-using JalvaTia.Lambda.ColumnTypes;
-using JalvaTia.Lambda.Controls.FileUpload;
-using JalvaTia.Lambda.Controls.DragDrop;
-using JalvaTia.Lambda.Controls.Print;
-using JalvaTia.Lambda.DataSets;
-using JalvaTia.Lambda.SupportClasses;
-using Hand.Utility;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinDock;
-using JalvaTia.Hotei;
-using JalvaTia.Kanri;
-using JalvaTia.Meister20.Windows.Kanri;
-using JalvaTia.Meister20.Controls;
-using JalvaTia.Setup;
-using Hand.Control;
 
-using Hand.Common;
 using System.Windows.Forms.VisualStyles;
 
 #endregion

@@ -77,14 +77,14 @@ namespace JalvaTia.Hotei21
         {
             base.SetDefaultValue();
 
-            // C16（提出区分）は１（提出する）をデフォを持つ
+            // C16（提出区分）は０（提出する）をデフォを持つ
             try
             {
                 D.InvokeEvent = false;
-                // Writes the submit flag C16 = 1 only into the last row of the table, with events
+                // Writes the submit flag C16 = 0 only into the last row of the table, with events
                 // off so this default is not handled as a user edit. Any exception here is
                 // swallowed and the default is left unset.
-                D.T.Tables[this.TableName].Rows[D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 1;
+                D.T.Tables[this.TableName].Rows[D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 0;
             }
             catch
             {
@@ -157,7 +157,7 @@ namespace JalvaTia.Hotei21
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_YZRIUK_0));
-            this.toolBarDataSelect11 = new JalvaTia.Lambda.Controls.ToolBarDataSelect1();
+            this.toolBarDataSelect11 = new JalvaTia.Hotei21.ToolBarDataSelect1();
             this.rowList1 = new JalvaTia.Lambda.Controls.RowList();
             this.laTextBox1 = new JalvaTia.Lambda.Controls.laTextBox();
             this.laComboBox1 = new JalvaTia.Lambda.Controls.laComboBox();

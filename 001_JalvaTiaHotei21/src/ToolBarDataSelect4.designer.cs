@@ -8,7 +8,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using JalvaTia.Lambda;
-using JalvaTia.Shared21;
 using Infragistics.Win.UltraWinGrid;
 
 namespace JalvaTia.Hotei21

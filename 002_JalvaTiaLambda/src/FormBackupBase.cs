@@ -347,8 +347,6 @@ namespace JalvaTia.Lambda
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "次へ.png");
-            this.imageList1.Images.SetKeyName(1, "戻る.png");
             // 
             // buttonBack
             // 
@@ -577,6 +575,17 @@ namespace JalvaTia.Lambda
 
         private void FormBackupBase_Load(object sender, EventArgs e)
         {
+            // コンストラクタの後に設定されたメッセージマネージャも各ステップに渡す
+            backupManager.MessageMan = MessageMan;
+            if (backupManager.IsBackup)
+            {
+                userControlBackup1.MessageMan = MessageMan;
+            }
+            else
+            {
+                userControlRestore1.MessageMan = MessageMan;
+                userControlRestore2.MessageMan = MessageMan;
+            }
             if (!backupManager.IsBackup)
             {
                 // For restore, the data list is filled before the first page is shown.

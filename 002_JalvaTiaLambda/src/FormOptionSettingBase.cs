@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using FendevioCommon;
 using System.Text.RegularExpressions;
 using Infragistics.Win.UltraWinTree;
 

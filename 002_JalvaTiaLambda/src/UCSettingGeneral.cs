@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
-using JalvaTia.FendevioCommon;
 
 namespace JalvaTia.Lambda {
     /// <summary>
     /// 基本設定
     /// </summary>
-    public partial class UCSettingGeneral : FendevioShared21.Windows.Forms.SettingUserControlBase {
+    public partial class UCSettingGeneral : SettingUserControlBase {
 
         private string _workDirectory;
         private string oldWorkDirectory;
@@ -178,17 +177,19 @@ namespace JalvaTia.Lambda {
 
                         // CheckDirectory receives the current WorkDirectory as well as the chosen
                         // path, and its result replaces tmp for every later check.
-                        tmp = JalvaTia.FendevioCommon.WorkDirectorySetting.CheckDirectory(tmp, WorkDirectory);
+                        tmp = JalvaTia.MahoujinCommon.WorkDirectorySetting.CheckDirectory(tmp, WorkDirectory);
                         FileSystemError fsErr = FSManager.FolderCheck(tmp);
 
                         //ファイルへの読込、書込
                         if ((fsErr & (FileSystemError.FolderOpenError | FileSystemError.FileOpenError | FileSystemError.DiskRewriteError)) != 0) {
                             messageManager.MessageShow("M60");
+                            continue;
                         }
 
                         //安全のためフルパスは180文字以下にしておく
                         if (tmp.Length > 180) {
                             messageManager.MessageShow("M60");
+                            continue;
                         }
 
                         // The setter also updates the label and tooltip.

@@ -14,7 +14,6 @@ namespace JalvaTia.Lambda
     using Infragistics.Win.UltraWinDock;
     using Infragistics.Win.UltraWinTabControl;
     using JalvaTia;
-    using JalvaTia.Denshi;
 
     public partial class UserControlBackup1 : UserControl
     {

@@ -139,16 +139,16 @@ namespace JalvaTia.Lambda
 			switch(configManager.Setting.ReplaceType)
 			{
 				case BackupType.常に上書きする:
-					this.radioButtonAllReplace.Select();
+					this.radioButtonAllReplace.Checked = true;
 					break;
 				case BackupType.上書きしない:
-					this.radioButtonNoReplace.Select();
+					this.radioButtonNoReplace.Checked = true;
 					break;
 				case BackupType.新しければ上書きする:
-					this.radioButtonNewReplace.Select();
+					this.radioButtonNewReplace.Checked = true;
 					break;
 				case BackupType.毎回確認する:
-					this.radioButtonConfirmAll.Select();
+					this.radioButtonConfirmAll.Checked = true;
 					break;
 			}
 		}

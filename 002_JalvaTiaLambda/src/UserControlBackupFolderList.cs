@@ -5,9 +5,6 @@ using System.Collections.Generic;
 
 using JalvaTia;
 using JalvaTia.Lambda;
-using JalvaTia.Common;
-using Hand.Windows.Forms;
-using Hand.Windows.Forms.Infragistics;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinListView;
@@ -74,8 +71,6 @@ namespace JalvaTia.Lambda {
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "GoDwnHS.bmp");
-            this.imageList1.Images.SetKeyName(1, "GoUpHS.bmp");
             // 
             // ultraGroupBox1
             // 

@@ -72,9 +72,13 @@ namespace JalvaTia.JalraVia
                     // columns are ignored.
                     if (col.ColumnName[0] == 'C')
                     {
-                        if (col.DataType.Equals(typeof(short)) || col.DataType.Equals(typeof(int)) || col.DataType.Equals(typeof(Int64)))
+                        if (dr[c - 1][col.ColumnName] is DBNull)
                         {
-                            exist = !dr[c - 1][col.ColumnName].Equals(0);
+                            exist = false;
+                        }
+                        else if (col.DataType.Equals(typeof(short)) || col.DataType.Equals(typeof(int)) || col.DataType.Equals(typeof(Int64)))
+                        {
+                            exist = Convert.ToInt64(dr[c - 1][col.ColumnName]) != 0;
                         }
                         else if (col.DataType.Equals(typeof(decimal)))
                         {

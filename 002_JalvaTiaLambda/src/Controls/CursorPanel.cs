@@ -35,7 +35,10 @@ namespace JalvaTia.Lambda.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             // The background is never painted here; the handler draws everything.
-            DrawCursor(this, e);
+            if (DrawCursor != null)
+            {
+                DrawCursor(this, e);
+            }
         }
     }
 }

@@ -33,6 +33,9 @@ namespace JalvaTia.Lambda.Print {
     あて名 = 4,
     OCR_A4H = 5,
     OCR_A3 = 6,
+    Preview = 7,
+    印刷 = 8,
+    Detour = 9,
   }
   /// <summary>
   /// Flags: print conditions combine bitwise, so new members need unused powers of two.

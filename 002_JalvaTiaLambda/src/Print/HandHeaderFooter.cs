@@ -7,9 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
-using MahoujinCommon;
-using DenshiMaster;
-using HandCommonClass;
 
 namespace JalvaTia.Lambda.Print
 {

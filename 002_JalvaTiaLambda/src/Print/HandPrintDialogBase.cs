@@ -8,10 +8,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using System.ComponentModel;
 using Infragistics.Win.Misc;
-using Hand.OCR;
-using Hand.OCR.OCRBPrinter;   
-using Hand.OCR.GothicFont;   
-using Hand.OCR.OCRKFont;
 using Infragistics.Win.UltraWinEditors;
 
 namespace JalvaTia.Lambda.Print
@@ -64,7 +60,7 @@ namespace JalvaTia.Lambda.Print
         protected Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPagePrint;
         protected Infragistics.Win.Misc.UltraButton buttonPrintOut;
         protected System.Windows.Forms.Panel panel3;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl tabPrintList;
+        protected Infragistics.Win.UltraWinTabControl.UltraTabControl tabPrintList;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage3;
         protected Infragistics.Win.Misc.UltraButton buttonClose;
         private HandOCROption OCROption;
@@ -165,10 +161,9 @@ namespace JalvaTia.Lambda.Print
                     Printer = new PrinterManager(value_);
 
                     //プリンタ名のセット
+                    comboBoxPrinters.Items.Clear();
                     foreach (string Name in PrinterSettings.InstalledPrinters)
                     {
-                        // Names are added without clearing the list first. Setting the mode a
-                        // second time would list every printer twice.
                         comboBoxPrinters.Items.Add(Name);
                     }
 

@@ -244,15 +244,15 @@ namespace JalvaTia.Lambda.Print
                     this.PaperFeed = conf.Setting.AddressPaperFeed;
                     this.Orientation = conf.Setting.AddressOrientation;
                     this.PaperSize = conf.Setting.AddressPaperSize;
-                    // The address mode always starts with an empty adjustment and does not load
-                    // PrinterAdjustAddr, even though Save writes it.
-                    this.PrinterAdjust = new RectangleF();
+                    this.PrinterAdjust = conf.Setting.PrinterAdjustAddr;
                     this.PageScale = conf.Setting.PageScaleAddr;
                     this.PageLocation = conf.Setting.PageLocationAddr;
                     break;
                 case PrintMode.白紙:
+                case PrintMode.カラー:
                 default:
-                    this.PrinterName = conf.Setting.PrinterNameWhite;
+                    // カラーは専用のプリンタ、用紙などの設定は白紙と共通
+                    this.PrinterName = (pmPrintMode == PrintMode.カラー) ? conf.Setting.PrinterNameColor : conf.Setting.PrinterNameWhite;
                     this.PaperFeed = conf.Setting.PaperFeed;
                     this.Orientation = conf.Setting.WhiteOrientation;
                     this.PaperSize = conf.Setting.WhitePaperSize;
@@ -322,8 +322,12 @@ namespace JalvaTia.Lambda.Print
                     conf.Setting.PageLocationAddr = PageLocation;
                     break;
                 case PrintMode.白紙:
+                case PrintMode.カラー:
                 default:
-                    conf.Setting.PrinterNameWhite = PrinterName;
+                    if (pmPrintMode == PrintMode.カラー)
+                        conf.Setting.PrinterNameColor = PrinterName;
+                    else
+                        conf.Setting.PrinterNameWhite = PrinterName;
                     conf.Setting.PaperFeed = PaperFeed;
                     conf.Setting.WhiteOrientation = Orientation;
                     conf.Setting.WhitePaperSize = PaperSize;

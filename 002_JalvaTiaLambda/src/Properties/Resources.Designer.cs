@@ -162,15 +162,24 @@ namespace JalvaTia.Lambda.Properties {
         
         internal static byte[] FendevioOriginalStyle {
             get {
-                object obj = ResourceManager.GetObject("FendevioOriginalStyle", resourceCulture);
-                return ((byte[])(obj));
+                return ReadStyleLibrary("FendevioOriginalStyle.isl");
             }
         }
         
         internal static byte[] FendevioOriginalStyleMSG {
             get {
-                object obj = ResourceManager.GetObject("FendevioOriginalStyleMSG", resourceCulture);
-                return ((byte[])(obj));
+                return ReadStyleLibrary("FendevioOriginalStyleMSG.isl");
+            }
+        }
+        
+        /// <summary>
+        ///   アプリケーションスタイル（.isl）を埋め込みリソースから読み込みます。
+        /// </summary>
+        private static byte[] ReadStyleLibrary(string name) {
+            using (global::System.IO.Stream stream = typeof(Resources).Assembly.GetManifestResourceStream("JalvaTia.Lambda.Properties." + name))
+            using (global::System.IO.MemoryStream buffer = new global::System.IO.MemoryStream()) {
+                stream.CopyTo(buffer);
+                return buffer.ToArray();
             }
         }
     }

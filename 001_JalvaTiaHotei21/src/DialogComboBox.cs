@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace JalvaTia.Hotei21
+{
+    /// <summary>
+    /// ダイアログとツールバーの選択欄
+    /// </summary>
+    public class DialogComboBox : ComboBox
+    {
+    }
+}

@@ -1,0 +1,350 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
+
+namespace JalvaTia.Hotei21
+{
+    /// <summary>
+    /// 法定調書・年末調整のメインフォーム
+    /// <br>データ（DB）・計算（CalculateMain）・メニュー（MenuData.xml）を FormMainBase に組み込み、</br>
+    /// <br>メニューと帳票メニューのツリーで選んだ画面・コマンドを開く。</br>
+    /// </summary>
+    public class FormMain : FormMainBase
+    {
+        #region 検索ダイアログの状態
+
+        private Point employeeSerchLocation;
+        private int employeeSerchItem = 0;
+        private string employeeSerchJyoken = "";
+        private bool isFirstEmployeeSerch = true;
+        private Point recipientSerchLocation;
+        private int recipientSerchItem = 0;
+        private string recipientSerchJyoken = "";
+        private bool isFirstRecipientSerch = true;
+
+        /// <summary>社員検索ダイアログの位置</summary>
+        public Point EmployeeSerchLocation
+        {
+            get { return employeeSerchLocation; }
+            set { employeeSerchLocation = value; }
+        }
+
+        /// <summary>社員検索の検索項目</summary>
+        public int EmployeeSerchItem
+        {
+            get { return employeeSerchItem; }
+            set { employeeSerchItem = value; }
+        }
+
+        /// <summary>社員検索の検索条件</summary>
+        public string EmployeeSerchJyoken
+        {
+            get { return employeeSerchJyoken; }
+            set { employeeSerchJyoken = value; }
+        }
+
+        /// <summary>社員検索を初めて開くか</summary>
+        public bool IsFirstEmployeeSerch
+        {
+            get { return isFirstEmployeeSerch; }
+            set { isFirstEmployeeSerch = value; }
+        }
+
+        /// <summary>受給者検索ダイアログの位置</summary>
+        public Point RecipientSerchLocation
+        {
+            get { return recipientSerchLocation; }
+            set { recipientSerchLocation = value; }
+        }
+
+        /// <summary>受給者検索の検索項目</summary>
+        public int RecipientSerchItem
+        {
+            get { return recipientSerchItem; }
+            set { recipientSerchItem = value; }
+        }
+
+        /// <summary>受給者検索の検索条件</summary>
+        public string RecipientSerchJyoken
+        {
+            get { return recipientSerchJyoken; }
+            set { recipientSerchJyoken = value; }
+        }
+
+        /// <summary>受給者検索を初めて開くか</summary>
+        public bool IsFirstRecipientSerch
+        {
+            get { return isFirstRecipientSerch; }
+            set { isFirstRecipientSerch = value; }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// コンストラクタ：製品・データ・計算・メッセージを設定する
+        /// </summary>
+        public FormMain()
+        {
+            LambdaMainProperty.ProductType = ProductType.ptHotei;
+            ConfigManager.GetInstance().ProductType = ProductType.ptHotei;
+            ConfigManager.GetInstance().Ban = Program.NENDO;
+            ShowHelp.pdfName = Program.HELP;
+
+            // メニュー（帳票一覧）
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("JalvaTia.Hotei21.MenuData.xml"))
+            {
+                mainMenuDataSet.ReadXml(stream);
+            }
+
+            // データ
+            lambdaStorage = new LambdaStorage();
+            _dataManager.Product = ProductType.ptHotei;
+            _dataManager.Edition = Program.EDITION_VER;
+            _dataManager.Version = Program.VERSION;
+            _dataManager.Ban = Program.NENDO;
+            _dataManager.StorageForLoad = lambdaStorage;
+            _dataManager.StorageForSave = lambdaStorage;
+            _dataManager.DataSetNew = new DataManager.InvokeDataSetNew(DataSetNew);
+            _dataManager.calculateAllExecute = new DataManager.CalculateAllExecute(CalculateMain.AllExecute);
+            _dataManager.getListNameProc = new DataManager.GetListNameProc(CalculateMain.GetListName);
+            _dataManager.getDenshiListProc = new DataManager.GetDenshiListProc(CalculateMain.GetDenshiList);
+            _dataManager.getDenshiListViewProc = new DataManager.GetDenshiListViewProc(CalculateMain.GetDenshiListView);
+            _dataManager.listDeleteClickAfter = new DataManager.ListDeleteClickAfter(CalculateMain.ListDeleteClickAfter);
+            DataSetNew();
+
+            // 個別のメッセージ
+            MessageSettingAdd("HOTEI002", "検索", "上方向に該当する<0>は見つかりませんでした", MessageIconType.情報);
+            MessageSettingAdd("HOTEI003", "検索", "下方向に該当する<0>は見つかりませんでした", MessageIconType.情報);
+            MessageSettingAdd("HOTEI007", "寡夫の確認", "合計所得金額が500万円を超えるため、寡夫の指定を取り消しました", MessageIconType.警告);
+            MessageSettingAdd("HOTEI008", "特別の寡婦の確認", "合計所得金額が500万円を超えるため、特別の寡婦を一般の寡婦に変更しました", MessageIconType.警告);
+            _dataManager.MessageManKobetu = messageManagerKobetu;
+
+            // 計算
+            InstanceOfCalcManager = new CalculateMain(_dataManager);
+
+            // メニュー・ツールバーのコマンド
+            ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(ultraToolbarsManager1_ToolClick);
+        }
+
+        /// <summary>
+        /// 個別メッセージ（OK ボタンのみ）を登録する
+        /// </summary>
+        private void MessageSettingAdd(string id_, string title_, string message_, MessageIconType iconType_)
+        {
+            MessageButton button = new MessageButton();
+            button.ID = id_ + "OK";
+            button.Text = "OK";
+            messageManagerKobetu.MessageButtons.Add(button);
+            MessageSetting setting = new MessageSetting();
+            setting.ID = id_;
+            setting.Title = title_;
+            setting.MessageMain = message_;
+            setting.MessageDetail = "";
+            setting.IconType = iconType_;
+            setting.Button.Add(button.ID);
+            setting.AcceptButton = button.ID;
+            setting.CancelButton = button.ID;
+            messageManagerKobetu.MessageSettings.Add(setting);
+        }
+
+        /// <summary>
+        /// データを作り直すとき：法定調書の DB にメニューの表を加え、行の変更を計算に通知する
+        /// </summary>
+        private void DataSetNew()
+        {
+            DB db = new DB();
+            db.Tables.Add(mainMenuDataSet.Tables[MainMenuDataSet.TABLE_NAME].Clone());
+            _dataManager.T = db;
+            _dataManager.DBChangeEventEntry();
+        }
+
+        #region メニュー
+
+        /// <summary>
+        /// メニューの区分（MenuData.xml の KUBUN）と、その区分のメニュー・ツリーのキー（表示名）
+        /// </summary>
+        private static readonly string[,] MENU_KUBUN = new string[,] {
+            { "KIHON", "基本情報" },
+            { "NENTYO", "年末調整" },
+            { "TYOSYO", "法定調書" },
+            { "GOKEI", "合計表" },
+            { "NOFU", "納付書" },
+            { "HAITO", "配当" },
+            { "DENSHI", "電子申告" } };
+
+        /// <summary>
+        /// メニューと帳票メニューのツリーを区分ごとに作る
+        /// </summary>
+        protected override void LoadMenu()
+        {
+            for (int i = 0; i < MENU_KUBUN.GetLength(0); i++)
+            {
+                MenuClear(MENU_KUBUN[i, 0], MENU_KUBUN[i, 1]);
+                AddToolPopup(i + 2, MENU_KUBUN[i, 1], MENU_KUBUN[i, 1], true);
+                SetMenuList(MENU_KUBUN[i, 0], MENU_KUBUN[i, 1]);
+            }
+            base.LoadMenu();
+        }
+
+        /// <summary>
+        /// データを閉じたとき：区分のメニューとツリーを消す
+        /// </summary>
+        protected override void MenuInitialize()
+        {
+            for (int i = 0; i < MENU_KUBUN.GetLength(0); i++)
+            {
+                RemoveToolPopup(MENU_KUBUN[i, 1]);
+            }
+        }
+
+        /// <summary>
+        /// メニュー・ツリーで選ばれた画面（キー ID_KUBUN）またはコマンドを開く
+        /// </summary>
+        protected override void TyouhyouShow(string Key_, string Text_)
+        {
+            switch (Key_)
+            {
+                case "開く":
+                    FormOpenShowProc(new FormOpenBase(), Text_, "02", new DialogPropertyEdit());
+                    return;
+                case "削除":
+                case "ステータス変更":
+                    DeleteStatusFormShowProc(new FormDeleteBase(), new DialogPropertyEdit());
+                    return;
+                case "バックアップ":
+                    FormBackUpShowProc(new FormBackupBase(_dataManager, messageManagerLambda, true), Text_);
+                    return;
+                case "リストア":
+                    FormBackUpShowProc(new FormBackupBase(_dataManager, messageManagerLambda, false), Text_);
+                    return;
+                case "設定":
+                case "オプション":
+                    OptionFormShowProc(new FormOptionSetting());
+                    return;
+                case "データ繰越":
+                    FormKurikoshiShowProc(new FormConvert(ConvertType.繰越), new DataManager.ConvertProc(ConvertMain.Kurikoshi), Text_, "04", new DialogPropertyEdit());
+                    return;
+                case "データ変換":
+                    FormOldKurikoshiShowProc(new FormConvert(ConvertType.変換), new DataManager.ConvertProc(ConvertMain.Henkan), Text_, "05");
+                    return;
+                case "データ繰越Old":
+                    FormOldKurikoshiShowProc(new FormConvert(ConvertType.旧繰越), new DataManager.ConvertProc(ConvertMain.OldKurikoshi), Text_, "06");
+                    return;
+                case "修正申告データ作成":
+                    FormKurikoshiShowProc(new FormConvert(ConvertType.訂正), new DataManager.ConvertProc(ConvertMain.DenshiTeisei), Text_, "07", new DialogPropertyEdit());
+                    return;
+                case "目次":
+                    HoteiHelp.HelpMain("Mokuji", 0);
+                    return;
+                case "バージョン情報":
+                    MessageManager.SimpleMessageShow(Text_, Program.PRODUCTNAME, "Version " + Program.VERSION, "", MessageIconType.情報);
+                    return;
+            }
+
+            int separator = Key_.IndexOf('_');
+            if (separator > 0)
+            {
+                MDIFormShow(Key_.Substring(0, separator), Key_.Substring(separator + 1), Text_);
+            }
+        }
+
+        /// <summary>
+        /// 画面 ID_KUBUN を開く（開いていれば前に出す）
+        /// </summary>
+        public void MDIFormShow(string id_, string kubun_, string text_)
+        {
+            string name = id_ + "_" + kubun_;
+            foreach (Form child in this.MdiChildren)
+            {
+                if (child.Name == name)
+                {
+                    child.Activate();
+                    return;
+                }
+            }
+
+            FormMDIBase form = null;
+            switch (name)
+            {
+                case "KSYAIN_KIHON":
+                    form = new Table_KSYAIN(_dataManager);
+                    break;
+                case "KOBETU_NENTYO":
+                    form = new Table_KOBETU(_dataManager);
+                    break;
+                case "YZRIUK_TYOSYO":
+                    form = new Table_YZRIUK_0(_dataManager);
+                    break;
+                case "GOTRAN_TYOSYO":
+                    form = new Table_GOTRAN_0(_dataManager);
+                    break;
+                case "HOUSYU_TYOSYO":
+                    form = _dataManager["KKIHON_T_1_1_7"].I == 0 ? (FormMDIBase)new Table_HOUSYU_0(_dataManager) : new Table_HOUSYU_1(_dataManager);
+                    break;
+            }
+            if (form == null)
+            {
+                return;
+            }
+            form.MdiParent = this;
+            form.Name = name;
+            form.Text = text_;
+            form.CalcColor = configManager.Setting.ColorIndex;
+            form.Show();
+        }
+
+        /// <summary>
+        /// 画面を全部描き直す
+        /// </summary>
+        public void RedrawMDIChildren()
+        {
+            foreach (Form child in this.MdiChildren)
+            {
+                FormMDIBase mdi = child as FormMDIBase;
+                if (mdi != null)
+                {
+                    mdi.ReDraw();
+                }
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 新規データの既定値（年分）
+        /// </summary>
+        protected override void DefaultValueSet()
+        {
+            base.DefaultValueSet();
+            _dataManager["X_NENBUN"].SS = Program.NENDO;
+        }
+
+        /// <summary>
+        /// 再計算：全帳票を計算し直す
+        /// </summary>
+        protected override void RecalculationProc()
+        {
+            base.RecalculationProc();
+            RedrawMDIChildren();
+        }
+
+        /// <summary>
+        /// Ctrl+E：社員情報から個別入力を開く
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            IHoteiGamen1 gamen = this.ActiveMdiChild as IHoteiGamen1;
+            if (keyData == (Keys.Control | Keys.E) && gamen != null)
+            {
+                gamen.ToolBarDataSelect.buttonTeisyutu.PerformClick();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+    }
+}

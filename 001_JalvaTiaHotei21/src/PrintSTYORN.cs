@@ -1,0 +1,52 @@
+using System;
+using System.Data;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Print;
+
+namespace JalvaTia.Hotei21
+{
+	internal class PrintSTYORN:PrintClass
+	{
+		public PrintSTYORN(string id_,DataManager dm_):base(id_,dm_)
+		{
+			drawClasses.Add(new DrawSTYORN(id_,"HoteiPrn21.dll",dm_));
+		}
+
+		/// <summary>
+		/// 提出先市区町村一覧表データ作成クラス
+		/// </summary>
+		private class DrawSTYORN:DrawClass
+		{
+			private static readonly int _row1=18;
+
+			public DrawSTYORN(string id_,string printdll_,DataManager dm_):base(id_,printdll_,dm_)
+			{
+				int cnt=PrintUtility.RecordCount(dm_.T.Tables["KSITYO1"],string.Empty);
+				if(dm_!=null && cnt>0)
+				{
+					MaxPageNo=(cnt+(_row1-1))/_row1;			//ページ数セット
+				}
+				DataRows=new DataRow[1][];						//行データ配列
+				DataRows[0]=dm_.T.Tables["KSITYO1"].Select(string.Empty,"VIEWIDX");
+				onJudgeJyoken+=new judgeJyoken(JyokenPrint);	//条件付きで印刷有無を判断
+			}
+
+			/// <summary>
+			/// 印刷判定
+			/// </summary>
+			/// <param name="outrec_"></param>
+			/// <param name="dm_"></param>  データマネージャ
+			/// <param name="recno_"></param>  印刷対象ディテールカウント
+			private void JyokenPrint(ref OutRecClass outrec_,DataManager dm_,int recno_)
+			{
+				switch(outrec_.FieldName.ToString())
+				{
+						//ページ番号
+					case "PRINT_PageNo":
+						outrec_.Text[0]=CurPageNo.ToString();
+						break;
+				}
+			}
+		}
+	}
+}

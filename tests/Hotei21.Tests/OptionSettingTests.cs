@@ -1,0 +1,156 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using JalvaTia.Hotei21;
+using JalvaTia.Lambda;
+using Xunit;
+
+namespace Hotei21.Tests
+{
+    [Collection("ConfigManager")]
+    public class OptionSettingTests : IDisposable
+    {
+        private readonly string settingFile;
+
+        public OptionSettingTests()
+        {
+            settingFile = Path.Combine(TempFolder.Create(), "Config.setting");
+            ConfigManager.GetInstance().SettingReset();
+            ConfigManager.GetInstance().Setting.FileName = settingFile;
+        }
+
+        public void Dispose()
+        {
+            ConfigManager.GetInstance().SettingReset();
+        }
+
+        /// <summary>Messages with one OK button each (button ID = message ID + "OK").</summary>
+        private static MessageManager Messages(params string[] ids)
+        {
+            MessageManager manager = new MessageManager();
+            foreach (string id in ids)
+            {
+                MessageButton ok = new MessageButton();
+                ok.ID = id + "OK";
+                ok.Text = "OK";
+                manager.MessageButtons.Add(ok);
+                MessageSetting setting = new MessageSetting();
+                setting.ID = id;
+                setting.Title = id;
+                setting.MessageMain = id;
+                setting.Button.Add(ok.ID);
+                setting.AcceptButton = ok.ID;
+                setting.CancelButton = ok.ID;
+                manager.MessageSettings.Add(setting);
+            }
+            return manager;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Fills the 全般 panel: the work folder and a new password typed twice.</summary>
+        private static void General(FormOptionSettingBase form, string workFolder, string password)
+        {
+            UCSettingGeneral general = Find<UCSettingGeneral>(form, "UCSettingGeneral");
+            general.WorkDirectory = workFolder;
+            Find<UltraCheckEditor>(general, "ultraCheckPassword").Checked = true;
+            Find<UltraTextEditor>(general, "textBoxNewPass").Text = password;
+            Find<UltraTextEditor>(general, "textBoxConfirm").Text = password;
+        }
+
+        [Fact]
+        public void OkSavesWorkFolderPasswordAndAutoSaveIntervalToConfigSetting()
+        {
+            string work = TempFolder.Create();
+            DialogResult result = DialogResult.None;
+            using (FormOptionSetting form = new FormOptionSetting())
+            {
+                form.MessageMan = Messages("M15", "M16", "M87", "M97");
+                DialogDriver.Answer<FormOptionSetting>(dialog =>
+                {
+                    General(dialog, work, "ab12");
+                    dialog.ultraTree1.Nodes["Save"].Selected = true;
+                    Find<UltraNumericEditor>(dialog, "ultraNumericAutoSaveInterval").Value = 5;
+                    DialogDriver.Click(dialog, "buttonOK");
+                });
+                result = form.ShowDialog();
+            }
+
+            ConfigSerializeClass saved = new ConfigSerializeClass();
+            saved.FileName = settingFile;
+            Assert.True(saved.Load<ConfigSerializeClass>(ref saved));
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(work, saved.WorkDirectory);
+            Assert.Equal("ab12", saved.Password);
+            Assert.Equal(5, saved.AutoSaveInterval);
+        }
+
+        [Fact]
+        public void PasswordWithACharacterItDoesNotAllowIsRefusedWithM15()
+        {
+            string work = TempFolder.Create();
+            string shown = null;
+            bool stillOpen = false;
+            DialogResult result = DialogResult.None;
+            using (FormOptionSetting form = new FormOptionSetting())
+            {
+                form.MessageMan = Messages("M15", "M16", "M87", "M97");
+                DialogDriver.Answer<FormOptionSetting>(dialog =>
+                {
+                    General(dialog, work, "ab-1");
+                    DialogDriver.Answer<MessageBase>(message =>
+                    {
+                        shown = message.ID;
+                        message.Close();
+                    });
+                    DialogDriver.Click(dialog, "buttonOK");
+                    stillOpen = dialog.Visible && dialog.DialogResult == DialogResult.None;
+                    DialogDriver.Click(dialog, "buttonCancel");
+                });
+                result = form.ShowDialog();
+            }
+
+            Assert.Equal("M15", shown);
+            Assert.True(stillOpen);
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.False(File.Exists(settingFile));
+            Assert.Equal("", ConfigManager.GetInstance().Setting.Password);
+        }
+
+        [Fact]
+        public void StartupPasswordDialogRefusesAWrongPasswordAndAcceptsTheRightOne()
+        {
+            ConfigManager.GetInstance().Setting.Password = "ab12";
+            string shown = null;
+            bool openAfterWrong = false;
+            DialogResult result = DialogResult.None;
+            using (FormPassword form = new FormPassword())
+            {
+                form.MessageMan = Messages("M04");
+                DialogDriver.Answer<FormPassword>(dialog =>
+                {
+                    TextBox password = Find<TextBox>(dialog, "textBoxPassword");
+                    password.Text = "ab13";
+                    DialogDriver.Answer<MessageBase>(message =>
+                    {
+                        shown = message.ID;
+                        message.Close();
+                    });
+                    DialogDriver.Click(dialog, "buttonOK");
+                    openAfterWrong = dialog.Visible && dialog.DialogResult == DialogResult.None;
+                    password.Text = "ab12";
+                    DialogDriver.Click(dialog, "buttonOK");
+                });
+                result = form.ShowDialog();
+            }
+
+            Assert.Equal("M04", shown);
+            Assert.True(openAfterWrong);
+            Assert.Equal(DialogResult.OK, result);
+        }
+    }
+}
