@@ -5,9 +5,6 @@ using Microsoft.Win32;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDock;
-using JalvaTia.DenshiMaster;
-using JalvaTia.MahoujinShared;
-using JalvaTia.MahoujinPack;
 
 namespace JalvaTia.Hotei21
 {
