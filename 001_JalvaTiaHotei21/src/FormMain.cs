@@ -238,6 +238,18 @@ namespace JalvaTia.Hotei21
                 case "修正申告データ作成":
                     FormKurikoshiShowProc(new FormConvert(ConvertType.訂正), new DataManager.ConvertProc(ConvertMain.DenshiTeisei), Text_, "07", new DialogPropertyEdit());
                     return;
+                case "印刷プレビュー":
+                    PrintPreview();
+                    return;
+                case "白紙印刷":
+                    new PrintHotei(_dataManager).Hakushi();
+                    return;
+                case "OCR印刷":
+                    new PrintHotei(_dataManager).OCR();
+                    return;
+                case "あて名印刷":
+                    new PrintHotei(_dataManager).Atena();
+                    return;
                 case "目次":
                     HoteiHelp.HelpMain("Mokuji", 0);
                     return;
@@ -251,6 +263,22 @@ namespace JalvaTia.Hotei21
             {
                 MDIFormShow(Key_.Substring(0, separator), Key_.Substring(separator + 1), Text_);
             }
+        }
+
+        /// <summary>
+        /// 表示中の画面の帳票（個別入力は源泉徴収票）を、選択中の行について印刷プレビューする
+        /// </summary>
+        private void PrintPreview()
+        {
+            FormMDIBase mdi = this.ActiveMdiChild as FormMDIBase;
+            if (mdi == null)
+            {
+                return;
+            }
+            string id = mdi.Name.Substring(0, mdi.Name.IndexOf('_'));
+            DataRow row = mdi.GetActiveRow();
+            int viewIdx = (row != null && row.Table.Columns.Contains("VIEWIDX")) ? (int)row["VIEWIDX"] : -1;
+            new PrintHotei(_dataManager).Preview(id == "KOBETU" ? "GENHYO" : id, viewIdx);
         }
 
         /// <summary>
