@@ -362,6 +362,30 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
+        /// 起動時：設定に従ってスタートページを表示し、新規作成または選んだデータを開く
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (!_isStartCheckOK || configManager == null || !configManager.Setting.IsStartPageShow || !string.IsNullOrEmpty(_dataManager.FilePath))
+            {
+                return;
+            }
+            using (FormOpening opening = new FormOpening())
+            {
+                DialogResult result = opening.ShowDialog(this);
+                if (result == DialogResult.Yes)
+                {
+                    ultraToolbarsManager1_ToolClick(this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null));
+                }
+                else if (result == DialogResult.OK && opening.SelectDatas.Count > 0)
+                {
+                    FileOpenProc(opening.SelectDatas[0]);
+                }
+            }
+        }
+
+        /// <summary>
         /// Ctrl+E：社員情報から個別入力を開く
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

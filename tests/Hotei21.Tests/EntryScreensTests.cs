@@ -42,6 +42,10 @@ namespace Hotei21.Tests
         private static MainWindow NewMain(out DataManager d)
         {
             MainWindow main = new MainWindow();
+            // settings of this test only, without the start page
+            ConfigManager.GetInstance().SettingReset();
+            ConfigManager.GetInstance().Setting.FileName = System.IO.Path.Combine(TempFolder.Create(), "Config.setting");
+            ConfigManager.GetInstance().Setting.IsStartPageShow = false;
             main.Show();
             Application.DoEvents();
             main.NewFile();

@@ -46,6 +46,7 @@ namespace Hotei21.Tests
             MainWindow main = new MainWindow();
             try
             {
+                ConfigManager.GetInstance().Setting.IsStartPageShow = false;
                 main.Show();
                 Application.DoEvents();
                 ConfigManager.GetInstance().Setting.WorkDirectory = folder;
