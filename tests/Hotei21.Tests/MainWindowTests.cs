@@ -97,7 +97,10 @@ namespace Hotei21.Tests
             }
             finally
             {
-                first.Kill();
+                if (!first.HasExited)
+                {
+                    first.Kill();
+                }
                 first.WaitForExit();
             }
         }
