@@ -480,6 +480,8 @@ namespace JalvaTia.MahoujinCommon
             targetFileNames.Clear();
             targetMD5s.Clear();
             XmlNode targetFile = node_["TargetFiles"];
+            // ターゲットファイルが記載されていない場合は、リストを空のままにする（Check でダウンロード対象になる）
+            if (targetFile == null) return;
             foreach (XmlNode childNode in targetFile.ChildNodes)
             {
                 if (childNode.Name == "TargetFile")
