@@ -287,13 +287,10 @@ namespace JalvaTia.Hotei21
         public void MDIFormShow(string id_, string kubun_, string text_)
         {
             string name = id_ + "_" + kubun_;
-            foreach (Form child in this.MdiChildren)
+            if (IsMdiChildExistence(name))
             {
-                if (child.Name == name)
-                {
-                    child.Activate();
-                    return;
-                }
+                ActivateMdi(name);
+                return;
             }
 
             FormMDIBase form = null;
@@ -324,21 +321,6 @@ namespace JalvaTia.Hotei21
             form.Text = text_;
             form.CalcColor = configManager.Setting.ColorIndex;
             form.Show();
-        }
-
-        /// <summary>
-        /// 画面を全部描き直す
-        /// </summary>
-        public void RedrawMDIChildren()
-        {
-            foreach (Form child in this.MdiChildren)
-            {
-                FormMDIBase mdi = child as FormMDIBase;
-                if (mdi != null)
-                {
-                    mdi.ReDraw();
-                }
-            }
         }
 
         #endregion
