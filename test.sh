@@ -7,6 +7,8 @@ dotnet build tests/Hotei21.Tests/Hotei21.Tests.csproj -c Release -nologo -v q
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 result="$(mktemp -d)/result.xml"
 export MONO_IOMAP=all
+# the Paradox ODBC driver stand-in (old-format data for 変換 and 旧繰越) is registered here
+export ODBCSYSINI="$PWD/stubs/ParadoxOdbc"
 # printing goes to a CUPS PDF printer on this machine (the tests print and preview through it)
 if command -v cupsd >/dev/null 2>&1; then
   pgrep -x cupsd >/dev/null || cupsd

@@ -1897,6 +1897,11 @@ namespace JalvaTia.Lambda
 			set
 			{
 				this.loadDBType = value;
+				// 前年度版（BDE）のデータはフォルダの表から読む
+				if( value == DBType.dbBDE )
+				{
+					this.storageForLoad = new Legacy.BDEStorage();
+				}
 			}
 		}
     

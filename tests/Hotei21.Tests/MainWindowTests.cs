@@ -1,5 +1,9 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Odbc;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.Hotei21;
 using JalvaTia.Lambda;
@@ -74,6 +78,98 @@ namespace Hotei21.Tests
 
                 Assert.Equal("法定商事", main.Data["X_TYOSYUGIMUSYANM"].S);
                 Assert.Equal(saved, main.Data.FilePath);
+            }
+            finally
+            {
+                main.CloseUnsaved();
+                ConfigManager.GetInstance().SettingReset();
+            }
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control descendant in Descendants(child))
+                {
+                    yield return descendant;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes one old-format table: the file NAME.db of the folder, an SQLite database (the Paradox driver stand-in's form).
+        /// </summary>
+        private static void OldTable(string folder, string name, string columns, params object[][] rows)
+        {
+            string driver = Directory.GetDirectories("/usr/lib").Select(d => Path.Combine(d, "odbc/libsqlite3odbc.so")).First(File.Exists);
+            using (OdbcConnection connection = new OdbcConnection("Driver=" + driver + ";Database=" + Path.Combine(folder, name + ".db")))
+            {
+                connection.Open();
+                new OdbcCommand("CREATE TABLE " + name + " (" + columns + ")", connection).ExecuteNonQuery();
+                foreach (object[] row in rows)
+                {
+                    OdbcCommand insert = new OdbcCommand("INSERT INTO " + name + " VALUES (" + string.Join(",", row.Select(v => "?")) + ")", connection);
+                    foreach (object value in row)
+                    {
+                        insert.Parameters.AddWithValue("", value);
+                    }
+                    insert.ExecuteNonQuery();
+                }
+            }
+        }
+
+        [Fact]
+        public void DataConversionReadsAnEmployeeFromOldFormatTablesIntoANewFile()
+        {
+            string folder = TempFolder.Create();
+            string oldRoot = Path.Combine(folder, "old");
+            string oldData = Path.Combine(oldRoot, "A001");
+            Directory.CreateDirectory(oldData);
+            OldTable(oldData, "ITEM", "NAME TEXT, VALUE TEXT",
+                new object[] { "X_Number", "0001" }, new object[] { "X_TYOSYUGIMUSYANM", "旧商事" });
+            OldTable(oldData, "T021", "COUNTER INTEGER, VIEWIDX INTEGER, C30110 INTEGER, F30101 TEXT, F30102 TEXT, F30103 TEXT, " +
+                "F30104 TEXT, F30106 TEXT, F30107 TEXT, F30108 TEXT, F30109 TEXT, F30207 TEXT",
+                new object[] { 1, 1, 0, "山田太郎", "ヤマダタロウ", "", "", "", "", "東京都", "", "" });
+            OldTable(oldData, "T0221", "COUNTER INTEGER, VIEWIDX INTEGER");
+
+            ConfigManager.GetInstance().SettingReset();
+            ConfigManager.GetInstance().Setting.FileName = Path.Combine(folder, "Config.setting");
+            MainWindow main = new MainWindow();
+            try
+            {
+                ConfigManager.GetInstance().Setting.IsStartPageShow = false;
+                main.Show();
+                Application.DoEvents();
+                ConfigManager.GetInstance().Setting.WorkDirectory = folder;
+                ConfigManager.GetInstance().Setting.CurrentDirectory = folder;
+                ConfigManager.GetInstance().Setting.OldFendevioDataDirectory = oldRoot;
+                ConfigManager.GetInstance().Setting.SelectDirectory = oldRoot;
+
+                List<string> listed = new List<string>();
+                DialogDriver.Answer<FormConvert>(form =>
+                {
+                    UserControlDataList list = (UserControlDataList)form.Controls.Find("userControlDataList1", true)[0];
+                    list.CurrentDirectory = oldRoot;
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in list.ultraGridDataList.Rows)
+                    {
+                        listed.Add(row.Cells["HojinName"].Text);
+                    }
+                    list.SelectDatas = new List<string> { oldData };
+                    DialogDriver.Answer<DialogSelectFolder>(dialog => DialogDriver.Click(dialog, "buttonOK"));
+                    DialogDriver.Answer<MessageBase>(message => message.Close());
+                    Descendants(form).OfType<ToolStrip>().SelectMany(strip => strip.Items.Cast<ToolStripItem>())
+                        .First(item => item.Text == "データ読込開始(&O)").PerformClick();
+                });
+                main.Command("データ変換");
+
+                Assert.Equal(new[] { "旧商事" }, listed);
+                Assert.True(File.Exists(main.Data.FilePath));
+                Assert.StartsWith(folder, main.Data.FilePath);
+                Assert.Equal("旧商事", main.Data["X_TYOSYUGIMUSYANM"].S);
+                DataRow employee = main.Data.T.Tables["KSYAIN1"].Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted && r["C11"].ToString() != "");
+                Assert.Equal("山田太郎", employee["C11"]);
             }
             finally
             {
