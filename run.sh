@@ -1,9 +1,19 @@
 #!/bin/bash
 # Builds and starts Hotei21 under Mono (in a virtual display when there is none).
+# Unless a ServerURL=… argument is given, the update-server stand-in (stubs/UpdateServer) serves on
+# 127.0.0.1:${HOTEI21_UPDATE_PORT:-8021} while the program runs, and the program is pointed at it.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build 001_JalvaTiaHotei21/Hotei21.csproj -c Release -nologo -v q
 export MONO_IOMAP=all
 display=""
 if [ -z "${DISPLAY:-}" ]; then display="xvfb-run -a"; fi
-exec $display mono 001_JalvaTiaHotei21/bin/Release/net48/Hotei21.exe "$@"
+args=("$@")
+if ! printf '%s\n' "$@" | grep -q '^ServerURL='; then
+  port="${HOTEI21_UPDATE_PORT:-8021}"
+  stubs/UpdateServer/serve.sh "$port" >/dev/null 2>&1 &
+  server=$!
+  trap 'kill $server 2>/dev/null' EXIT
+  args+=("ServerURL=http://127.0.0.1:$port/")
+fi
+$display mono 001_JalvaTiaHotei21/bin/Release/net48/Hotei21.exe "${args[@]}"
