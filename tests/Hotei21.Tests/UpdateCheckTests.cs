@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -16,69 +17,49 @@ namespace Hotei21.Tests
     public class UpdateCheckTests
     {
         /// <summary>
-        /// A stand-in update server: serves the files of a folder over HTTP on 127.0.0.1 until disposed.
+        /// The update-server stand-in stubs/UpdateServer/serve.sh, serving a folder on a free port of 127.0.0.1 until disposed.
         /// </summary>
         private sealed class UpdateServer : IDisposable
         {
-            private readonly HttpListener listener = new HttpListener();
-            private readonly Thread thread;
-            private readonly string folder;
+            private readonly Process process;
 
             public UpdateServer(string folder_)
             {
-                folder = folder_;
                 TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
                 probe.Start();
                 int port = ((IPEndPoint)probe.LocalEndpoint).Port;
                 probe.Stop();
                 URL = "http://127.0.0.1:" + port + "/";
-                listener.Prefixes.Add(URL);
-                listener.Start();
-                thread = new Thread(Serve);
-                thread.IsBackground = true;
-                thread.Start();
-            }
-
-            public string URL { get; private set; }
-
-            private void Serve()
-            {
-                while (true)
+                string root = Path.GetDirectoryName(typeof(UpdateServer).Assembly.Location);
+                while (!File.Exists(Path.Combine(root, "stubs/UpdateServer/serve.sh")))
                 {
-                    HttpListenerContext context;
+                    root = Path.GetDirectoryName(root);
+                }
+                process = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "stubs/UpdateServer/serve.sh") + "\" " + port + " \"" + folder_ + "\"")
+                    { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
+                // until it answers (at most 10 seconds)
+                for (int i = 0; i < 100; i++)
+                {
                     try
                     {
-                        context = listener.GetContext();
-                    }
-                    catch (Exception)
-                    {
+                        new TcpClient("127.0.0.1", port).Close();
                         return;
                     }
-                    try
+                    catch (SocketException)
                     {
-                        string path = Path.Combine(folder, Uri.UnescapeDataString(context.Request.Url.AbsolutePath.TrimStart('/')));
-                        if (File.Exists(path))
-                        {
-                            byte[] body = File.ReadAllBytes(path);
-                            context.Response.ContentLength64 = body.Length;
-                            context.Response.OutputStream.Write(body, 0, body.Length);
-                        }
-                        else
-                        {
-                            context.Response.StatusCode = 404;
-                        }
-                        context.Response.Close();
-                    }
-                    catch (Exception)
-                    {
+                        Thread.Sleep(100);
                     }
                 }
             }
 
+            public string URL { get; private set; }
+
             public void Dispose()
             {
-                listener.Close();
-                thread.Join(5000);
+                process.Kill();
+                process.WaitForExit();
             }
         }
 
