@@ -207,7 +207,7 @@ namespace JalvaTia.MahoujinCommon
                 if (programs[index].GroupNo > 0)
                 {
                     int groupNo = programs[index].GroupNo;
-                    int checkIndex = index + 1;
+                    int checkIndex = index;
                     bool isNotSuccess = true;
                     for (; checkIndex < programs.Count; checkIndex++)
                     {

@@ -73,10 +73,10 @@ namespace Hotei21.Tests
             return sb.ToString();
         }
 
-        private static string ProgramFileNode(int no_, string fileName_, string md5_)
+        private static string ProgramFileNode(int no_, string fileName_, string md5_, int groupNo_)
         {
             return "<ProgramFile><No>" + no_ + "</No><FileName>" + fileName_ + "</FileName><NewVersion>2.0</NewVersion>" +
-                "<Memo>" + fileName_ + "</Memo><MD5>" + md5_ + "</MD5><GroupNo>0</GroupNo><TargetFiles/></ProgramFile>";
+                "<Memo>" + fileName_ + "</Memo><MD5>" + md5_ + "</MD5><GroupNo>" + groupNo_ + "</GroupNo><TargetFiles/></ProgramFile>";
         }
 
         /// <summary>
@@ -115,17 +115,21 @@ namespace Hotei21.Tests
         }
 
         [Fact]
-        public void NewerFileIsDownloadedAndOneWithWrongMD5IsRejected()
+        public void NewerFileIsDownloadedAndOneWithWrongMD5IsRejectedWithItsGroup()
         {
             string serverFolder = TempFolder.Create();
             byte[] newer = Encoding.ASCII.GetBytes("newer build");
             byte[] broken = Encoding.ASCII.GetBytes("broken in transit");
             File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestNewer.dll"), newer);
             File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestBroken.dll"), broken);
+            File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestGroupBroken.dll"), broken);
+            File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestGroupNewer.dll"), newer);
             File.WriteAllText(Path.Combine(serverFolder, "Hotei21.xml"),
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><ProgramFiles><AfterUpdateEXEMD5>abc</AfterUpdateEXEMD5>" +
-                ProgramFileNode(1, "UpdTestNewer.dll", MD5Of(newer)) +
-                ProgramFileNode(2, "UpdTestBroken.dll", MD5Of(Encoding.ASCII.GetBytes("what was built"))) +
+                ProgramFileNode(1, "UpdTestNewer.dll", MD5Of(newer), 0) +
+                ProgramFileNode(2, "UpdTestBroken.dll", MD5Of(Encoding.ASCII.GetBytes("what was built")), 0) +
+                ProgramFileNode(3, "UpdTestGroupBroken.dll", MD5Of(Encoding.ASCII.GetBytes("what was built")), 1) +
+                ProgramFileNode(4, "UpdTestGroupNewer.dll", MD5Of(newer), 1) +
                 "</ProgramFiles>");
 
             string update = FormDownload.DownloadDirectory;
@@ -145,6 +149,9 @@ namespace Hotei21.Tests
                 Assert.Equal(DownloadResultType.ダウンロード失敗しました, form.ProgramFiles["UpdTestBroken.dll"].DownloadResult);
                 Assert.False(File.Exists(Path.Combine(update, "UpdTestBroken.dll")));
                 Assert.False(form.ProgramFiles.IsDownloadSuccess);
+                // a group whose first member failed is not kept: its good download goes too
+                Assert.Equal(-1, form.ProgramFiles["UpdTestGroupNewer.dll"].GroupNo);
+                Assert.False(File.Exists(Path.Combine(update, "UpdTestGroupNewer.dll")));
                 // the version list itself is not left behind
                 Assert.False(File.Exists(Path.Combine(update, "Hotei21.xml")));
                 form.Dispose();
@@ -153,7 +160,7 @@ namespace Hotei21.Tests
             {
                 if (updateExisted)
                 {
-                    foreach (string name in new[] { "UpdTestNewer.dll", "UpdTestBroken.dll", "Hotei21.xml" })
+                    foreach (string name in new[] { "UpdTestNewer.dll", "UpdTestBroken.dll", "UpdTestGroupBroken.dll", "UpdTestGroupNewer.dll", "Hotei21.xml" })
                     {
                         File.Delete(Path.Combine(update, name));
                     }
