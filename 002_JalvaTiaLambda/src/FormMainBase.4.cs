@@ -308,7 +308,7 @@ namespace JalvaTia.Lambda
 				}
 
 				//-----Update内のファイル一覧取得-----
-				foreach(string fileName in Directory.GetFiles(@".\Update"))
+				foreach(string fileName in Directory.GetFiles(Path.Combine(Application.StartupPath, "Update")))
 				{
 					//対象フォルダ内のファイル一覧からファイルを取り出し
 					if(programFiles.IndexOf(Path.GetFileName(fileName)) != -1)
@@ -1155,7 +1155,7 @@ namespace JalvaTia.Lambda
 				{
 					try
 					{
-						ShellExecute(IntPtr.Zero, "open", "FendevioUpdate.exe", "\"" + Application.ExecutablePath + "\" " + updateFiles + (programFiles.AfterUpdateEXEMD5 != "" ? " " + programFiles.AfterUpdateEXEMD5 : "") + (updateTestMode ? " true" : ""), null, 5);
+						ShellExecute(IntPtr.Zero, "open", updateFilePath, "\"" + Application.ExecutablePath + "\" " + updateFiles + (programFiles.AfterUpdateEXEMD5 != "" ? " " + programFiles.AfterUpdateEXEMD5 : "") + (updateTestMode ? " true" : ""), null, 5);
 					}
 					catch(Exception)
 					{
