@@ -9,7 +9,9 @@ export MONO_IOMAP=all
 display=""
 if [ -z "${DISPLAY:-}" ]; then display="xvfb-run -a"; fi
 args=("$@")
-if ! printf '%s\n' "$@" | grep -q '^ServerURL='; then
+given=""
+for a in "$@"; do case "$a" in *ServerURL*) given=1 ;; esac; done
+if [ -z "$given" ]; then
   port="${HOTEI21_UPDATE_PORT:-8021}"
   stubs/UpdateServer/serve.sh "$port" >/dev/null 2>&1 &
   server=$!
