@@ -1,5 +1,7 @@
 #!/bin/bash
 # Builds and starts Hotei21 under Mono (in a virtual display when there is none).
+# Unless a ServerURL=… argument is given, the update-server stand-in (stubs/UpdateServer) serves on
+# 127.0.0.1:${HOTEI21_UPDATE_PORT:-8021} while the program runs, and the program is pointed at it.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build 001_JalvaTiaHotei21/Hotei21.csproj -c Release -nologo -v q
@@ -8,4 +10,14 @@ export MONO_IOMAP=all
 export ODBCSYSINI="$PWD/stubs/ParadoxOdbc"
 display=""
 if [ -z "${DISPLAY:-}" ]; then display="xvfb-run -a"; fi
-exec $display mono 001_JalvaTiaHotei21/bin/Release/net48/Hotei21.exe "$@"
+args=("$@")
+given=""
+for a in "$@"; do case "$a" in *ServerURL*) given=1 ;; esac; done
+if [ -z "$given" ]; then
+  port="${HOTEI21_UPDATE_PORT:-8021}"
+  stubs/UpdateServer/serve.sh "$port" >/dev/null 2>&1 &
+  server=$!
+  trap 'kill $server 2>/dev/null' EXIT
+  args+=("ServerURL=http://127.0.0.1:$port/")
+fi
+$display mono 001_JalvaTiaHotei21/bin/Release/net48/Hotei21.exe "${args[@]}"

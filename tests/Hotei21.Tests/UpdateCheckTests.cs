@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -16,69 +17,49 @@ namespace Hotei21.Tests
     public class UpdateCheckTests
     {
         /// <summary>
-        /// A stand-in update server: serves the files of a folder over HTTP on 127.0.0.1 until disposed.
+        /// The update-server stand-in stubs/UpdateServer/serve.sh, serving a folder on a free port of 127.0.0.1 until disposed.
         /// </summary>
         private sealed class UpdateServer : IDisposable
         {
-            private readonly HttpListener listener = new HttpListener();
-            private readonly Thread thread;
-            private readonly string folder;
+            private readonly Process process;
 
             public UpdateServer(string folder_)
             {
-                folder = folder_;
                 TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
                 probe.Start();
                 int port = ((IPEndPoint)probe.LocalEndpoint).Port;
                 probe.Stop();
                 URL = "http://127.0.0.1:" + port + "/";
-                listener.Prefixes.Add(URL);
-                listener.Start();
-                thread = new Thread(Serve);
-                thread.IsBackground = true;
-                thread.Start();
-            }
-
-            public string URL { get; private set; }
-
-            private void Serve()
-            {
-                while (true)
+                string root = Path.GetDirectoryName(typeof(UpdateServer).Assembly.Location);
+                while (!File.Exists(Path.Combine(root, "stubs/UpdateServer/serve.sh")))
                 {
-                    HttpListenerContext context;
+                    root = Path.GetDirectoryName(root);
+                }
+                process = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "stubs/UpdateServer/serve.sh") + "\" " + port + " \"" + folder_ + "\"")
+                    { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
+                // until it answers (at most 10 seconds)
+                for (int i = 0; i < 100; i++)
+                {
                     try
                     {
-                        context = listener.GetContext();
-                    }
-                    catch (Exception)
-                    {
+                        new TcpClient("127.0.0.1", port).Close();
                         return;
                     }
-                    try
+                    catch (SocketException)
                     {
-                        string path = Path.Combine(folder, Uri.UnescapeDataString(context.Request.Url.AbsolutePath.TrimStart('/')));
-                        if (File.Exists(path))
-                        {
-                            byte[] body = File.ReadAllBytes(path);
-                            context.Response.ContentLength64 = body.Length;
-                            context.Response.OutputStream.Write(body, 0, body.Length);
-                        }
-                        else
-                        {
-                            context.Response.StatusCode = 404;
-                        }
-                        context.Response.Close();
-                    }
-                    catch (Exception)
-                    {
+                        Thread.Sleep(100);
                     }
                 }
             }
 
+            public string URL { get; private set; }
+
             public void Dispose()
             {
-                listener.Close();
-                thread.Join(5000);
+                process.Kill();
+                process.WaitForExit();
             }
         }
 
@@ -92,10 +73,10 @@ namespace Hotei21.Tests
             return sb.ToString();
         }
 
-        private static string ProgramFileNode(int no_, string fileName_, string md5_)
+        private static string ProgramFileNode(int no_, string fileName_, string md5_, int groupNo_)
         {
             return "<ProgramFile><No>" + no_ + "</No><FileName>" + fileName_ + "</FileName><NewVersion>2.0</NewVersion>" +
-                "<Memo>" + fileName_ + "</Memo><MD5>" + md5_ + "</MD5><GroupNo>0</GroupNo><TargetFiles/></ProgramFile>";
+                "<Memo>" + fileName_ + "</Memo><MD5>" + md5_ + "</MD5><GroupNo>" + groupNo_ + "</GroupNo><TargetFiles/></ProgramFile>";
         }
 
         /// <summary>
@@ -134,17 +115,21 @@ namespace Hotei21.Tests
         }
 
         [Fact]
-        public void NewerFileIsDownloadedAndOneWithWrongMD5IsRejected()
+        public void NewerFileIsDownloadedAndOneWithWrongMD5IsRejectedWithItsGroup()
         {
             string serverFolder = TempFolder.Create();
             byte[] newer = Encoding.ASCII.GetBytes("newer build");
             byte[] broken = Encoding.ASCII.GetBytes("broken in transit");
             File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestNewer.dll"), newer);
             File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestBroken.dll"), broken);
+            File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestGroupBroken.dll"), broken);
+            File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestGroupNewer.dll"), newer);
             File.WriteAllText(Path.Combine(serverFolder, "Hotei21.xml"),
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><ProgramFiles><AfterUpdateEXEMD5>abc</AfterUpdateEXEMD5>" +
-                ProgramFileNode(1, "UpdTestNewer.dll", MD5Of(newer)) +
-                ProgramFileNode(2, "UpdTestBroken.dll", MD5Of(Encoding.ASCII.GetBytes("what was built"))) +
+                ProgramFileNode(1, "UpdTestNewer.dll", MD5Of(newer), 0) +
+                ProgramFileNode(2, "UpdTestBroken.dll", MD5Of(Encoding.ASCII.GetBytes("what was built")), 0) +
+                ProgramFileNode(3, "UpdTestGroupBroken.dll", MD5Of(Encoding.ASCII.GetBytes("what was built")), 1) +
+                ProgramFileNode(4, "UpdTestGroupNewer.dll", MD5Of(newer), 1) +
                 "</ProgramFiles>");
 
             string update = FormDownload.DownloadDirectory;
@@ -164,6 +149,9 @@ namespace Hotei21.Tests
                 Assert.Equal(DownloadResultType.ダウンロード失敗しました, form.ProgramFiles["UpdTestBroken.dll"].DownloadResult);
                 Assert.False(File.Exists(Path.Combine(update, "UpdTestBroken.dll")));
                 Assert.False(form.ProgramFiles.IsDownloadSuccess);
+                // a group whose first member failed is not kept: its good download goes too
+                Assert.Equal(-1, form.ProgramFiles["UpdTestGroupNewer.dll"].GroupNo);
+                Assert.False(File.Exists(Path.Combine(update, "UpdTestGroupNewer.dll")));
                 // the version list itself is not left behind
                 Assert.False(File.Exists(Path.Combine(update, "Hotei21.xml")));
                 form.Dispose();
@@ -172,7 +160,7 @@ namespace Hotei21.Tests
             {
                 if (updateExisted)
                 {
-                    foreach (string name in new[] { "UpdTestNewer.dll", "UpdTestBroken.dll", "Hotei21.xml" })
+                    foreach (string name in new[] { "UpdTestNewer.dll", "UpdTestBroken.dll", "UpdTestGroupBroken.dll", "UpdTestGroupNewer.dll", "Hotei21.xml" })
                     {
                         File.Delete(Path.Combine(update, name));
                     }
