@@ -7,9 +7,10 @@
  *                                            xdg-open); > 32 on success, <= 32 on failure.
  *                 SHGetSpecialFolderPath     names a real folder for a CSIDL, creating it on request.
  *   kernel32.dll  GetPrivateProfileStringA   reads a real INI file.
- *   user32.dll    Dde*                       DDEML client calls. The peer (the PDF viewer's DDE server)
- *                                            is a Windows program, so every connection answers
- *                                            "no conversation" (DMLERR_NO_CONV_ESTABLISHED).
+ *   user32.dll    Dde*                       DDEML client calls (XTYP_EXECUTE) over a Unix-domain
+ *                                            socket named after service and topic, served by the
+ *                                            PDF viewer stand-in (stubs/PdfViewer); with no server
+ *                                            listening, "no conversation" (DMLERR_NO_CONV_ESTABLISHED).
  *
  * Strings: Mono marshals CharSet.Ansi/Auto strings and StringBuilders as UTF-8 on Linux, so every
  * char * here is UTF-8. Windows paths are accepted: '\' becomes '/', a leading "C:" is dropped and
@@ -24,6 +25,7 @@
 #include <iconv.h>
 #include <limits.h>
 #include <pthread.h>
+#include <poll.h>
 #include <pwd.h>
 #include <signal.h>
 #include <stdint.h>
@@ -32,9 +34,11 @@
 #include <string.h>
 #include <strings.h>
 #include <sys/resource.h>
+#include <sys/socket.h>
 #include <sys/stat.h>
 #include <sys/syscall.h>
 #include <sys/types.h>
+#include <sys/un.h>
 #include <sys/wait.h>
 #include <unistd.h>
 
@@ -710,16 +714,32 @@ API void *ShellExecute(void *hwnd, const char *verb, const char *file, const cha
 void *ShellExecuteA(void *, const char *, const char *, const char *, const char *, int) ALIAS(ShellExecute);
 
 /* ---------------------------------------------------------------------------------------------
- * DDEML client (user32): no DDE server exists here, so no conversation is ever established.
+ * DDEML client (user32) over a Unix-domain socket. A DDE server (the PDF viewer stand-in,
+ * stubs/PdfViewer) listens on /tmp/hotei21-dde-<uid>/<service>.<topic>, the names lowercased
+ * (DDE names match without case). Each XTYP_EXECUTE sends a 4-byte little-endian length and the
+ * command's bytes; the server answers one byte: 1 ack (done), 0 nack (not done).
  * ------------------------------------------------------------------------------------------- */
 
 #define DMLERR_NO_ERROR 0
+#define DMLERR_EXECACKTIMEOUT 0x4005
 #define DMLERR_INVALIDPARAMETER 0x4006
+#define DMLERR_MEMORY_ERROR 0x4008
+#define DMLERR_NOTPROCESSED 0x4009
 #define DMLERR_NO_CONV_ESTABLISHED 0x400a
+#define DMLERR_SERVER_DIED 0x400e
+#define XTYP_EXECUTE 0x4050
+#define DDE_FACK 0x8000
 #define MAX_INSTANCES 64
+#define MAX_STRINGS 256
+#define MAX_CONVS 64
+/* Process.WaitForInputIdle returns at once under Mono, so DdeConnect stands in for it: it waits
+ * this long for a server that is still starting (the viewer just launched) to listen. */
+#define CONNECT_WAIT_MS 5000
 
 static pthread_mutex_t dde_lock = PTHREAD_MUTEX_INITIALIZER;
 static struct { int id, error; } dde_inst[MAX_INSTANCES];
+static struct { intptr_t hsz; int inst; char *text; } dde_str[MAX_STRINGS];
+static struct { int inst, fd, pending; } dde_conv[MAX_CONVS]; /* handle = slot + 1 */
 static int dde_next_id = 0x100;
 static intptr_t dde_next_hsz = 0x1000;
 
@@ -738,6 +758,31 @@ static void dde_set_error_all(int error)
         if (dde_inst[i].id)
             dde_inst[i].error = error;
     pthread_mutex_unlock(&dde_lock);
+}
+
+static void dde_set_error(int idInst, int error)
+{
+    pthread_mutex_lock(&dde_lock);
+    int slot = dde_slot(idInst);
+    if (slot >= 0)
+        dde_inst[slot].error = error;
+    pthread_mutex_unlock(&dde_lock);
+}
+
+/* The text of a string handle of the instance (caller holds dde_lock), or NULL. */
+static const char *dde_text(int idInst, void *hsz)
+{
+    for (int i = 0; hsz && i < MAX_STRINGS; i++)
+        if (dde_str[i].hsz == (intptr_t)hsz && dde_str[i].inst == idInst)
+            return dde_str[i].text;
+    return NULL;
+}
+
+/* The conversation slot of a handle, or -1. */
+static int dde_conv_slot(void *hConv)
+{
+    intptr_t n = (intptr_t)hConv - 1;
+    return n >= 0 && n < MAX_CONVS && dde_conv[n].inst ? (int)n : -1;
 }
 
 /* UINT DdeInitialize(LPDWORD pidInst, PFNCALLBACK, DWORD afCmd, DWORD ulRes): a new instance
@@ -759,7 +804,7 @@ API int DdeInitialize(int *pidInst, void *callback, int afCmd, int ulRes)
             if (!dde_inst[i].id)
                 slot = i;
         if (slot < 0) {
-            result = 0x4008; /* DMLERR_MEMORY_ERROR */
+            result = DMLERR_MEMORY_ERROR;
         } else {
             dde_inst[slot].id = *pidInst = dde_next_id++;
             dde_inst[slot].error = DMLERR_NO_ERROR;
@@ -770,12 +815,24 @@ API int DdeInitialize(int *pidInst, void *callback, int afCmd, int ulRes)
 }
 int DdeInitializeA(int *, void *, int, int) ALIAS(DdeInitialize);
 
+/* Ends the instance: its conversations are closed and its string handles freed. */
 API int DdeUninitialize(int idInst)
 {
     pthread_mutex_lock(&dde_lock);
     int slot = dde_slot(idInst);
-    if (slot >= 0)
+    if (slot >= 0) {
         dde_inst[slot].id = 0;
+        for (int i = 0; i < MAX_CONVS; i++)
+            if (dde_conv[i].inst == idInst) {
+                close(dde_conv[i].fd);
+                dde_conv[i].inst = 0;
+            }
+        for (int i = 0; i < MAX_STRINGS; i++)
+            if (dde_str[i].hsz && dde_str[i].inst == idInst) {
+                free(dde_str[i].text);
+                dde_str[i].hsz = 0;
+            }
+    }
     pthread_mutex_unlock(&dde_lock);
     return slot >= 0;
 }
@@ -793,17 +850,26 @@ API int DdeGetLastError(int idInst)
     return error;
 }
 
-/* HSZ DdeCreateStringHandle(DWORD idInst, LPCSTR psz, int iCodePage): a non-zero dummy. */
+/* HSZ DdeCreateStringHandle(DWORD idInst, LPCSTR psz, int iCodePage): a non-zero handle that
+ * keeps the text (DdeConnect names the server's socket with it). */
 API void *DdeCreateStringHandle(int idInst, const char *psz, int iCodePage)
 {
     (void)iCodePage;
     pthread_mutex_lock(&dde_lock);
-    int slot = dde_slot(idInst);
+    int slot = dde_slot(idInst), free_slot = -1;
     intptr_t hsz = 0;
-    if (slot >= 0 && psz)
+    for (int i = 0; i < MAX_STRINGS && free_slot < 0; i++)
+        if (!dde_str[i].hsz)
+            free_slot = i;
+    char *text = slot >= 0 && psz && free_slot >= 0 ? strdup(psz) : NULL;
+    if (text) {
         hsz = dde_next_hsz++;
-    else if (slot >= 0)
-        dde_inst[slot].error = DMLERR_INVALIDPARAMETER;
+        dde_str[free_slot].hsz = hsz;
+        dde_str[free_slot].inst = idInst;
+        dde_str[free_slot].text = text;
+    } else if (slot >= 0) {
+        dde_inst[slot].error = psz ? DMLERR_MEMORY_ERROR : DMLERR_INVALIDPARAMETER;
+    }
     pthread_mutex_unlock(&dde_lock);
     return (void *)hsz;
 }
@@ -811,48 +877,157 @@ void *DdeCreateStringHandleA(int, const char *, int) ALIAS(DdeCreateStringHandle
 
 API int DdeFreeStringHandle(int idInst, void *hsz)
 {
+    int ok = 0;
     pthread_mutex_lock(&dde_lock);
-    int ok = dde_slot(idInst) >= 0 && hsz != NULL;
+    for (int i = 0; dde_slot(idInst) >= 0 && hsz && i < MAX_STRINGS && !ok; i++)
+        if (dde_str[i].hsz == (intptr_t)hsz && dde_str[i].inst == idInst) {
+            free(dde_str[i].text);
+            dde_str[i].hsz = 0;
+            ok = 1;
+        }
     pthread_mutex_unlock(&dde_lock);
     return ok;
 }
 
-/* HCONV DdeConnect(DWORD idInst, HSZ service, HSZ topic, PCONVCONTEXT): no server answers. */
-API void *DdeConnect(int idInst, void *hszService, void *hszTopic, void *pCC)
+/* The server's socket address for service and topic; 0 when the name is too long. */
+static int dde_address(const char *service, const char *topic, struct sockaddr_un *addr)
 {
-    (void)hszService;
-    (void)hszTopic;
-    (void)pCC;
-    pthread_mutex_lock(&dde_lock);
-    int slot = dde_slot(idInst);
-    if (slot >= 0)
-        dde_inst[slot].error = DMLERR_NO_CONV_ESTABLISHED;
-    pthread_mutex_unlock(&dde_lock);
-    return NULL;
+    memset(addr, 0, sizeof *addr);
+    addr->sun_family = AF_UNIX;
+    int n = snprintf(addr->sun_path, sizeof addr->sun_path, "/tmp/hotei21-dde-%u/%s.%s",
+                     (unsigned)getuid(), service, topic);
+    if (n < 0 || (size_t)n >= sizeof addr->sun_path)
+        return 0;
+    for (char *p = strrchr(addr->sun_path, '/') + 1; *p; p++)
+        *p = *p == '/' ? '_' : (char)tolower((unsigned char)*p);
+    return 1;
 }
 
-/* There are no conversations, so a conversation handle is never valid. */
+/* HCONV DdeConnect(DWORD idInst, HSZ service, HSZ topic, PCONVCONTEXT): connects to the server's
+ * socket, waiting up to CONNECT_WAIT_MS for it to appear; NULL with DMLERR_NO_CONV_ESTABLISHED
+ * when no server answers. */
+API void *DdeConnect(int idInst, void *hszService, void *hszTopic, void *pCC)
+{
+    struct sockaddr_un addr;
+    (void)pCC;
+    pthread_mutex_lock(&dde_lock);
+    const char *service = dde_text(idInst, hszService), *topic = dde_text(idInst, hszTopic);
+    int named = dde_slot(idInst) >= 0 && service && topic && dde_address(service, topic, &addr);
+    pthread_mutex_unlock(&dde_lock);
+    if (!named) {
+        dde_set_error(idInst, DMLERR_INVALIDPARAMETER);
+        return NULL;
+    }
+    int fd = -1;
+    for (int waited = 0; fd < 0; waited += 100) {
+        fd = socket(AF_UNIX, SOCK_STREAM | SOCK_CLOEXEC, 0);
+        if (fd >= 0 && connect(fd, (struct sockaddr *)&addr, sizeof addr) != 0) {
+            int e = errno;
+            close(fd);
+            fd = -1;
+            if ((e != ENOENT && e != ECONNREFUSED) || waited >= CONNECT_WAIT_MS)
+                break;
+            usleep(100 * 1000);
+        } else if (fd < 0) {
+            break;
+        }
+    }
+    if (fd < 0) {
+        dde_set_error(idInst, DMLERR_NO_CONV_ESTABLISHED);
+        return NULL;
+    }
+    intptr_t hconv = 0;
+    pthread_mutex_lock(&dde_lock);
+    for (int i = 0; i < MAX_CONVS && !hconv; i++)
+        if (!dde_conv[i].inst) {
+            dde_conv[i].inst = idInst;
+            dde_conv[i].fd = fd;
+            dde_conv[i].pending = 0;
+            hconv = i + 1;
+        }
+    pthread_mutex_unlock(&dde_lock);
+    if (!hconv) {
+        close(fd);
+        dde_set_error(idInst, DMLERR_MEMORY_ERROR);
+    }
+    return (void *)hconv;
+}
+
+/* BOOL DdeDisconnect(HCONV): closes the conversation's socket. */
 API int DdeDisconnect(void *hConv)
 {
-    (void)hConv;
-    dde_set_error_all(DMLERR_NO_CONV_ESTABLISHED);
-    return 0;
+    pthread_mutex_lock(&dde_lock);
+    int slot = dde_conv_slot(hConv);
+    if (slot >= 0) {
+        close(dde_conv[slot].fd);
+        dde_conv[slot].inst = 0;
+    }
+    pthread_mutex_unlock(&dde_lock);
+    if (slot < 0)
+        dde_set_error_all(DMLERR_NO_CONV_ESTABLISHED);
+    return slot >= 0;
+}
+
+/* Reads one answer byte within timeout_ms: 1 read, 0 timed out, -1 connection lost. */
+static int dde_read_answer(int fd, int timeout_ms, unsigned char *answer)
+{
+    struct pollfd p = { fd, POLLIN, 0 };
+    int r;
+    while ((r = poll(&p, 1, timeout_ms)) < 0 && errno == EINTR)
+        ;
+    if (r == 0)
+        return 0;
+    ssize_t n;
+    while ((n = read(fd, answer, 1)) < 0 && errno == EINTR)
+        ;
+    return n == 1 ? 1 : -1;
 }
 
 /* HDDEDATA DdeClientTransaction(LPBYTE pData, DWORD cbData, HCONV, HSZ hszItem, UINT wFmt,
- * UINT wType, DWORD dwTimeout, LPDWORD pdwResult): fails with DMLERR_NO_CONV_ESTABLISHED. */
+ * UINT wType, DWORD dwTimeout, LPDWORD pdwResult): XTYP_EXECUTE sends pData to the server and
+ * waits dwTimeout ms for its answer. Ack: *pdwResult = DDE_FACK, non-NULL result. Nack:
+ * DMLERR_NOTPROCESSED; no answer in time: DMLERR_EXECACKTIMEOUT (the late answer is skipped by
+ * the next transaction); connection lost: DMLERR_SERVER_DIED. Other transaction types are not
+ * served (DMLERR_NOTPROCESSED). */
 API void *DdeClientTransaction(void *pData, int cbData, void *hConv, void *hszItem, int wFmt,
                                int wType, int dwTimeout, int *pdwResult)
 {
-    (void)pData;
-    (void)cbData;
-    (void)hConv;
     (void)hszItem;
     (void)wFmt;
-    (void)wType;
-    (void)dwTimeout;
     if (pdwResult)
         *pdwResult = 0;
-    dde_set_error_all(DMLERR_NO_CONV_ESTABLISHED);
+    pthread_mutex_lock(&dde_lock);
+    int slot = dde_conv_slot(hConv);
+    int inst = slot >= 0 ? dde_conv[slot].inst : 0, fd = slot >= 0 ? dde_conv[slot].fd : -1;
+    int pending = slot >= 0 ? dde_conv[slot].pending : 0;
+    pthread_mutex_unlock(&dde_lock);
+    if (slot < 0) {
+        dde_set_error_all(DMLERR_NO_CONV_ESTABLISHED);
+        return NULL;
+    }
+    if (wType != XTYP_EXECUTE || !pData || cbData < 0) {
+        dde_set_error(inst, wType != XTYP_EXECUTE ? DMLERR_NOTPROCESSED : DMLERR_INVALIDPARAMETER);
+        return NULL;
+    }
+    unsigned char answer = 0, head[4] = { (unsigned char)cbData, (unsigned char)(cbData >> 8),
+                                          (unsigned char)(cbData >> 16), (unsigned char)(cbData >> 24) };
+    int got = 1;
+    for (; pending > 0 && got == 1; pending--) /* answers to commands that timed out before */
+        got = dde_read_answer(fd, dwTimeout, &answer);
+    if (got == 1 && (send(fd, head, 4, MSG_NOSIGNAL) != 4 ||
+                     send(fd, pData, (size_t)cbData, MSG_NOSIGNAL) != (ssize_t)cbData))
+        got = -1;
+    if (got == 1)
+        got = dde_read_answer(fd, dwTimeout, &answer);
+    pthread_mutex_lock(&dde_lock);
+    if (dde_conv_slot(hConv) == slot)
+        dde_conv[slot].pending = pending + (got == 0);
+    pthread_mutex_unlock(&dde_lock);
+    if (got == 1 && answer == 1) {
+        if (pdwResult)
+            *pdwResult = DDE_FACK;
+        return (void *)1;
+    }
+    dde_set_error(inst, got == 1 ? DMLERR_NOTPROCESSED : got == 0 ? DMLERR_EXECACKTIMEOUT : DMLERR_SERVER_DIED);
     return NULL;
 }
