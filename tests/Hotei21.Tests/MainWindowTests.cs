@@ -157,7 +157,6 @@ namespace Hotei21.Tests
                         listed.Add(row.Cells["HojinName"].Text);
                     }
                     list.SelectDatas = new List<string> { oldData };
-                    DialogDriver.Answer<DialogSelectFolder>(dialog => DialogDriver.Click(dialog, "buttonOK"));
                     DialogDriver.Answer<MessageBase>(message => message.Close());
                     Descendants(form).OfType<ToolStrip>().SelectMany(strip => strip.Items.Cast<ToolStripItem>())
                         .First(item => item.Text == "データ読込開始(&O)").PerformClick();
