@@ -368,7 +368,7 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
-        /// Ctrl+E：社員情報から個別入力を開く
+        /// Ctrl+E：社員情報から個別入力を開く　F1：表示中の画面（個別入力は表示中のタブ）のヘルプ
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -376,6 +376,12 @@ namespace JalvaTia.Hotei21
             if (keyData == (Keys.Control | Keys.E) && gamen != null)
             {
                 gamen.ToolBarDataSelect.buttonTeisyutu.PerformClick();
+                return true;
+            }
+            if (keyData == Keys.F1 && this.ActiveMdiChild != null)
+            {
+                Table_KOBETU kobetu = this.ActiveMdiChild as Table_KOBETU;
+                HoteiHelp.HelpMain(this.ActiveMdiChild.Name, kobetu != null ? int.Parse(kobetu.ultraTabControl1.SelectedTab.Key) : 0);
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

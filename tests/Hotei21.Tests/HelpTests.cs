@@ -20,6 +20,14 @@ namespace Hotei21.Tests
             {
                 ultraToolbarsManager1_ToolClick(this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key], null));
             }
+
+            public void CloseUnsaved()
+            {
+                _dataManager.IsReadOnly = true;
+                _dataManager.Modified = false;
+                Close();
+                Dispose();
+            }
         }
 
         /// <summary>The help PDF the build puts beside Hotei21.exe (under the test runner, Application.StartupPath is the runner's folder).</summary>
@@ -60,8 +68,11 @@ namespace Hotei21.Tests
             }
         }
 
-        [Fact]
-        public void F1OnTheDataConversionScreenSendsItsPageToTheViewer()
+        /// <summary>
+        /// Starts the main window, runs press (which presses F1 somewhere) and gives the DDE command the viewer received;
+        /// the registered viewer is a program that does nothing, and the test answers its DDE instead.
+        /// </summary>
+        private static string ViewerCommandAfter(Action<MainWindow> press)
         {
             string folder = TempFolder.Create();
             ConfigManager.GetInstance().SettingReset();
@@ -71,7 +82,6 @@ namespace Hotei21.Tests
             MainWindow main = new MainWindow();
             try
             {
-                // the registered viewer is a program that does nothing; the test answers its DDE instead
                 WithViewer("/bin/true", () =>
                 {
                     using (new DdeServer("Acroview", "Control", c => { command = c; return true; }))
@@ -80,26 +90,59 @@ namespace Hotei21.Tests
                         Application.DoEvents();
                         ShowHelp.pdfName = HelpBesideProgram();
                         ConfigManager.GetInstance().Setting.OldFendevioDataDirectory = folder;
-                        DialogDriver.Answer<FormConvert>(dialog =>
-                        {
-                            // F1 as the keyboard sends it to the focused control; the form previews keys
-                            Control focused = dialog.ActiveControl ?? dialog;
-                            Message keyDown = Message.Create(focused.Handle, 0x0100, (IntPtr)Keys.F1, IntPtr.Zero);
-                            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { keyDown });
-                            dialog.Close();
-                        });
-                        main.Command("データ変換");
+                        press(main);
                     }
                 });
             }
             finally
             {
-                main.Close();
-                main.Dispose();
+                main.CloseUnsaved();
                 ConfigManager.GetInstance().SettingReset();
             }
+            return command;
+        }
+
+        /// <summary>F1 as the message loop hands it to the focused control: command keys first, then the control.</summary>
+        private static void PressF1(Form form)
+        {
+            Control focused = form.ActiveControl ?? form;
+            Message keyDown = Message.Create(focused.Handle, 0x0100, (IntPtr)Keys.F1, IntPtr.Zero);
+            if (!focused.PreProcessMessage(ref keyDown))
+            {
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { keyDown });
+            }
+        }
+
+        [Fact]
+        public void F1OnTheDataConversionScreenSendsItsPageToTheViewer()
+        {
+            string command = ViewerCommandAfter(main =>
+            {
+                DialogDriver.Answer<FormConvert>(dialog =>
+                {
+                    PressF1(dialog);
+                    dialog.Close();
+                });
+                main.Command("データ変換");
+            });
 
             Assert.Equal("[DocOpen(\"" + HelpBesideProgram() + "\")][DocGoTo(NULL, 77)]", command);
+        }
+
+        [Fact]
+        public void F1OnTheIndividualInputScreenSendsThePageOfTheTabShown()
+        {
+            string command = ViewerCommandAfter(main =>
+            {
+                main.Command("新規作成");
+                main.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+                Table_KOBETU kobetu = (Table_KOBETU)main.ActiveMdiChild;
+                kobetu.ultraTabControl1.Tabs[1].Selected = true;
+                Application.DoEvents();
+                PressF1(kobetu);
+            });
+
+            Assert.Equal("[DocOpen(\"" + HelpBesideProgram() + "\")][DocGoTo(NULL, 140)]", command);
         }
 
         [Fact]

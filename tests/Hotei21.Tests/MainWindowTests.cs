@@ -41,20 +41,27 @@ namespace Hotei21.Tests
             }
         }
 
+        /// <summary>The main window shown, with its settings (file, work folder) in folder and no start page.</summary>
+        private static MainWindow Start(string folder)
+        {
+            ConfigManager.GetInstance().SettingReset();
+            ConfigManager.GetInstance().Setting.FileName = Path.Combine(folder, "Config.setting");
+            ConfigManager.GetInstance().Setting.IsStartPageShow = false;
+            MainWindow main = new MainWindow();
+            main.Show();
+            Application.DoEvents();
+            ConfigManager.GetInstance().Setting.WorkDirectory = folder;
+            ConfigManager.GetInstance().Setting.CurrentDirectory = folder;
+            return main;
+        }
+
         [Fact]
         public void NewDataShowsTheMenuAndTreeAndSavesAFileThatOpensAgain()
         {
             string folder = TempFolder.Create();
-            ConfigManager.GetInstance().SettingReset();
-            ConfigManager.GetInstance().Setting.FileName = Path.Combine(folder, "Config.setting");
-            MainWindow main = new MainWindow();
+            MainWindow main = Start(folder);
             try
             {
-                ConfigManager.GetInstance().Setting.IsStartPageShow = false;
-                main.Show();
-                Application.DoEvents();
-                ConfigManager.GetInstance().Setting.WorkDirectory = folder;
-                ConfigManager.GetInstance().Setting.CurrentDirectory = folder;
                 main.Command("新規作成");
 
                 Assert.True(main.Toolbars.Tools.Exists("年末調整"));
@@ -134,16 +141,9 @@ namespace Hotei21.Tests
                 new object[] { 1, 1, 0, "山田太郎", "ヤマダタロウ", "", "", "", "", "東京都", "", "" });
             OldTable(oldData, "T0221", "COUNTER INTEGER, VIEWIDX INTEGER");
 
-            ConfigManager.GetInstance().SettingReset();
-            ConfigManager.GetInstance().Setting.FileName = Path.Combine(folder, "Config.setting");
-            MainWindow main = new MainWindow();
+            MainWindow main = Start(folder);
             try
             {
-                ConfigManager.GetInstance().Setting.IsStartPageShow = false;
-                main.Show();
-                Application.DoEvents();
-                ConfigManager.GetInstance().Setting.WorkDirectory = folder;
-                ConfigManager.GetInstance().Setting.CurrentDirectory = folder;
                 ConfigManager.GetInstance().Setting.OldFendevioDataDirectory = oldRoot;
                 ConfigManager.GetInstance().Setting.SelectDirectory = oldRoot;
 
