@@ -202,20 +202,22 @@ static void attach_tables(SQLHANDLE stmt, const SQLCHAR *sql, SQLINTEGER len)
     }
 }
 
-API SQLRETURN SQLExecDirect(SQLHANDLE stmt, SQLCHAR *sql, SQLINTEGER len)
+/* SQLExecDirect or SQLPrepare of the SQLite3 driver, after attaching the tables the SQL names */
+static SQLRETURN with_tables(const char *name, SQLHANDLE stmt, SQLCHAR *sql, SQLINTEGER len)
 {
-    SQLRETURN (*exec)(SQLHANDLE, SQLCHAR *, SQLINTEGER) = real("SQLExecDirect");
-    if (!exec)
+    SQLRETURN (*run)(SQLHANDLE, SQLCHAR *, SQLINTEGER) = real(name);
+    if (!run)
         return SQL_ERROR;
     attach_tables(stmt, sql, len);
-    return exec(stmt, sql, len);
+    return run(stmt, sql, len);
+}
+
+API SQLRETURN SQLExecDirect(SQLHANDLE stmt, SQLCHAR *sql, SQLINTEGER len)
+{
+    return with_tables("SQLExecDirect", stmt, sql, len);
 }
 
 API SQLRETURN SQLPrepare(SQLHANDLE stmt, SQLCHAR *sql, SQLINTEGER len)
 {
-    SQLRETURN (*prepare)(SQLHANDLE, SQLCHAR *, SQLINTEGER) = real("SQLPrepare");
-    if (!prepare)
-        return SQL_ERROR;
-    attach_tables(stmt, sql, len);
-    return prepare(stmt, sql, len);
+    return with_tables("SQLPrepare", stmt, sql, len);
 }
