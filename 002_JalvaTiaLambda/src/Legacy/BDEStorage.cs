@@ -27,9 +27,9 @@ namespace JalvaTia.Lambda.Legacy
 
                 if (tableName == ITEM_TABLE)
                 {
-                    foreach (DataRow row in table.Rows)
+                    foreach (KeyValuePair<string, string> item in Items(table))
                     {
-                        dataManager_[row["NAME"].ToString()].SS = row["VALUE"].ToString();
+                        dataManager_[item.Key].SS = item.Value;
                     }
                     continue;
                 }
@@ -49,25 +49,36 @@ namespace JalvaTia.Lambda.Legacy
                 {
                     continue;
                 }
-                Dictionary<string, string> meta = new Dictionary<string, string>();
+                Dictionary<string, string> meta;
                 try
                 {
                     DataTable table = new DataTable(ITEM_TABLE);
                     BDEReader.Read(table, directory, null, null);
-                    foreach (DataRow row in table.Rows)
-                    {
-                        meta[row["NAME"].ToString()] = row["VALUE"].ToString();
-                    }
+                    meta = Items(table);
                 }
                 catch (Exception)
                 {
                     // 読めないデータはフォルダ名だけで一覧に出す
+                    meta = new Dictionary<string, string>();
                 }
                 meta["FileName"] = directory;
                 meta["FullPathName"] = directory;
                 list.Add(meta);
             }
             return list.ToArray();
+        }
+
+        /// <summary>
+        /// ITEM 表の項目（NAME と VALUE の組）
+        /// </summary>
+        private static Dictionary<string, string> Items(DataTable table_)
+        {
+            Dictionary<string, string> items = new Dictionary<string, string>();
+            foreach (DataRow row in table_.Rows)
+            {
+                items[row["NAME"].ToString()] = row["VALUE"].ToString();
+            }
+            return items;
         }
 
         public void Save(DataManager dataManager_, string tempFileName_)
