@@ -347,6 +347,8 @@ namespace JalvaTia.Lambda
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.SetKeyName(0, "次へ.png");
+            this.imageList1.Images.SetKeyName(1, "戻る.png");
             // 
             // buttonBack
             // 

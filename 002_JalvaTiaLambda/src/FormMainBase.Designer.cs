@@ -302,6 +302,51 @@ namespace JalvaTia.Lambda
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.SetKeyName(0, "データの上書き保存.png");
+            this.imageList1.Images.SetKeyName(1, "データの新規作成.png");
+            this.imageList1.Images.SetKeyName(2, "データを開く.png");
+            this.imageList1.Images.SetKeyName(3, "印刷プレビュー.png");
+            this.imageList1.Images.SetKeyName(4, "最近開いたデータを開く.png");
+            this.imageList1.Images.SetKeyName(5, "魔法陣を終了する.png");
+            this.imageList1.Images.SetKeyName(6, "データのステータス変更.png");
+            this.imageList1.Images.SetKeyName(7, "データのバックアップ.png");
+            this.imageList1.Images.SetKeyName(8, "データのリストア.png");
+            this.imageList1.Images.SetKeyName(9, "データを管理する.png");
+            this.imageList1.Images.SetKeyName(10, "データを削除.png");
+            this.imageList1.Images.SetKeyName(11, "OCR印刷.png");
+            this.imageList1.Images.SetKeyName(12, "宛名印刷.png");
+            this.imageList1.Images.SetKeyName(13, "印刷.png");
+            this.imageList1.Images.SetKeyName(14, "個別印刷.png");
+            this.imageList1.Images.SetKeyName(15, "白紙印刷.png");
+            this.imageList1.Images.SetKeyName(16, "テキストのコピー.png");
+            this.imageList1.Images.SetKeyName(17, "テキストの切り取り.png");
+            this.imageList1.Images.SetKeyName(18, "テキストの貼付.png");
+            this.imageList1.Images.SetKeyName(19, "リスト選択用のデータ編集.png");
+            this.imageList1.Images.SetKeyName(20, "行の挿入.png");
+            this.imageList1.Images.SetKeyName(21, "行の削除.png");
+            this.imageList1.Images.SetKeyName(22, "行のコピー.png");
+            this.imageList1.Images.SetKeyName(23, "行の貼付.png");
+            this.imageList1.Images.SetKeyName(24, "行を上へ移動.png");
+            this.imageList1.Images.SetKeyName(25, "行を下へ移動.png");
+            this.imageList1.Images.SetKeyName(26, "列を挿入.png");
+            this.imageList1.Images.SetKeyName(27, "列を削除.png");
+            this.imageList1.Images.SetKeyName(28, "列をコピー.png");
+            this.imageList1.Images.SetKeyName(29, "列の貼付.png");
+            this.imageList1.Images.SetKeyName(30, "列を左へ移動.png");
+            this.imageList1.Images.SetKeyName(31, "列を右へ移動.png");
+            this.imageList1.Images.SetKeyName(32, "上書き属性の切り替え.png");
+            this.imageList1.Images.SetKeyName(33, "帳票の選択、表示順序の設定.png");
+            this.imageList1.Images.SetKeyName(34, "バージョン情報画面を開く.png");
+            this.imageList1.Images.SetKeyName(35, "ヘルプを開く.png");
+            this.imageList1.Images.SetKeyName(36, "ヘルプ目次を開く.png");
+            this.imageList1.Images.SetKeyName(37, "プログラムの各種設定.png");
+            this.imageList1.Images.SetKeyName(38, "処理の選択.png");
+            this.imageList1.Images.SetKeyName(39, "アクティブなウィンドウを閉じる.png");
+            this.imageList1.Images.SetKeyName(40, "子ウィンドウのタブ表示オンオフ.png");
+            this.imageList1.Images.SetKeyName(41, "ページ設定.png");
+            this.imageList1.Images.SetKeyName(42, "次へS.png");
+            this.imageList1.Images.SetKeyName(43, "戻るS.png");
+            this.imageList1.Images.SetKeyName(44, "help16.gif");
             // 
             // ultraDockManager1
             // 
@@ -673,6 +718,51 @@ namespace JalvaTia.Lambda
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList2.Images.SetKeyName(0, "データの上書き保存.png");
+            this.imageList2.Images.SetKeyName(1, "データの新規作成.png");
+            this.imageList2.Images.SetKeyName(2, "データを開く.png");
+            this.imageList2.Images.SetKeyName(3, "印刷プレビュー.png");
+            this.imageList2.Images.SetKeyName(4, "最近開いたデータを開く.png");
+            this.imageList2.Images.SetKeyName(5, "魔法陣を終了する.png");
+            this.imageList2.Images.SetKeyName(6, "データのステータス変更.png");
+            this.imageList2.Images.SetKeyName(7, "データのバックアップ.png");
+            this.imageList2.Images.SetKeyName(8, "データのリストア.png");
+            this.imageList2.Images.SetKeyName(9, "データを管理する.png");
+            this.imageList2.Images.SetKeyName(10, "データを削除.png");
+            this.imageList2.Images.SetKeyName(11, "OCR印刷.png");
+            this.imageList2.Images.SetKeyName(12, "宛名印刷.png");
+            this.imageList2.Images.SetKeyName(13, "印刷.png");
+            this.imageList2.Images.SetKeyName(14, "個別印刷.png");
+            this.imageList2.Images.SetKeyName(15, "白紙印刷.png");
+            this.imageList2.Images.SetKeyName(16, "テキストのコピー.png");
+            this.imageList2.Images.SetKeyName(17, "テキストの切り取り.png");
+            this.imageList2.Images.SetKeyName(18, "テキストの貼付.png");
+            this.imageList2.Images.SetKeyName(19, "リスト選択用のデータ編集.png");
+            this.imageList2.Images.SetKeyName(20, "行の挿入.png");
+            this.imageList2.Images.SetKeyName(21, "行の削除.png");
+            this.imageList2.Images.SetKeyName(22, "行のコピー.png");
+            this.imageList2.Images.SetKeyName(23, "行の貼付.png");
+            this.imageList2.Images.SetKeyName(24, "行を上へ移動.png");
+            this.imageList2.Images.SetKeyName(25, "行を下へ移動.png");
+            this.imageList2.Images.SetKeyName(26, "列を挿入.png");
+            this.imageList2.Images.SetKeyName(27, "列を削除.png");
+            this.imageList2.Images.SetKeyName(28, "列をコピー.png");
+            this.imageList2.Images.SetKeyName(29, "列の貼付.png");
+            this.imageList2.Images.SetKeyName(30, "列を左へ移動.png");
+            this.imageList2.Images.SetKeyName(31, "列を右へ移動.png");
+            this.imageList2.Images.SetKeyName(32, "上書き属性の切り替え.png");
+            this.imageList2.Images.SetKeyName(33, "帳票の選択、表示順序の設定.png");
+            this.imageList2.Images.SetKeyName(34, "バージョン情報画面を開く.png");
+            this.imageList2.Images.SetKeyName(35, "ヘルプを開く.png");
+            this.imageList2.Images.SetKeyName(36, "ヘルプ目次を開く.png");
+            this.imageList2.Images.SetKeyName(37, "プログラムの各種設定.png");
+            this.imageList2.Images.SetKeyName(38, "処理の選択.png");
+            this.imageList2.Images.SetKeyName(39, "アクティブなウィンドウを閉じる.png");
+            this.imageList2.Images.SetKeyName(40, "子ウィンドウのタブ表示オンオフ.png");
+            this.imageList2.Images.SetKeyName(41, "ページ設定.png");
+            this.imageList2.Images.SetKeyName(42, "次へL.png");
+            this.imageList2.Images.SetKeyName(43, "戻るL.png");
+            this.imageList2.Images.SetKeyName(44, "help32.gif");
             // 
             // ultraToolTipManager1
             // 

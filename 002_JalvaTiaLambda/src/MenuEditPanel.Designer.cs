@@ -116,6 +116,12 @@ namespace JalvaTia.Lambda
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.SetKeyName(0, "下へ.png");
+            this.imageList1.Images.SetKeyName(1, "削除.png");
+            this.imageList1.Images.SetKeyName(2, "上へ.png");
+            this.imageList1.Images.SetKeyName(3, "先頭へ.png");
+            this.imageList1.Images.SetKeyName(4, "追加.png");
+            this.imageList1.Images.SetKeyName(5, "末尾へ.png");
             // 
             // buttonBottom
             // 

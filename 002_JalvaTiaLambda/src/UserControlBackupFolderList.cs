@@ -71,6 +71,8 @@ namespace JalvaTia.Lambda {
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.SetKeyName(0, "GoDwnHS.bmp");
+            this.imageList1.Images.SetKeyName(1, "GoUpHS.bmp");
             // 
             // ultraGroupBox1
             // 
