@@ -405,9 +405,15 @@ namespace JalvaTia.Hotei21 {
             
             private global::System.Data.DataColumn columnC15;
             
+            private global::System.Data.DataColumn columnC16;
+            
             private global::System.Data.DataColumn columnC17;
             
             private global::System.Data.DataColumn columnC18;
+            
+            private global::System.Data.DataColumn columnC19;
+            
+            private global::System.Data.DataColumn columnC20;
             
             private global::System.Data.DataColumn columnC21;
             
@@ -928,8 +934,11 @@ namespace JalvaTia.Hotei21 {
                 this.columnC13 = base.Columns["C13"];
                 this.columnC14 = base.Columns["C14"];
                 this.columnC15 = base.Columns["C15"];
+                this.columnC16 = base.Columns["C16"];
                 this.columnC17 = base.Columns["C17"];
                 this.columnC18 = base.Columns["C18"];
+                this.columnC19 = base.Columns["C19"];
+                this.columnC20 = base.Columns["C20"];
                 this.columnC21 = base.Columns["C21"];
                 this.columnC22 = base.Columns["C22"];
                 this.columnC23 = base.Columns["C23"];
@@ -1029,10 +1038,16 @@ namespace JalvaTia.Hotei21 {
                 base.Columns.Add(this.columnC14);
                 this.columnC15 = new global::System.Data.DataColumn("C15", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC15);
+                this.columnC16 = new global::System.Data.DataColumn("C16", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC16);
                 this.columnC17 = new global::System.Data.DataColumn("C17", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC17);
                 this.columnC18 = new global::System.Data.DataColumn("C18", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC18);
+                this.columnC19 = new global::System.Data.DataColumn("C19", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC19);
+                this.columnC20 = new global::System.Data.DataColumn("C20", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC20);
                 this.columnC21 = new global::System.Data.DataColumn("C21", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC21);
                 this.columnC22 = new global::System.Data.DataColumn("C22", typeof(string), null, global::System.Data.MappingType.Element);
@@ -1202,8 +1217,11 @@ namespace JalvaTia.Hotei21 {
                 this.columnC13.DefaultValue = ((string)(""));
                 this.columnC14.DefaultValue = ((string)(""));
                 this.columnC15.DefaultValue = ((string)(""));
+                this.columnC16.DefaultValue = ((string)(""));
                 this.columnC17.DefaultValue = ((string)(""));
                 this.columnC18.DefaultValue = ((string)(""));
+                this.columnC19.DefaultValue = ((string)(""));
+                this.columnC20.DefaultValue = ((string)(""));
                 this.columnC21.DefaultValue = ((string)(""));
                 this.columnC22.DefaultValue = ((string)(""));
                 this.columnC23.DefaultValue = ((int)(0));
