@@ -409,6 +409,50 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
+        /// 一覧の横のボタン（新規・削除・上へ移動・下へ移動の順）を押した時
+        /// </summary>
+        protected void RecordButtonClick(Button button_, params Button[] buttons_)
+        {
+            try
+            {
+                HoteiUtility.StartButtonClick(button_);
+                switch (Array.IndexOf(buttons_, button_))
+                {
+                    case 0:
+                        this.ToolBarExecuteNew(button_, EventArgs.Empty);
+                        break;
+                    case 1:
+                        this.ButtonDelete();
+                        break;
+                    case 2:
+                        this.ButtonUp();
+                        break;
+                    case 3:
+                        this.ButtonDown();
+                        break;
+                }
+            }
+            catch
+            {
+            }
+            HoteiUtility.EndButtonClick(button_);
+        }
+
+        /// <summary>
+        /// 一覧の横のボタンの状態（読込専用のデータでは使えない。削除は2件以上、上へ移動は先頭以外、下へ移動は最後以外）
+        /// </summary>
+        protected void RecordButtonEnabled(params Button[] buttons_)
+        {
+            int count = this.dataGridView1.Rows.Count;
+            int row = this.dataGridView1.CurrentCell != null ? this.dataGridView1.CurrentCell.RowIndex : 0;
+            bool editable = !this.D.IsReadOnly;
+            buttons_[0].Enabled = editable;
+            buttons_[1].Enabled = editable && count > 1;
+            buttons_[2].Enabled = editable && row > 0;
+            buttons_[3].Enabled = editable && row < count - 1;
+        }
+
+        /// <summary>
         /// 主画面の子画面をすべて描き直す（主画面が無ければこの画面だけ）
         /// </summary>
         private void RedrawAll()

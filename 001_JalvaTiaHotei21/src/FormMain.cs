@@ -296,6 +296,15 @@ namespace JalvaTia.Hotei21
             FormMDIBase form = null;
             switch (name)
             {
+                case "KKIHON_KIHON":
+                    form = new Table_KKIHON(_dataManager);
+                    break;
+                case "KSITYO_KIHON":
+                    form = new Table_KSITYO(_dataManager);
+                    break;
+                case "KJUKYU_KIHON":
+                    form = new Table_KJUKYU(_dataManager);
+                    break;
                 case "KSYAIN_KIHON":
                     form = new Table_KSYAIN(_dataManager);
                     break;
@@ -321,6 +330,14 @@ namespace JalvaTia.Hotei21
             form.Text = text_;
             form.CalcColor = configManager.Setting.ColorIndex;
             form.Show();
+        }
+
+        /// <summary>
+        /// データを開いた時：基本情報を表示する
+        /// </summary>
+        protected override void ShowKihonJohoTable()
+        {
+            MDIFormShow("KKIHON", "KIHON", "基本情報");
         }
 
         #endregion

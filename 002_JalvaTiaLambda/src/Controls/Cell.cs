@@ -73,11 +73,11 @@ namespace JalvaTia.Lambda.Controls
         }
 
         /// <summary>
-        /// データ行の列名（フィールド番号の最後の「_」より後ろ）
+        /// データ行の列名（明細の項目「_D_」はフィールド番号の最後の「_」より後ろ、単一項目はフィールド番号そのもの）
         /// </summary>
         public string ColumnName
         {
-            get { return this.fieldNo.Substring(this.fieldNo.LastIndexOf('_') + 1); }
+            get { return this.fieldNo.IndexOf("_D_") < 0 ? this.fieldNo : this.fieldNo.Substring(this.fieldNo.LastIndexOf('_') + 1); }
         }
 
         /// <summary>
