@@ -74,7 +74,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>Types a value into a cell of the screen as a user does: enter the cell, type, leave it.</summary>
-        private static void Type(FormMDIBase screen, string fieldNo, string text)
+        internal static void Type(FormMDIBase screen, string fieldNo, string text)
         {
             screen.MoveFieldNo(fieldNo, 0);
             Assert.Equal(fieldNo, screen.GetActiveFldNo());
