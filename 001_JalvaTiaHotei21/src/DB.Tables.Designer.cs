@@ -2452,7 +2452,7 @@ namespace JalvaTia.Hotei21 {
                 base.Columns.Add(this.columnC1);
                 this.columnC2 = new global::System.Data.DataColumn("C2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC2);
-                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC11);
                 this.columnC14 = new global::System.Data.DataColumn("C14", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC14);
@@ -3265,7 +3265,7 @@ namespace JalvaTia.Hotei21 {
                 this.columnVIEWIDX.AllowDBNull = false;
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((string)(""));
-                this.columnC11.DefaultValue = ((decimal)(0m));
+                this.columnC11.DefaultValue = ((string)(""));
                 this.columnC14.DefaultValue = ((string)(""));
                 this.columnC101.DefaultValue = ((int)(0));
                 this.columnC102.DefaultValue = ((int)(0));
@@ -18529,7 +18529,7 @@ namespace JalvaTia.Hotei21 {
                 base.Columns.Add(this.columnC1);
                 this.columnC2 = new global::System.Data.DataColumn("C2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC2);
-                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC11);
                 this.columnC14 = new global::System.Data.DataColumn("C14", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC14);
@@ -19698,7 +19698,7 @@ namespace JalvaTia.Hotei21 {
                 this.columnVIEWIDX.AllowDBNull = false;
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((string)(""));
-                this.columnC11.DefaultValue = ((decimal)(0m));
+                this.columnC11.DefaultValue = ((string)(""));
                 this.columnC14.DefaultValue = ((string)(""));
                 this.columnC1301.DefaultValue = ((decimal)(0m));
                 this.columnC1302.DefaultValue = ((decimal)(0m));

@@ -437,6 +437,15 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
+        /// 入力値を書き込んだ後（一覧の番号・氏名も入力に合わせる）
+        /// </summary>
+        public override void FormMDIBase_CalculatedCell(string fno_)
+        {
+            base.FormMDIBase_CalculatedCell(fno_);
+            this.GridRedraw(false);
+        }
+
+        /// <summary>
         /// 一覧の列の設定（画面が Column2・Column3 の列を決める）
         /// </summary>
         protected virtual void SettingColumn()

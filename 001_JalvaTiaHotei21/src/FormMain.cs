@@ -184,7 +184,6 @@ namespace JalvaTia.Hotei21
         {
             for (int i = 0; i < MENU_KUBUN.GetLength(0); i++)
             {
-                MenuClear(MENU_KUBUN[i, 0], MENU_KUBUN[i, 1]);
                 AddToolPopup(i + 2, MENU_KUBUN[i, 1], MENU_KUBUN[i, 1], true);
                 SetMenuList(MENU_KUBUN[i, 0], MENU_KUBUN[i, 1]);
             }

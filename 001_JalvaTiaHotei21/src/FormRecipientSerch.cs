@@ -473,7 +473,8 @@ namespace JalvaTia.Hotei21
 				Rows = MDI.D.T.Tables["KJUKYU1"].Select("", "VIEWIDX");
 
 				//当該行の前のデータから前方向に検索開始
-				for (int i = MDI.dataGridView1.CurrentRow.Index - 1; i >= 0; i--)
+				// 受給者が無ければ一覧に選んでいる行も無く、該当なしと同じに答える
+				for (int i = (MDI.dataGridView1.CurrentRow != null ? MDI.dataGridView1.CurrentRow.Index : 0) - 1; i >= 0; i--)
 				{
 					if (Serch(i) == true)
 					{
@@ -502,7 +503,7 @@ namespace JalvaTia.Hotei21
 				Rows = MDI.D.T.Tables["KJUKYU1"].Select("", "VIEWIDX");
 
 				//当該行の次のデータから後方向に検索開始
-				for (int i = MDI.dataGridView1.CurrentRow.Index + 1; i < Rows.Length; i++)
+				for (int i = (MDI.dataGridView1.CurrentRow != null ? MDI.dataGridView1.CurrentRow.Index + 1 : 0); i < Rows.Length; i++)
 				{
 					if (Serch(i) == true)
 					{

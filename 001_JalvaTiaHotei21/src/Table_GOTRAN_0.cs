@@ -74,6 +74,28 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
+        /// 支払を受ける者（C303）を選んだら、その受給者の C1 を明細の C1 にします（無ければ 0）。
+        /// </summary>
+        public override void FormMDIBase_CalculatedCell(string fno_)
+        {
+            if (fno_ == "GOTRAN_D_1_C303")
+            {
+                DataRow row = GetActiveRow();
+                object key = 0;
+                foreach (DataRow jukyu in D.T.Tables["KJUKYU1"].Select("", "VIEWIDX"))
+                {
+                    if (jukyu["C15"].ToString() == row["C303"].ToString())
+                    {
+                        key = jukyu["C1"];
+                        break;
+                    }
+                }
+                row["C1"] = key;
+            }
+            base.FormMDIBase_CalculatedCell(fno_);
+        }
+
+        /// <summary>
         /// 入力中の明細の受給者の明細だけを並べる画面（一人別入力）に移ります。
         /// </summary>
         public void ItininBetuNyuryoku()

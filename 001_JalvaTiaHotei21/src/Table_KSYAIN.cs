@@ -321,7 +321,12 @@ namespace JalvaTia.Hotei21
                 ((IInputCompo)Row.Editor).LeaveCell();
             }
             ((FormMain)this.MdiParent).MDIFormShow("KOBETU", "NENTYO", "個別入力");
-
+            // 個別入力には、この一覧で選んでいる社員を出す
+            Table_KOBETU kobetu = this.MdiParent.ActiveMdiChild as Table_KOBETU;
+            if (kobetu != null)
+            {
+                kobetu.SelectReDraw(this.Index);
+            }
         } 
         #endregion
 

@@ -642,10 +642,12 @@ namespace JalvaTia.Lambda
 
         /// <summary>
         /// Builds the menu for kubun_ one level at a time, from 1 to 4, so every parent exists
-        /// before its children are added. Rows at level 5 and deeper are never added.
+        /// before its children are added. Rows at level 5 and deeper are never added. What was
+        /// built for kubun_ before is removed first, so building it again replaces it.
         /// </summary>
         public virtual void SetMenuList(string kubun_, string ParentKey_)
         {
+            MenuClear(kubun_, ParentKey_);
             for (int level = 1; level <= 4; level++)
             {
                 DataRow[] rows = _dataManager.T.Tables["MainMenu"].Select(

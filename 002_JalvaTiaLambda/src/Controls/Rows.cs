@@ -933,6 +933,8 @@ namespace JalvaTia.Lambda.Controls
 
         /// <summary>
         /// スクロールする親の中でエディタを見える位置にする
+        /// （ScrollControlIntoView は Mono ではエディタの位置をエディタの親の座標のまま使うので、
+        /// スクロールする親の座標にしたエディタの矩形でスクロールする）
         /// </summary>
         private void ScrollIntoView(Control editor_)
         {
@@ -941,7 +943,18 @@ namespace JalvaTia.Lambda.Controls
                 ScrollableControl scrollable = parent as ScrollableControl;
                 if (scrollable != null && scrollable.AutoScroll)
                 {
-                    scrollable.ScrollControlIntoView(editor_);
+                    Rectangle bounds = editor_.Bounds;
+                    for (Control control = editor_.Parent; control != scrollable; control = control.Parent)
+                    {
+                        bounds.Offset(control.Location);
+                    }
+                    Size client = scrollable.ClientSize;
+                    int dx = bounds.Left < 0 ? bounds.Left : Math.Max(0, Math.Min(bounds.Left, bounds.Right - client.Width));
+                    int dy = bounds.Top < 0 ? bounds.Top : Math.Max(0, Math.Min(bounds.Top, bounds.Bottom - client.Height));
+                    if (dx != 0 || dy != 0)
+                    {
+                        scrollable.AutoScrollPosition = new Point(dx - scrollable.AutoScrollPosition.X, dy - scrollable.AutoScrollPosition.Y);
+                    }
                 }
             }
         }
