@@ -14,7 +14,7 @@ namespace Hotei21.Tests
     public class EntryScreensTests
     {
         /// <summary>The program's main window, exposing the data manager it made and wired itself.</summary>
-        private class MainWindow : FormMain
+        internal class MainWindow : FormMain
         {
             public DataManager Data
             {
@@ -25,6 +25,13 @@ namespace Hotei21.Tests
             public void NewFile()
             {
                 ultraToolbarsManager1_ToolClick(this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null));
+            }
+
+            /// <summary>A shortcut key pressed in the main window (its command keys, as the message loop hands them over).</summary>
+            public bool Press(Keys keyData)
+            {
+                Message msg = new Message();
+                return ProcessCmdKey(ref msg, keyData);
             }
 
             /// <summary>Closes without the save question (the test's data is thrown away).</summary>
@@ -39,7 +46,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>The main window, shown, with a new company file for 2009 (平成21年分).</summary>
-        private static MainWindow NewMain(out DataManager d)
+        internal static MainWindow NewMain(out DataManager d)
         {
             MainWindow main = new MainWindow();
             // settings of this test only, without the start page
@@ -54,7 +61,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>Opens a screen from the menu key ID_KUBUN and returns it.</summary>
-        private static T Open<T>(MainWindow main, string id, string kubun, string text) where T : Form
+        internal static T Open<T>(MainWindow main, string id, string kubun, string text) where T : Form
         {
             main.MDIFormShow(id, kubun, text);
             Application.DoEvents();
@@ -74,7 +81,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>Types a value into a cell of the screen as a user does: enter the cell, type, leave it.</summary>
-        private static void Type(FormMDIBase screen, string fieldNo, string text)
+        internal static void Type(FormMDIBase screen, string fieldNo, string text)
         {
             screen.MoveFieldNo(fieldNo, 0);
             Assert.Equal(fieldNo, screen.GetActiveFldNo());
@@ -84,7 +91,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>The employee screen with its first employee, and 個別入力 opened from its toolbar.</summary>
-        private static Table_KOBETU OpenKobetu(MainWindow main, out Table_KSYAIN syain)
+        internal static Table_KOBETU OpenKobetu(MainWindow main, out Table_KSYAIN syain)
         {
             syain = Open<Table_KSYAIN>(main, "KSYAIN", "KIHON", "社員情報");
             DialogDriver.Click(syain, "buttonTeisyutu");
@@ -99,7 +106,7 @@ namespace Hotei21.Tests
             throw new InvalidOperationException("個別入力 did not open");
         }
 
-        private static void SelectTab(Table_KOBETU kobetu, string key)
+        internal static void SelectTab(Table_KOBETU kobetu, string key)
         {
             foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in kobetu.ultraTabControl1.Tabs)
             {
