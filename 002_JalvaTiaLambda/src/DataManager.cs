@@ -888,7 +888,7 @@ namespace JalvaTia.Lambda
 				// Throws when DataChange has no subscribers, so a handler must be attached before
 				// events are allowed.
 				this.am.Invoke( sender_, e_ );
-				modified = true;
+				Modified = true;
 			}
 		}
 
