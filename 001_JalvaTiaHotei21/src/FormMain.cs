@@ -86,7 +86,7 @@ namespace JalvaTia.Hotei21
         #endregion
 
         /// <summary>
-        /// コンストラクタ：製品・データ・計算・メッセージを設定する
+        /// コンストラクタ：製品（題名）・データ・計算・メッセージを設定する
         /// </summary>
         public FormMain()
         {
@@ -94,6 +94,7 @@ namespace JalvaTia.Hotei21
             ConfigManager.GetInstance().ProductType = ProductType.ptHotei;
             ConfigManager.GetInstance().Ban = Program.NENDO;
             ShowHelp.pdfName = Program.HELP;
+            Text = Program.PRODUCTNAME;
 
             // メニュー（帳票一覧）
             using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("JalvaTia.Hotei21.MenuData.xml"))
@@ -192,6 +193,18 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
+        /// メニューの状態：区分のメニューとツリーはデータがある時に使える
+        /// </summary>
+        public override void MenuEnableSet()
+        {
+            base.MenuEnableSet();
+            for (int i = 0; i < MENU_KUBUN.GetLength(0); i++)
+            {
+                MenuEnableSetSub(MENU_KUBUN[i, 1], _dataManager.IsDataAlive);
+            }
+        }
+
+        /// <summary>
         /// データを閉じたとき：区分のメニューとツリーを消す
         /// </summary>
         protected override void MenuInitialize()
@@ -213,8 +226,10 @@ namespace JalvaTia.Hotei21
                     FormOpenShowProc(new FormOpenBase(), Text_, "02", new DialogPropertyEdit());
                     return;
                 case "削除":
-                case "ステータス変更":
                     DeleteStatusFormShowProc(new FormDeleteBase(), new DialogPropertyEdit());
+                    return;
+                case "ステータス変更":
+                    DeleteStatusFormShowProc(new FormStatusBase(), new DialogPropertyEdit());
                     return;
                 case "バックアップ":
                     FormBackUpShowProc(new FormBackupBase(_dataManager, messageManagerLambda, true), Text_);
@@ -250,6 +265,9 @@ namespace JalvaTia.Hotei21
                 case "あて名印刷":
                     new PrintHotei(_dataManager).Atena();
                     return;
+                case "印字設定":
+                    new FormPrintSetting(_dataManager).ShowDialog();
+                    return;
                 case "目次":
                     HoteiHelp.HelpMain("Mokuji", 0);
                     return;
@@ -278,7 +296,7 @@ namespace JalvaTia.Hotei21
             string id = mdi.Name.Substring(0, mdi.Name.IndexOf('_'));
             DataRow row = mdi.GetActiveRow();
             int viewIdx = (row != null && row.Table.Columns.Contains("VIEWIDX")) ? (int)row["VIEWIDX"] : -1;
-            new PrintHotei(_dataManager).Preview(id == "KOBETU" ? "GENHYO" : id, viewIdx);
+            new PrintHotei(_dataManager) { IsInjiSetteiButton = true }.Preview(id == "KOBETU" ? "GENHYO" : id, viewIdx);
         }
 
         /// <summary>
@@ -335,11 +353,13 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
-        /// 再計算：全帳票を計算し直す
+        /// 再計算：全帳票を計算し直す（リアルタイム計算でなくても）
         /// </summary>
         protected override void RecalculationProc()
         {
             base.RecalculationProc();
+            _dataManager.AllCalculate = true;
+            _dataManager.ForcedInvokeCalculate();
             RedrawMDIChildren();
         }
 

@@ -61,7 +61,11 @@ namespace JalvaTia.Lambda
 
                 try
                 {
-                    Execute(sender_, eventArgs_);
+                    // リアルタイム計算でない時は再計算まで計算しない
+                    if (D.AllCalculate)
+                    {
+                        Execute(sender_, eventArgs_);
+                    }
                 }
                 catch (LambdaException ex)
                 {

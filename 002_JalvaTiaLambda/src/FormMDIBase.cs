@@ -317,11 +317,19 @@ namespace JalvaTia.Lambda
         }
 
         /// <summary>
-        /// 行の編集メニューの状態
+        /// 行の編集メニューの状態（入力中の明細が複数行なら行の挿入・削除・コピー・貼付け、上下の端でなければ移動）
         /// </summary>
         protected virtual RowEditState ChangeRowEditStateEx()
         {
-            return new RowEditState();
+            RowEditState state = new RowEditState();
+            Rows rows = this._row as Rows;
+            if (rows != null && rows.MaxMeisaiCount > 1 && rows.ActiveDataRow != null)
+            {
+                state.IsLength = state.IsInsert = state.IsDelete = state.IsCopy = state.IsPaste = true;
+                state.IsTop = rows.ActiveRowIndex > 0;
+                state.IsBottom = rows.ActiveRowIndex < rows.DataRows.Length - 1;
+            }
+            return state;
         }
 
         #endregion
@@ -329,11 +337,16 @@ namespace JalvaTia.Lambda
         #region 明細との接続
 
         /// <summary>
-        /// 表示する時に明細をつなぎ、データを読み直す
+        /// 表示する時に明細をつなぎ（右クリックは主画面のコンテキストメニュー）、データを読み直す
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             this.ConnectRowLists();
+            // 明細の右クリックで主画面のコンテキストメニュー（切り取り・行の編集・上書きなど）
+            foreach (Rows rows in this._rowsList)
+            {
+                rows.ContextMenuStrip = this.MdiParentForm != null ? this.MdiParentForm.contextMenuStrip1 : null;
+            }
             if (Utility.AdjustDPI(this.Handle, 96) != 96)
             {
                 this.DPISizeChange();
@@ -387,16 +400,12 @@ namespace JalvaTia.Lambda
         }
 
         /// <summary>
-        /// セルに入ったら、その明細を Row にする
+        /// セルに入ったら、その明細を Row にして主画面のメニューを合わせる
         /// </summary>
         private void Rows_EnterCell(Row row_)
         {
-            bool changed = this._row != row_;
             this._row = row_;
-            if (changed)
-            {
-                this.StateChange();
-            }
+            this.StateChange();
         }
 
         /// <summary>

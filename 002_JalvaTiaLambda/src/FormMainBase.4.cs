@@ -643,6 +643,8 @@ namespace JalvaTia.Lambda
 		}
 		protected virtual void ReDraw(object sender_, EventArgs eventArgs_)
 		{
+			// 計算が済んだか（リアルタイム計算でなければ再計算ツールバーを出す）
+			_dataManager.ReCalcEnd();
 		}
 
 		/// <summary>

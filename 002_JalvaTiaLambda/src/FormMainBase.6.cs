@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTree;
+using JalvaTia.Lambda.Controls;
 
 namespace JalvaTia.Lambda
 {
@@ -913,6 +914,9 @@ namespace JalvaTia.Lambda
                 MenuEnableSetSub("編集", enable);
                 MenuEnableSetSub("印刷", enable);
                 MenuEnableSetSub("白紙印刷", enable);
+                MenuEnableSetSub("OCR印刷", enable);
+                MenuEnableSetSub("あて名印刷", enable);
+                MenuEnableSetSub("印字設定", enable);
                 MenuEnableSetSub("帳票メニューの設定", enable);
                 ultraButtonMenuSet.Enabled = enable;
 
@@ -939,12 +943,18 @@ namespace JalvaTia.Lambda
                          && !_dataManager.IsReadOnly;
                 MenuEnableSetSub("別名で保存する", enable);
 
-                if (ActiveMdiChild == null)
-                {
-                    ChangeRowEditState(new RowEditState());
-                }
+                FormMDIBase mdi = ActiveMdiChild as FormMDIBase;
+                ChangeRowEditState(mdi != null ? mdi.GetRowEditState() : new RowEditState());
                 ChangeSaveState();
                 ChangeReadOnlyState();
+
+                // 入力中のセルの状態：文字・リストのセルは切り取り・コピー・貼り付け、上書計算・上書入力の項目は上書き、リストは項目の編集
+                object editor = mdi != null ? mdi.Row.Editor : null;
+                bool editing = editor is laTextBox || editor is laComboBox;
+                ChangeCellEditState(new CellEditState { IsCut = editing, IsCopy = editing, IsPaste = editing });
+                FieldAttribute attribute = GetActiveAttribute();
+                ChangeOverWeiteState(attribute == FieldAttribute.上書計算 || attribute == FieldAttribute.上書入力);
+                ChangeSelectComboBox(editor is laComboBox);
 
                 // If the only child is already being disposed, it is treated as if no child were
                 // open.

@@ -122,9 +122,15 @@ namespace JalvaTia.Lambda
 
         private bool IsOverWriteState()
         {
-            // Defaults to 上書計算, so any failure below, including a null active child or a missing
-            // column, reads as "not overwrite input".
-            FieldAttribute atr = FieldAttribute.上書計算;
+            return GetActiveAttribute() == FieldAttribute.上書入力;
+        }
+
+        /// <summary>
+        /// 入力中の項目の属性（入力中の項目が無い時は未指定）
+        /// </summary>
+        private FieldAttribute GetActiveAttribute()
+        {
+            FieldAttribute atr = FieldAttribute.未指定;
             try
             {
                 if (this.ActiveMdiChild is FormMDIBase)
@@ -145,8 +151,7 @@ namespace JalvaTia.Lambda
             }
             catch { }
 
-            if (atr == FieldAttribute.上書入力) return true;
-            return false;
+            return atr;
         }
         
         protected void ChangeOverWeiteState(bool overWrite_)
