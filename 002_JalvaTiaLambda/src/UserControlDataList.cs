@@ -96,6 +96,9 @@ namespace JalvaTia.Lambda
         public UserControlDataList()
         {
             InitializeComponent();
+            // 一覧のクリックとキーはこのコントロールのもの（最近開いたデータの一覧では主画面が受けて開く）
+            ultraGridDataList.MouseClick += (sender, e) => OnMouseClick(e);
+            ultraGridDataList.KeyDown += (sender, e) => OnKeyDown(e);
 
             userFilter.FileName = FILTERSETTING_FILENAME;
 

@@ -217,7 +217,7 @@ namespace Infragistics.Win.UltraWinToolbars
         protected override ToolBase NewOfSameKind() { return new MdiWindowListTool(Key); }
     }
 
-    /// <summary>Drops down its Control (see ToolBase.Control).</summary>
+    /// <summary>Shows its Control beside its item when the item is clicked (see ToolBase.Control and UltraToolbarsManager.ShowContainer).</summary>
     public class PopupControlContainerTool : ToolBase
     {
         public PopupControlContainerTool(string key) : base(key) { }
@@ -448,13 +448,12 @@ namespace Infragistics.Win.UltraWinToolbars
     /// Builds a MenuStrip (the main menu bar) and ToolStrips from its toolbars into the top dock
     /// area of DockWithinContainer; fires ToolClick with the clicked tool when an item is clicked.
     /// </summary>
-    public class UltraToolbarsManager : Component, ISupportInitialize
+    public class UltraToolbarsManager : Component, ISupportInitialize, IMessageFilter
     {
         private readonly List<UltraToolbarsDockArea> dockAreas = new List<UltraToolbarsDockArea>();
         private readonly Dictionary<string, List<KeyValuePair<ToolStripItem, ToolBase>>> itemsByKey = new Dictionary<string, List<KeyValuePair<ToolStripItem, ToolBase>>>();
         private readonly List<ToolStrip> strips = new List<ToolStrip>();
-        private readonly Dictionary<ToolBase, Panel> containerSlots = new Dictionary<ToolBase, Panel>();
-        private readonly List<ToolStripDropDown> containerDropDowns = new List<ToolStripDropDown>();
+        private Form containerPopup;
         private Control dockWithinContainer;
         private UltraToolbarsDockArea topArea;
         private int initDepth, updateDepth, buildDepth;
@@ -594,6 +593,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void ClosePopup(string key)
         {
+            CloseContainer();
             List<KeyValuePair<ToolStripItem, ToolBase>> items;
             if (!itemsByKey.TryGetValue(key, out items)) return;
             foreach (KeyValuePair<ToolStripItem, ToolBase> p in items)
@@ -631,8 +631,9 @@ namespace Infragistics.Win.UltraWinToolbars
                 container.Controls.Add(topArea);
             }
 
+            // the items are made again, so the form of a container tool goes with its item
+            CloseContainer();
             topArea.SuspendLayout();
-            DetachContainerControls();
             foreach (ToolStrip s in strips)
             {
                 foreach (ToolStripItem i in s.Items)
@@ -645,7 +646,6 @@ namespace Infragistics.Win.UltraWinToolbars
                 s.Dispose();
             }
             strips.Clear();
-            DisposeOrphanedDropDowns();
             itemsByKey.Clear();
 
             var ordered = new List<UltraToolbar>();
@@ -746,21 +746,13 @@ namespace Infragistics.Win.UltraWinToolbars
                     d.DropDownOpening += (s, e) =>
                     {
                         if (FireDropdown(instance, d)) return;
-                        DetachContainerControls();
                         DisposeItems(d.DropDownItems);
-                        DisposeOrphanedDropDowns();
                         AddItems(d.DropDownItems, ((PopupMenuTool)instance.Root).Tools, true, null);
                     };
                 }
                 else
                 {
-                    var slot = new Panel { Size = new Size(200, 150) };
-                    containerSlots[root] = slot;
-                    var dropDown = new ToolStripDropDown { Padding = Padding.Empty };
-                    containerDropDowns.Add(dropDown);
-                    d.DropDown = dropDown;
-                    d.DropDown.Items.Add(new ToolStripControlHost(slot) { AutoSize = false, Size = slot.Size, Margin = Padding.Empty, Padding = Padding.Empty });
-                    d.DropDownOpening += (s, e) => ShowContainer(instance, d, slot);
+                    d.Click += (s, e) => ShowContainer(instance, d);
                 }
                 return d;
             }
@@ -786,41 +778,51 @@ namespace Infragistics.Win.UltraWinToolbars
             return e.Cancel;
         }
 
-        private void ShowContainer(ToolBase instance, ToolStripDropDownItem d, Panel slot)
+        /// <summary>
+        /// Shows the tool's control in a borderless form beside the item, as the drop-down would: Mono
+        /// draws no control hosted in a ToolStripDropDown. It closes, as a drop-down does, on a mouse
+        /// button pressed outside it (without a window manager Mono raises no Deactivate), on ClosePopup
+        /// and when the items are made again.
+        /// </summary>
+        private void ShowContainer(ToolBase instance, ToolStripItem item)
         {
+            CloseContainer();
             Control c = instance.Control;
             // Taken out of any parent first so the handler's size changes are not undone by docking.
             if (c != null) c.Parent = null;
-            FireDropdown(instance, d);
+            FireDropdown(instance, item);
             if (c == null) return;
-            slot.Size = c.Size;
-            d.DropDown.Items[0].Size = c.Size;
-            slot.Controls.Add(c);
+            Form popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
+            popup.ClientSize = c.Size;
+            popup.Location = new Point(instance.ScreenBounds.Right, instance.ScreenBounds.Top);
+            popup.Controls.Add(c);
             c.Visible = true;
+            containerPopup = popup;
+            Application.AddMessageFilter(this);
+            popup.Show(dockWithinContainer == null ? null : dockWithinContainer.FindForm());
         }
 
-        /// <summary>
-        /// Disposes the drop-downs made for container tools whose menu item is gone; done here
-        /// explicitly so that no drop-down (and the control host in it) is left to a finalizer.
-        /// </summary>
-        private void DisposeOrphanedDropDowns()
+        /// <summary>Closes the form of ShowContainer when a mouse button is pressed outside it; the press goes on.</summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
         {
-            for (int i = containerDropDowns.Count - 1; i >= 0; i--)
+            const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204, WM_MBUTTONDOWN = 0x207, WM_NCLBUTTONDOWN = 0xA1;
+            if (m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN || m.Msg == WM_MBUTTONDOWN || m.Msg == WM_NCLBUTTONDOWN)
             {
-                ToolStripDropDown d = containerDropDowns[i];
-                if (d.IsDisposed || d.OwnerItem == null || d.OwnerItem.IsDisposed)
-                {
-                    containerDropDowns.RemoveAt(i);
-                    if (!d.IsDisposed) d.Dispose();
-                }
+                Control target = Control.FromHandle(m.HWnd);
+                if (target == null || target.FindForm() != containerPopup) CloseContainer();
             }
+            return false;
         }
 
-        /// <summary>Takes hosted controls out of the drop-downs before those are disposed.</summary>
-        private void DetachContainerControls()
+        /// <summary>Closes the form of ShowContainer; the control is taken out first, so it stays its owner's.</summary>
+        private void CloseContainer()
         {
-            foreach (Panel slot in containerSlots.Values)
-                while (slot.Controls.Count > 0) slot.Controls.RemoveAt(0);
+            Form popup = containerPopup;
+            if (popup == null) return;
+            containerPopup = null;
+            Application.RemoveMessageFilter(this);
+            popup.Controls.Clear();
+            popup.Dispose();
         }
 
         /// <summary>Disposes the items and, depth first, the items of their drop-downs.</summary>
@@ -832,7 +834,7 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (ToolStripItem i in old)
             {
                 ToolStripDropDownItem d = i as ToolStripDropDownItem;
-                if (d != null && d.HasDropDownItems && !(d.DropDown.Items.Count == 1 && d.DropDown.Items[0] is ToolStripControlHost)) DisposeItems(d.DropDownItems);
+                if (d != null && d.HasDropDownItems) DisposeItems(d.DropDownItems);
                 i.Dispose();
             }
         }
@@ -935,11 +937,9 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             if (disposing)
             {
-                DetachContainerControls();
+                CloseContainer();
                 foreach (ToolStrip s in strips) if (!s.IsDisposed) { DisposeItems(s.Items); s.Dispose(); }
                 strips.Clear();
-                foreach (ToolStripDropDown d in containerDropDowns) if (!d.IsDisposed) d.Dispose();
-                containerDropDowns.Clear();
                 itemsByKey.Clear();
             }
             base.Dispose(disposing);
