@@ -515,6 +515,14 @@ namespace JalvaTia.Hotei21
             return true;
         }
 
+        /// <summary>
+        /// 削除できないリスト項目（項目の編集。削除後の処理と同じく、どの項目も削除できる）
+        /// </summary>
+        public static List<string> NotDeleteListItems(string fieldName_)
+        {
+            return new List<string>();
+        }
+
 
         /// <summary>
         /// 関係を作成します

@@ -116,6 +116,7 @@ namespace JalvaTia.Hotei21
             _dataManager.getDenshiListProc = new DataManager.GetDenshiListProc(CalculateMain.GetDenshiList);
             _dataManager.getDenshiListViewProc = new DataManager.GetDenshiListViewProc(CalculateMain.GetDenshiListView);
             _dataManager.listDeleteClickAfter = new DataManager.ListDeleteClickAfter(CalculateMain.ListDeleteClickAfter);
+            _dataManager.notDeleteListItems = new DataManager.NotDeleteListItems(CalculateMain.NotDeleteListItems);
             DataSetNew();
 
             // 個別のメッセージ
@@ -353,11 +354,15 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
-        /// 再計算：全帳票を計算し直す（リアルタイム計算でなくても）
+        /// 再計算：全帳票を計算し直す（リアルタイム計算でなくても。データが無い時（設定の前）は何もしない）
         /// </summary>
         protected override void RecalculationProc()
         {
             base.RecalculationProc();
+            if (!_dataManager.IsDataAlive)
+            {
+                return;
+            }
             _dataManager.AllCalculate = true;
             _dataManager.ForcedInvokeCalculate();
             RedrawMDIChildren();
