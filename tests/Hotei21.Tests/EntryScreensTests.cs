@@ -54,7 +54,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>Opens a screen from the menu key ID_KUBUN and returns it.</summary>
-        private static T Open<T>(MainWindow main, string id, string kubun, string text) where T : Form
+        internal static T Open<T>(FormMain main, string id, string kubun, string text) where T : Form
         {
             main.MDIFormShow(id, kubun, text);
             Application.DoEvents();
@@ -74,7 +74,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>Types a value into a cell of the screen as a user does: enter the cell, type, leave it.</summary>
-        private static void Type(FormMDIBase screen, string fieldNo, string text)
+        internal static void Type(FormMDIBase screen, string fieldNo, string text)
         {
             screen.MoveFieldNo(fieldNo, 0);
             Assert.Equal(fieldNo, screen.GetActiveFldNo());
