@@ -573,7 +573,9 @@ namespace JalvaTia.Lambda
 				IntPtr handle = (mdi_.Row.Editor as Control).Handle;
 				// 0x300+1 is WM_COPY; the editor control performs the copy itself, so selection
 				// and clipboard rules are those of the native edit control.
-				SendMessage(handle, 0x300+1, (IntPtr)0, (IntPtr)0);
+				// Mono の SendMessage はメッセージを送らないので、文字のエディタには直接させる
+				if(mdi_.Row.Editor is TextBoxBase) (mdi_.Row.Editor as TextBoxBase).Copy();
+				else SendMessage(handle, 0x300+1, (IntPtr)0, (IntPtr)0);
 			}
 			catch{}
 		}
@@ -584,7 +586,9 @@ namespace JalvaTia.Lambda
 				IntPtr handle = (mdi_.Row.Editor as Control).Handle;
 				// 0x300+2 is WM_PASTE, sent straight to the editor's window handle so the pasted
 				// text goes through the editor's own input handling.
-				SendMessage(handle, 0x300+2, (IntPtr)0, (IntPtr)0);
+				// Mono の SendMessage はメッセージを送らないので、文字のエディタには直接させる
+				if(mdi_.Row.Editor is TextBoxBase) (mdi_.Row.Editor as TextBoxBase).Paste();
+				else SendMessage(handle, 0x300+2, (IntPtr)0, (IntPtr)0);
 			}
 			catch{}
 		}
@@ -595,7 +599,9 @@ namespace JalvaTia.Lambda
 				IntPtr handle = (mdi_.Row.Editor as Control).Handle;
 				// 0x300+0 is WM_CUT; like copy and paste, any failure is swallowed by the empty
 				// catch.
-				SendMessage(handle, 0x300+0, (IntPtr)0, (IntPtr)0);
+				// Mono の SendMessage はメッセージを送らないので、文字のエディタには直接させる
+				if(mdi_.Row.Editor is TextBoxBase) (mdi_.Row.Editor as TextBoxBase).Cut();
+				else SendMessage(handle, 0x300+0, (IntPtr)0, (IntPtr)0);
 			}
 			catch{}
 		}
