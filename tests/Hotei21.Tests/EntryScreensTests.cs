@@ -61,7 +61,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>Opens a screen from the menu key ID_KUBUN and returns it.</summary>
-        internal static T Open<T>(MainWindow main, string id, string kubun, string text) where T : Form
+        internal static T Open<T>(FormMain main, string id, string kubun, string text) where T : Form
         {
             main.MDIFormShow(id, kubun, text);
             Application.DoEvents();
