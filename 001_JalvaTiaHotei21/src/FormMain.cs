@@ -278,6 +278,11 @@ namespace JalvaTia.Hotei21
             string id = mdi.Name.Substring(0, mdi.Name.IndexOf('_'));
             DataRow row = mdi.GetActiveRow();
             int viewIdx = (row != null && row.Table.Columns.Contains("VIEWIDX")) ? (int)row["VIEWIDX"] : -1;
+            if (mdi is FormMDIBaseHotei)
+            {
+                // 一覧のある画面は一覧で選んでいるレコード（個別入力は社員の一覧の位置）
+                viewIdx = ((FormMDIBaseHotei)mdi).Index;
+            }
             new PrintHotei(_dataManager).Preview(id == "KOBETU" ? "GENHYO" : id, viewIdx);
         }
 
@@ -326,12 +331,13 @@ namespace JalvaTia.Hotei21
         #endregion
 
         /// <summary>
-        /// 新規データの既定値（年分）
+        /// 新規データの既定値（年分と、基本情報の計算で決まる納期の特例の期間）
         /// </summary>
         protected override void DefaultValueSet()
         {
             base.DefaultValueSet();
             _dataManager["X_NENBUN"].SS = Program.NENDO;
+            new CalculateKKIHON().Calculate(_dataManager, EventArgs.Empty);
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace Hotei21.Tests
     [Collection("ConfigManager")]
     public class MainWindowTests
     {
-        private class MainWindow : FormMain
+        internal class MainWindow : FormMain
         {
             public DataManager Data
             {
@@ -42,7 +42,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>The main window shown, with its settings (file, work folder) in folder and no start page.</summary>
-        private static MainWindow Start(string folder)
+        internal static MainWindow Start(string folder)
         {
             ConfigManager.GetInstance().SettingReset();
             ConfigManager.GetInstance().Setting.FileName = Path.Combine(folder, "Config.setting");
