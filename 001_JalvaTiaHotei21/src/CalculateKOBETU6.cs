@@ -82,8 +82,8 @@ namespace JalvaTia.Hotei21 {
                         KOBETU2.C401 == 0 &&
                         KOBETU6.C1066 > 0 &&
                         KOBETU6.C1066 <= 20000000 ? (byte)(KOBETU6.A_C1070 == 3 ? 3 : 4) : (byte)2 : (byte)1;
-                    KOBETU6.A_C1071 = (byte)(flagImplement ? 2 : 1); // 障害者チェックボックス(本人)の自動入力可否フラグ
-                    KOBETU6.A_C1072 = (byte)(flagImplement ? 2 : 1); // 寡婦チェックボックスの自動入力可否フラグ
+                    KOBETU6.A_C1071 = (byte)(flagImplement ? 2 : 1); // 控除対象配偶者(有)チェックボックスの自動入力可否フラグ
+                    KOBETU6.A_C1072 = (byte)(flagImplement ? 2 : 1); // 控除対象配偶者(無)チェックボックスの自動入力可否フラグ
                     KOBETU6.A_C1075 = (byte)(flagImplement ? 2 : 1); // 老人控除対象配偶者チェックボックスの自動入力可否フラグ
                     KOBETU6.A_C1076 = (byte)(flagImplement ? 2 : 1); // 配偶者特別控除額の自動入力可否フラグ
                     KOBETU6.A_C1077 = (byte)(flagImplement ? 2 : 1); // 特定扶養親族の数の自動入力可否フラグ
@@ -269,8 +269,8 @@ namespace JalvaTia.Hotei21 {
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1070)) KOBETU6.C1070 = KOBETU5.C1023; // 本年分の(年末調整後)給与所得の金額
                             // C1071 and C1072 are driven by the same test with opposite results.
                             // When both flags allow input, exactly one of them gets "○".
-                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1071)) KOBETU6.C1071 = KOBETU2.C431 == 0/*非該当*/ ? "" : "○"; // 障害者チェックボックス(本人)
-                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1072)) KOBETU6.C1072 = KOBETU2.C431 == 0/*非該当*/ ? "○" : ""; // 寡婦チェックボックス
+                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1071)) KOBETU6.C1071 = KOBETU2.C431 == 0/*非該当*/ ? "" : "○"; // 控除対象配偶者(有)チェックボックス
+                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1072)) KOBETU6.C1072 = KOBETU2.C431 == 0/*非該当*/ ? "○" : ""; // 控除対象配偶者(無)チェックボックス
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1075)) KOBETU6.C1075 = KOBETU2.C429 == "老人"/*老人控除対象配偶者*/ ? "○" : ""; // 老人控除対象配偶者チェックボックス
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1076)) KOBETU6.C1076 = KOBETU5.C1014; // 配偶者特別控除額
                             // Counts the ten dependant slots (C449, C469 … C629, every 20 columns)
@@ -744,8 +744,8 @@ namespace JalvaTia.Hotei21 {
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1068)) KOBETU6.C1068 = 0; // (1)欄の金額から給与所得控除額の計算結果
                             // Takes C1006 here, where the main branch takes C1023.
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1070)) KOBETU6.C1070 = KOBETU5.C1006; // 本年分の(年末調整後)給与所得の金額
-                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1071)) KOBETU6.C1071 = KOBETU2.C431 == 0/*非該当*/ ? "" : "○"; // 障害者チェックボックス(本人)
-                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1072)) KOBETU6.C1072 = KOBETU2.C431 == 0/*非該当*/ ? "○" : ""; // 寡婦チェックボックス
+                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1071)) KOBETU6.C1071 = KOBETU2.C431 == 0/*非該当*/ ? "" : "○"; // 控除対象配偶者(有)チェックボックス
+                            if (Utility.DataFieldInputCheck(KOBETU6.A_C1072)) KOBETU6.C1072 = KOBETU2.C431 == 0/*非該当*/ ? "○" : ""; // 控除対象配偶者(無)チェックボックス
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1075)) KOBETU6.C1075 = KOBETU2.C429 == "老人"/*老人控除対象配偶者*/ ? "○" : ""; // 老人控除対象配偶者チェックボックス
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1076)) KOBETU6.C1076 = 0; // 配偶者特別控除額
                             if (Utility.DataFieldInputCheck(KOBETU6.A_C1077)) {

@@ -129,13 +129,17 @@ namespace Hotei21.Tests
         {
             DataManager d = NewHotei();
             AddEmployee(d, 1, "山田　太郎", 0, 4900000m, 3380000m, 2577000m, 40100m);
+            d.T.Tables["KOBETU6"].Rows[0]["C1088"] = 702000m;
 
             HandDocument doc = Preview(d, "GENHYO", 1);
 
             Assert.Equal("給与所得の源泉徴収票", doc.DocumentName);
             List<OutRecClass> page = Page(doc, 0, 1);
             Assert.Equal("山田　太郎", Field(page, "KSYAIN_D_1_C14").Text[0]);
-            Assert.Equal("22", Field(page, "X_NENBUN").Text[0]);
+            Assert.Equal("21", Field(page, "X_NENBUN").Text[0]);
+            // 社会保険料等 beside its own heading
+            Assert.Equal("702,000", Field(page, "KOBETU_D_2_C1088").Text[0]);
+            Assert.Equal(Label(page, "社会保険料等の金額").Range.Top, Field(page, "KOBETU_D_2_C1088").Range.Top);
             string[][] figures = {
                 new[] { "支払金額", "KOBETU_D_2_C1066", "4,900,000" },
                 new[] { "給与所得控除後の金額", "KOBETU_D_2_C1067", "3,380,000" },
