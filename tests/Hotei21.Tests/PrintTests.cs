@@ -227,6 +227,9 @@ namespace Hotei21.Tests
             row["VIEWIDX"] = 1;
             row["C14"] = "大阪府大阪市中央区大手前１－５－６３";
             row["C15"] = "譲渡　一郎";
+            row["C22"] = "宅地";
+            row["C24"] = "大阪市中央区大手前１丁目";
+            row["C25"] = 330m;
             row["C30"] = 25000000m;
             d.T.Tables["YZRIUK1"].Rows.Add(row);
 
@@ -239,6 +242,11 @@ namespace Hotei21.Tests
             // one per quarter of the sheet
             Assert.Equal(4, names.Select(o => ((int)(o.Range.X / 105), (int)(o.Range.Y / 148.5))).Distinct().Count());
             Assert.Equal("25,000,000", page.First(o => o.FieldName.ToString() == "YZRIUK_D_1_C30").Text[0]);
+            // 所在地, 細目 and 数量 each in the column of its heading
+            foreach (string[] f in new[] { new[] { "物件の所在地", "YZRIUK_D_1_C24" }, new[] { "細目", "YZRIUK_D_1_C22" }, new[] { "数量", "YZRIUK_D_1_C25" } })
+            {
+                Assert.InRange(Field(page, f[1]).Range.Left, Label(page, f[0]).Range.Left, Label(page, f[0]).Range.Right);
+            }
             PreviewPageInfo[] pages = PrintToPages(doc);
             Assert.Single(pages);
             Assert.All(names, o => Assert.True(IsInked(pages[0], o.Range)));
