@@ -59,8 +59,6 @@ namespace JalvaTia.Lambda.Print
         /// <summary>書体が無い時に使う書体（先にあるもの）</summary>
         private static readonly string[] fontCandidates = new string[] { "ＭＳ ゴシック", "MS Gothic", "IPAGothic", "IPAexGothic", "Noto Sans CJK JP", "VL Gothic" };
         private static Dictionary<string, string> fontNames = new Dictionary<string, string>();
-        /// <summary>文字の幅を測る画像</summary>
-        private static readonly Bitmap measureBitmap = new Bitmap(1, 1);
         private const float MEASURE_DPI = 96f;
 
         /// <summary>印刷判定</summary>
@@ -649,8 +647,8 @@ namespace JalvaTia.Lambda.Print
                 {
                     text = minus_ + text.TrimStart();
                 }
-                // 揃えは文字の幅を測って位置で決める（伸縮率を掛けた幅）
-                float width = MeasureWidth(text, outrec_.Font) * stretch;
+                // 揃えは描く先で文字の幅を測って位置で決める（伸縮率を掛けた幅）
+                float width = g_.MeasureString(text, outrec_.Font, PointF.Empty, format).Width * stretch;
                 float x = r.X;
                 switch (outrec_.Position.Alignment)
                 {
@@ -677,21 +675,6 @@ namespace JalvaTia.Lambda.Print
                 g_.ScaleTransform(stretch, 1f);
                 g_.DrawString(text, outrec_.Font, Brushes.Black, 0f, 0f, format);
                 g_.Restore(state);
-            }
-        }
-
-        /// <summary>
-        /// 文字列の幅（ミリ）。描画先の単位によらないよう、ピクセル単位の画像で測ってミリにする
-        /// </summary>
-        private static float MeasureWidth(string text_, Font font_)
-        {
-            lock (measureBitmap)
-            {
-                using (Graphics g = Graphics.FromImage(measureBitmap))
-                {
-                    g.PageUnit = GraphicsUnit.Pixel;
-                    return g.MeasureString(text_, font_, PointF.Empty, StringFormat.GenericTypographic).Width / g.DpiX * 25.4f;
-                }
             }
         }
 
