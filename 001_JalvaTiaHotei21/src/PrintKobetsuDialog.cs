@@ -218,6 +218,21 @@ namespace JalvaTia.Hotei21
 			}
 			return -2;
 		}
+
+		/// <summary>
+		/// 印字調整のテスト印刷に使うドキュメント（印刷する帳票の最初のページ）
+		/// </summary>
+		/// <returns></returns>
+		protected override System.Drawing.Printing.PrintDocument OnGetTestDocument()
+		{
+			JalvaTia.Lambda.Print.HandDocument doc = new JalvaTia.Lambda.Print.HandDocument();
+			doc.PrintMode = JalvaTia.Lambda.Print.PrintMode.印刷;
+			doc.PrinterSettings = this.Printer.PrinterSettings;
+			doc.PrintableRect = this.Printer.PrintableRect;
+			doc.DocumentName = "テスト印刷・" + this.Document.DocumentName;
+			doc.DrawClassList.Add(this.Document.DrawClassList[0]);
+			return doc;
+		}
 		private void buttonPrintOut_Click(object sender, EventArgs e)
 		{
 		}
