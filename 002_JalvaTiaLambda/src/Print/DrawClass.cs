@@ -77,6 +77,7 @@ namespace JalvaTia.Lambda.Print
         private bool isZeimu;
         private bool isTest;
         private PointF margin = new PointF(0, 0);
+        private float textScale = 1f;
 
         #region コンストラクタ
         /// <summary>
@@ -173,6 +174,13 @@ namespace JalvaTia.Lambda.Print
         {
             get { return margin; }
             set { margin = value; }
+        }
+
+        /// <summary>文字を描く倍率（描く先が文字を大きく描く時に縮める）</summary>
+        public float TextScale
+        {
+            get { return textScale; }
+            set { textScale = value; }
         }
 
         /// <summary>帳票にある印刷対象</summary>
@@ -594,7 +602,7 @@ namespace JalvaTia.Lambda.Print
                 {
                     if (outrec.IsPrint)
                     {
-                        DrawRecord(g_, outrec, minus);
+                        DrawRecord(g_, outrec, minus, this.textScale);
                     }
                 }
             }
@@ -604,7 +612,7 @@ namespace JalvaTia.Lambda.Print
             }
         }
 
-        private static void DrawRecord(Graphics g_, OutRecClass outrec_, string minus_)
+        private static void DrawRecord(Graphics g_, OutRecClass outrec_, string minus_, float textScale_)
         {
             RectangleF r = outrec_.Range;
             using (Pen pen = new Pen(Color.Black, outrec_.LineWidth))
@@ -635,7 +643,9 @@ namespace JalvaTia.Lambda.Print
             }
             float lineHeight = r.Height / outrec_.Text.Length;
             float stretch = (outrec_.Stretch > 0f) ? outrec_.Stretch : 1f;
-            StringFormat format = StringFormat.GenericTypographic;
+            // 揃えは描く先の DrawString に任せる（Mono の MeasureString は描く先の単位を無視するので、測った幅では位置がずれる）
+            StringFormat format = (StringFormat)StringFormat.GenericTypographic.Clone();
+            format.Alignment = outrec_.Position.Alignment;
             for (int i = 0; i < outrec_.Text.Length; i++)
             {
                 string text = outrec_.Text[i];
@@ -647,16 +657,14 @@ namespace JalvaTia.Lambda.Print
                 {
                     text = minus_ + text.TrimStart();
                 }
-                // 揃えは描く先で文字の幅を測って位置で決める（伸縮率を掛けた幅）
-                float width = g_.MeasureString(text, outrec_.Font, PointF.Empty, format).Width * stretch;
                 float x = r.X;
                 switch (outrec_.Position.Alignment)
                 {
                     case StringAlignment.Center:
-                        x = r.X + (r.Width - width) / 2;
+                        x = r.X + r.Width / 2;
                         break;
                     case StringAlignment.Far:
-                        x = r.Right - width;
+                        x = r.Right;
                         break;
                 }
                 float height = outrec_.Font.GetHeight(MEASURE_DPI) / MEASURE_DPI * 25.4f;
@@ -672,7 +680,7 @@ namespace JalvaTia.Lambda.Print
                 }
                 GraphicsState state = g_.Save();
                 g_.TranslateTransform(x, y);
-                g_.ScaleTransform(stretch, 1f);
+                g_.ScaleTransform(stretch * textScale_, textScale_);
                 g_.DrawString(text, outrec_.Font, Brushes.Black, 0f, 0f, format);
                 g_.Restore(state);
             }

@@ -190,6 +190,8 @@ namespace JalvaTia.Lambda.Print
                 {
                     e.Graphics.ScaleTransform(scale, scale);
                 }
+                // Mono の印刷の Graphics は文字を 96 dpi のピクセルの数をポイントとして描く（72 dpi の 96/72 倍）ので、プリンタには縮めて描く
+                page.Key.TextScale = (!this.toPreview && Type.GetType("Mono.Runtime") != null) ? 72f / 96f : 1f;
                 page.Key.Draw(e.Graphics, page.Value);
 
                 this.pageIndex++;
