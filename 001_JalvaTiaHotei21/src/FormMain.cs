@@ -288,15 +288,14 @@ namespace JalvaTia.Hotei21
         /// </summary>
         private void PrintPreview()
         {
-            FormMDIBase mdi = this.ActiveMdiChild as FormMDIBase;
+            FormMDIBaseHotei mdi = this.ActiveMdiChild as FormMDIBaseHotei;
             if (mdi == null)
             {
                 return;
             }
             string id = mdi.Name.Substring(0, mdi.Name.IndexOf('_'));
-            DataRow row = mdi.GetActiveRow();
-            int viewIdx = (row != null && row.Table.Columns.Contains("VIEWIDX")) ? (int)row["VIEWIDX"] : -1;
-            new PrintHotei(_dataManager) { IsInjiSetteiButton = true }.Preview(id == "KOBETU" ? "GENHYO" : id, viewIdx);
+            // 一覧で選んでいるレコード（個別入力は社員の一覧の位置）
+            new PrintHotei(_dataManager) { IsInjiSetteiButton = true }.Preview(id == "KOBETU" ? "GENHYO" : id, mdi.Index);
         }
 
         /// <summary>
@@ -361,12 +360,13 @@ namespace JalvaTia.Hotei21
         #endregion
 
         /// <summary>
-        /// 新規データの既定値（年分）
+        /// 新規データの既定値（年分と、基本情報の計算で決まる納期の特例の期間）
         /// </summary>
         protected override void DefaultValueSet()
         {
             base.DefaultValueSet();
             _dataManager["X_NENBUN"].SS = Program.NENDO;
+            new CalculateKKIHON().Calculate(_dataManager, EventArgs.Empty);
         }
 
         /// <summary>
