@@ -129,6 +129,10 @@ namespace JalvaTia.Hotei21
 
             // メニュー・ツールバーのコマンド
             ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(ultraToolbarsManager1_ToolClick);
+
+            // この製品のメニュー：データ変換（前年度データの読込）は出し、予定申告データ作成は無いので出さない
+            MenuVisibleSet("データ変換", true);
+            MenuVisibleSet("予定申告データ作成", false);
         }
 
         /// <summary>
@@ -210,23 +214,26 @@ namespace JalvaTia.Hotei21
             switch (Key_)
             {
                 case "開く":
-                    FormOpenShowProc(new FormOpenBase(), Text_, "02", new DialogPropertyEdit());
+                    FormOpenShowProc(new FormOpen(), Text_, "02", new DialogPropertyEdit());
                     return;
                 case "削除":
                 case "ステータス変更":
                     DeleteStatusFormShowProc(new FormDeleteBase(), new DialogPropertyEdit());
                     return;
                 case "バックアップ":
-                    FormBackUpShowProc(new FormBackupBase(_dataManager, messageManagerLambda, true), Text_);
-                    return;
                 case "リストア":
-                    FormBackUpShowProc(new FormBackupBase(_dataManager, messageManagerLambda, false), Text_);
+                    using (FormBackupBase backup = new FormBackupBase(_dataManager, messageManagerLambda, Key_ == "バックアップ"))
+                    {
+                        backup.SearchForm = new FormSearch(false);
+                        backup.BackupLogForm = new FormBackupLogBase();
+                        FormBackUpShowProc(backup, Key_);
+                    }
                     return;
                 case "設定":
                 case "オプション":
                     OptionFormShowProc(new FormOptionSetting());
                     return;
-                case "データ繰越":
+                case "データ繰越New":
                     FormKurikoshiShowProc(new FormConvert(ConvertType.繰越), new DataManager.ConvertProc(ConvertMain.Kurikoshi), Text_, "04", new DialogPropertyEdit());
                     return;
                 case "データ変換":
@@ -349,7 +356,7 @@ namespace JalvaTia.Hotei21
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            if (!_isStartCheckOK || configManager == null || !configManager.Setting.IsStartPageShow || !string.IsNullOrEmpty(_dataManager.FilePath))
+            if (IsDisposed || !_isStartCheckOK || configManager == null || !configManager.Setting.IsStartPageShow || !string.IsNullOrEmpty(_dataManager.FilePath))
             {
                 return;
             }
