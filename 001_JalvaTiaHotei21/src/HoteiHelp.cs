@@ -11,8 +11,8 @@ namespace JalvaTia.Hotei21
     public class HoteiHelp
     {
         /// <summary>
-        /// Maps a help key to a page of the PDF help; -1 means no page, and 0 is the table of
-        /// contents.
+        /// Maps a help key to a page of the PDF help (counted from 1); -1 means no page, and 1 is
+        /// the table of contents.
         /// </summary>
         private static int GetHelpPage(string name_, int type_)
         {
@@ -83,7 +83,7 @@ namespace JalvaTia.Hotei21
                     case "FormTextOut": return 82;
                     #endregion
                     #region [その他]
-                    case "Mokuji": return 0;
+                    case "Mokuji": return 1;
                     #endregion
                     default: return -1;
                 }
