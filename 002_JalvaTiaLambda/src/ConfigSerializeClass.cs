@@ -80,7 +80,15 @@ namespace JalvaTia.Lambda
                 }
                 return workDirectory;
             }
-            set { workDirectory = value; }
+            set
+            {
+                // 作業フォルダが変わったら、新規保存先も新しい作業フォルダにする（WorkDirectoryReset と同じ）
+                if (workDirectory != value)
+                {
+                    currentDirectory = value;
+                }
+                workDirectory = value;
+            }
         }
 
         /// <summary>

@@ -321,6 +321,9 @@ namespace JalvaTia.Lambda
                 {
                     uc.Value.Dispose();
                 }
+
+                // 保存できたときだけ閉じる（ボタンの DialogResult では Mono がメッセージの前に閉じてしまう）
+                DialogResult = DialogResult.OK;
             }
             catch (LambdaException exLambda)
             {
@@ -639,7 +642,6 @@ namespace JalvaTia.Lambda
             // buttonOK
             // 
             this.buttonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.Location = new System.Drawing.Point(762, 12);
             this.buttonOK.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.buttonOK.Name = "buttonOK";
@@ -655,6 +657,7 @@ namespace JalvaTia.Lambda
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.CancelButton = this.buttonCancel;
             this.ClientSize = new System.Drawing.Size(984, 663);
+            this.KeyPreview = true;
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.ultraGroupBox7);
             this.Margin = new System.Windows.Forms.Padding(3, 8, 3, 8);
