@@ -509,6 +509,7 @@ namespace JalvaTia.Lambda
                                 {
                                     // 年繰越作成を行わなかった場合
                                     noOpenFile += "　　" + Path.GetFileName(fileName) + System.Environment.NewLine;
+                                    exceptionMessageBack += System.Environment.NewLine + dialog.Threadexception.GetExceptionDetailString();
                                     dialog.Threadexception = null;
                                 }
                                 else if (!cancelFlag)
@@ -841,6 +842,7 @@ namespace JalvaTia.Lambda
                                 {
                                     // 年繰越作成を行わなかった場合
                                     noOpenFile += "　　" + number + "　－　" + name + System.Environment.NewLine;
+                                    exceptionMessageBack += System.Environment.NewLine + dialog.Threadexception.GetExceptionDetailString();
                                     dialog.Threadexception = null;
                                 }
                                 else if (!cancelFlag)
