@@ -1279,8 +1279,11 @@ namespace JalvaTia.Lambda
 							}
 							else
 							{
+								//元のファイルがあれば、開いたときと同じくロックして保存はそのファイルに書く
 								if(!System.IO.File.Exists(x_FileName))
 									x_FileName = System.IO.Path.Combine(configManager.Setting.WorkDirectory, System.IO.Path.GetFileName(x_FileName));
+								else
+									_dataManager.Lock(x_FileName, false);
 							}
 
 							_dataManager.FilePath = x_FileName;
