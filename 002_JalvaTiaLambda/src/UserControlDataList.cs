@@ -613,7 +613,7 @@ namespace JalvaTia.Lambda
             values[sinkokuKind.Key] = "";
             values[jigyoNendo.Key] = LambdaMainProperty.JigyoNendoFormatedString(data_);
             values[nendo.Key] = ban;
-            values[status.Key] = data_.ItItem("X_STATUS");
+            values[status.Key] = StatusName(data_.ItItem("X_STATUS"));
             values[memo.Key] = data_.ItItem("X_MEMO").Replace("\r\n", " ").Replace("\n", " ");
             values[fileName.Key] = Path.GetFileName(path);
             values[lastWriteTime.Key] = data_.LastWriteTime;
@@ -645,6 +645,18 @@ namespace JalvaTia.Lambda
             datas.Add(path);
             mahoujinDatas[path] = data_;
             dataRows[path] = row;
+        }
+
+        /// <summary>
+        /// データの状態の表示名（変換・繰越で付く Input・X_NO_PROCESS は、まだ作成済にしていないデータなので作成中）
+        /// </summary>
+        private static string StatusName(string status_)
+        {
+            if (status_ == DataStatusType.Input.ToString() || status_ == DataStatusType.X_NO_PROCESS.ToString())
+            {
+                return DataStatusType.作成中.ToString();
+            }
+            return status_;
         }
 
         /// <summary>
