@@ -26,7 +26,7 @@ namespace Hotei21.Tests
             ConfigManager.GetInstance().SettingReset();
         }
 
-        private static string SavedFile(string folder, string name)
+        internal static string SavedFile(string folder, string name)
         {
             DataManager d = DataManagerTests.NewData(folder);
             d.FilePath = Path.Combine(folder, name + ".hotei");

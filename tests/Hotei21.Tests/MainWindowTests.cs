@@ -15,7 +15,7 @@ namespace Hotei21.Tests
     [Collection("ConfigManager")]
     public class MainWindowTests
     {
-        private class MainWindow : FormMain
+        internal class MainWindow : FormMain
         {
             public DataManager Data
             {
@@ -42,7 +42,7 @@ namespace Hotei21.Tests
         }
 
         /// <summary>The main window shown, with its settings (file, work folder) in folder and no start page.</summary>
-        private static MainWindow Start(string folder)
+        internal static MainWindow Start(string folder)
         {
             ConfigManager.GetInstance().SettingReset();
             ConfigManager.GetInstance().Setting.FileName = Path.Combine(folder, "Config.setting");
@@ -93,7 +93,7 @@ namespace Hotei21.Tests
             }
         }
 
-        private static IEnumerable<Control> Descendants(Control parent)
+        internal static IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control child in parent.Controls)
             {
@@ -138,7 +138,7 @@ namespace Hotei21.Tests
                 new object[] { "X_Number", "0001" }, new object[] { "X_TYOSYUGIMUSYANM", "旧商事" });
             OldTable(oldData, "T021", "COUNTER INTEGER, VIEWIDX INTEGER, C30110 INTEGER, F30101 TEXT, F30102 TEXT, F30103 TEXT, " +
                 "F30104 TEXT, F30106 TEXT, F30107 TEXT, F30108 TEXT, F30109 TEXT, F30207 TEXT",
-                new object[] { 1, 1, 0, "山田太郎", "ヤマダタロウ", "", "", "", "", "東京都", "", "" });
+                new object[] { 1, 1, 0, "12", "", "ヤマダタロウ", "山田太郎", "", "", "東京都", "", "" });
             OldTable(oldData, "T0221", "COUNTER INTEGER, VIEWIDX INTEGER");
 
             MainWindow main = Start(folder);
@@ -167,8 +167,11 @@ namespace Hotei21.Tests
                 Assert.True(File.Exists(main.Data.FilePath));
                 Assert.StartsWith(folder, main.Data.FilePath);
                 Assert.Equal("旧商事", main.Data["X_TYOSYUGIMUSYANM"].S);
-                DataRow employee = main.Data.T.Tables["KSYAIN1"].Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted && r["C11"].ToString() != "");
-                Assert.Equal("山田太郎", employee["C11"]);
+                Assert.Equal("0001", main.Data["X_Number"].S);
+                // 社員No. (F30101) to C11, the name (F30104) to C14, as 社員情報 shows them
+                DataRow employee = main.Data.T.Tables["KSYAIN1"].Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted && r["C14"].ToString() != "");
+                Assert.Equal("12", employee["C11"]);
+                Assert.Equal("山田太郎", employee["C14"]);
             }
             finally
             {

@@ -108,8 +108,12 @@ namespace Hotei21.Tests
                         message.Close();
                     });
                     DialogDriver.Click(dialog, "buttonOK");
-                    stillOpen = dialog.Visible && dialog.DialogResult == DialogResult.None;
-                    DialogDriver.Click(dialog, "buttonCancel");
+                    // once the message is answered, the dialog is still open with what was typed
+                    DialogDriver.Answer<FormOptionSetting>(again =>
+                    {
+                        stillOpen = again == dialog && Find<UltraTextEditor>(again, "textBoxNewPass").Text == "ab-1";
+                        DialogDriver.Click(again, "buttonCancel");
+                    });
                 });
                 result = form.ShowDialog();
             }

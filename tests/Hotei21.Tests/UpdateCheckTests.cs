@@ -19,7 +19,7 @@ namespace Hotei21.Tests
         /// <summary>
         /// The update-server stand-in stubs/UpdateServer/serve.sh, serving a folder on a free port of 127.0.0.1 until disposed.
         /// </summary>
-        private sealed class UpdateServer : IDisposable
+        internal sealed class UpdateServer : IDisposable
         {
             private readonly Process process;
 
@@ -63,7 +63,7 @@ namespace Hotei21.Tests
             }
         }
 
-        private static string MD5Of(byte[] bytes_)
+        internal static string MD5Of(byte[] bytes_)
         {
             StringBuilder sb = new StringBuilder();
             foreach (byte b in MD5.Create().ComputeHash(bytes_))
@@ -73,7 +73,7 @@ namespace Hotei21.Tests
             return sb.ToString();
         }
 
-        private static string ProgramFileNode(int no_, string fileName_, string md5_, int groupNo_)
+        internal static string ProgramFileNode(int no_, string fileName_, string md5_, int groupNo_)
         {
             return "<ProgramFile><No>" + no_ + "</No><FileName>" + fileName_ + "</FileName><NewVersion>2.0</NewVersion>" +
                 "<Memo>" + fileName_ + "</Memo><MD5>" + md5_ + "</MD5><GroupNo>" + groupNo_ + "</GroupNo><TargetFiles/></ProgramFile>";
