@@ -222,6 +222,8 @@ namespace JalvaTia.Hotei21
                     return;
                 case "バックアップ":
                 case "リストア":
+                    // ウィザードは作られるときの読込先でデータを一覧にする（変換の後でも法定調書のデータを）
+                    _dataManager.StorageForLoad = lambdaStorage;
                     using (FormBackupBase backup = new FormBackupBase(_dataManager, messageManagerLambda, Key_ == "バックアップ"))
                     {
                         backup.SearchForm = new FormSearch(false);
