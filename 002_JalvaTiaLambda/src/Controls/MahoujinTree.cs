@@ -38,13 +38,16 @@ namespace JalvaTia.Lambda.Controls
             base.OnNodeMouseClick(e);
             if (e.Button == MouseButtons.Left && e.Node != null && e.Node.Bounds.Contains(e.Location))
             {
-                // クリックしたノードが選択されてから知らせる（使用不可のノードは選択されない）
+                // クリックしたノードが選択されてから知らせる（使用不可のノードは選択されないので知らせない）
                 UltraTreeNode node = e.Node as UltraTreeNode;
                 if (node != null && node.Enabled && SelectedNode != node)
                 {
                     SelectedNode = node;
                 }
-                RaiseAfterNodeSelect();
+                if (SelectedNode == e.Node)
+                {
+                    RaiseAfterNodeSelect();
+                }
             }
         }
 
