@@ -204,6 +204,21 @@ namespace Infragistics.Win.UltraWinTree
             if (AfterSelect != null) AfterSelect(this, new SelectEventArgs(new SelectedNodesCollection(new List<UltraTreeNode>(selected))));
         }
 
+        /// <summary>Up and Down pass over disabled nodes (they can never be selected) to the next node that can.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if ((e.KeyData == Keys.Down || e.KeyData == Keys.Up) && SelectedNode != null)
+            {
+                TreeNode node = SelectedNode;
+                do { node = e.KeyData == Keys.Down ? node.NextVisibleNode : node.PrevVisibleNode; }
+                while (node is UltraTreeNode && !((UltraTreeNode)node).Enabled);
+                if (node != null) SelectedNode = node;
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyDown(e);
+        }
+
         protected override void OnMouseEnter(EventArgs e)
         {
             base.OnMouseEnter(e);
