@@ -31,7 +31,7 @@ namespace JalvaTia.Hotei21
                     DataRow R = rows[m - 1];
                     R.BeginEdit();
 
-                    decimal siharai = 0, zeigaku = 0;
+                    decimal zeigaku = 0;
                     for (int k = 1; k <= 12; k++)
                     {
                         string c = "C" + k.ToString();
@@ -41,13 +41,11 @@ namespace JalvaTia.Hotei21
                         if (Utility.DataFieldInputCheck(R, c + "2")) R[c + "2"] = D[n + "_2_" + m].I;
                         if (Utility.DataFieldInputCheck(R, c + "3")) R[c + "3"] = D[n + "_3_" + m].C;
                         if (Utility.DataFieldInputCheck(R, c + "4")) R[c + "4"] = D[n + "_4_" + m].C;
-                        siharai += (decimal)R[c + "3"];
                         zeigaku += (decimal)R[c + "4"];
                     }
-                    // 支払金額の計(C151)、税額の計 = 本税(C152)、合計額(C153)
-                    if (Utility.DataFieldInputCheck(R, "C151")) R["C151"] = siharai;
-                    if (Utility.DataFieldInputCheck(R, "C152")) R["C152"] = zeigaku;
-                    if (Utility.DataFieldInputCheck(R, "C153")) R["C153"] = (decimal)R["C152"];
+                    // 税額の計 = 本税(C151)、延滞税(C152 は入力)、合計額(C153)。印刷(PrintNHOSYU)も同じ
+                    if (Utility.DataFieldInputCheck(R, "C151")) R["C151"] = zeigaku;
+                    if (Utility.DataFieldInputCheck(R, "C153")) R["C153"] = zeigaku + (decimal)R["C152"];
 
                     R.EndEdit();
                 }
