@@ -927,6 +927,8 @@ namespace Infragistics.Win.UltraWinToolbars
             if (menuItem != null)
             {
                 if (state != null) menuItem.Checked = state.Checked;
+                // Mono registers a shortcut only for an item laid out on its strip: a drop-down not yet shown lays its items out first.
+                if (sp.Shortcut != Shortcut.None && menuItem.Owner != null) menuItem.Owner.PerformLayout();
                 try { menuItem.ShortcutKeys = (Keys)sp.Shortcut; } catch (InvalidEnumArgumentException) { }
             }
             ToolStripButton button = item as ToolStripButton;

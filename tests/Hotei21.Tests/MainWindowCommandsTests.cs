@@ -1,5 +1,4 @@
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.Hotei21;
 using JalvaTia.Lambda;
@@ -25,14 +24,13 @@ namespace Hotei21.Tests
             return main.Data.T.Tables["GOTRAN1"].Select("", "VIEWIDX");
         }
 
-        /// <summary>編集 > 上書き (F9) as the menu item is clicked.</summary>
-        private static void OverWrite(MainWindowTests.MainWindow main)
+        /// <summary>F9 (上書き) pressed in the cell, as the message loop hands the key to the cell's editor.</summary>
+        private static void OverWrite(Table_GOTRAN_0 screen)
         {
             Application.DoEvents();
-            ToolStripMenuItem edit = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "編集(&E)");
-            ToolStripMenuItem item = edit.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "上書き(&K)");
-            Assert.Equal(Keys.F9, item.ShortcutKeys);
-            item.PerformClick();
+            Control editor = (Control)screen.Row.Editor;
+            Message msg = Message.Create(editor.Handle, 0x100, (System.IntPtr)(int)Keys.F9, System.IntPtr.Zero);
+            Assert.True(editor.PreProcessMessage(ref msg));
         }
 
         [Fact]
@@ -70,13 +68,13 @@ namespace Hotei21.Tests
                 screen.MoveFieldNo("GOTRAN_D_1_C312", 0);
                 Assert.True(main.Toolbars.Tools["上書き"].SharedProps.Enabled);
 
-                OverWrite(main);
+                OverWrite(screen);
                 EntryScreensTests.Type(screen, "GOTRAN_D_1_C312", "500");
                 EntryScreensTests.Type(screen, "GOTRAN_D_1_C309", "2000");
                 Assert.Equal(500m, Payments(main)[0]["C312"]);
 
                 screen.MoveFieldNo("GOTRAN_D_1_C312", 0);
-                OverWrite(main);
+                OverWrite(screen);
                 Assert.Equal(2000m, Payments(main)[0]["C312"]);
             }
             finally
