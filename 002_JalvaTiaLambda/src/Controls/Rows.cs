@@ -465,12 +465,12 @@ namespace JalvaTia.Lambda.Controls
                 this.OnBeforeCalculate(new CalcEventArgs(cell.FieldNo, newValue));
                 if (changed)
                 {
-                    row[column] = converted;
-                    // 計算項目を書き換えたら上書入力にする
+                    // 計算項目を書き換えたら上書入力にする（書込みで走る計算に値を戻させないよう、書込みの前に）
                     if (attribute == FieldAttribute.上書計算)
                     {
                         row["A_" + column] = (byte)FieldAttribute.上書入力;
                     }
+                    row[column] = converted;
                 }
                 this.OnCalculatedCell(cell.FieldNo);
             }
