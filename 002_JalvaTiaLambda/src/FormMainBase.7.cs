@@ -573,8 +573,9 @@ namespace JalvaTia.Lambda
 				IntPtr handle = (mdi_.Row.Editor as Control).Handle;
 				// 0x300+1 is WM_COPY; the editor control performs the copy itself, so selection
 				// and clipboard rules are those of the native edit control.
-				// Mono の SendMessage はメッセージを送らないので、文字のエディタには直接させる
+				// Mono の SendMessage はメッセージを送らないので、文字とリストのエディタには直接させる
 				if(mdi_.Row.Editor is TextBoxBase) (mdi_.Row.Editor as TextBoxBase).Copy();
+				else if(mdi_.Row.Editor is ComboBox) Clipboard.SetText((mdi_.Row.Editor as ComboBox).SelectedText);
 				else SendMessage(handle, 0x300+1, (IntPtr)0, (IntPtr)0);
 			}
 			catch{}
@@ -586,8 +587,9 @@ namespace JalvaTia.Lambda
 				IntPtr handle = (mdi_.Row.Editor as Control).Handle;
 				// 0x300+2 is WM_PASTE, sent straight to the editor's window handle so the pasted
 				// text goes through the editor's own input handling.
-				// Mono の SendMessage はメッセージを送らないので、文字のエディタには直接させる
+				// Mono の SendMessage はメッセージを送らないので、文字とリストのエディタには直接させる
 				if(mdi_.Row.Editor is TextBoxBase) (mdi_.Row.Editor as TextBoxBase).Paste();
+				else if(mdi_.Row.Editor is ComboBox) (mdi_.Row.Editor as ComboBox).SelectedText = Clipboard.GetText();
 				else SendMessage(handle, 0x300+2, (IntPtr)0, (IntPtr)0);
 			}
 			catch{}
@@ -599,8 +601,13 @@ namespace JalvaTia.Lambda
 				IntPtr handle = (mdi_.Row.Editor as Control).Handle;
 				// 0x300+0 is WM_CUT; like copy and paste, any failure is swallowed by the empty
 				// catch.
-				// Mono の SendMessage はメッセージを送らないので、文字のエディタには直接させる
+				// Mono の SendMessage はメッセージを送らないので、文字とリストのエディタには直接させる
 				if(mdi_.Row.Editor is TextBoxBase) (mdi_.Row.Editor as TextBoxBase).Cut();
+				else if(mdi_.Row.Editor is ComboBox)
+				{
+					Clipboard.SetText((mdi_.Row.Editor as ComboBox).SelectedText);
+					(mdi_.Row.Editor as ComboBox).SelectedText = "";
+				}
 				else SendMessage(handle, 0x300+0, (IntPtr)0, (IntPtr)0);
 			}
 			catch{}
