@@ -112,7 +112,6 @@ namespace JalvaTia.Lambda {
 			// buttonOK
 			// 
 			this.buttonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.buttonOK.Location = new System.Drawing.Point(512, 12);
 			this.buttonOK.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
 			this.buttonOK.Name = "buttonOK";

@@ -180,8 +180,8 @@ namespace JalvaTia.Lambda {
                             // Assigning WorkDirectory runs that setter's own check loop on the
                             // reset path before the tree sees it.
                             this.WorkDirectory = ConfigManager.GetInstance().Setting.WorkDirectoryReset();
-                            // Setting None keeps the dialog open even though buttonOK carries
-                            // DialogResult.OK, so the user must press OK again.
+                            // The dialog stays open (only the end of this handler sets OK), so the
+                            // user must press OK again.
                             this.DialogResult = DialogResult.None;
                             return;
                         default:
@@ -211,6 +211,9 @@ namespace JalvaTia.Lambda {
                     isSaveSameDirectory = CurrentDirecotryConfirmType.確認する;
                 }
             }
+
+            // 選択できたときだけ閉じる（ボタンの DialogResult では Mono がメッセージの前に閉じてしまう）
+            this.DialogResult = DialogResult.OK;
         }
 
 	}
