@@ -15,6 +15,14 @@
  *   SQLExecDirect,     before the statement runs, each word of the SQL that names a table file of
  *   SQLPrepare         the folder (<word>.db, any case) is attached to the connection, so that
  *                      "SELECT * FROM T021" finds the table T021 in T021.db.
+ *
+ * The program (Mono's System.Data) calls the Unicode (…W) functions. To an ANSI driver unixODBC hands
+ * their text converted into a buffer of one byte a character, and where that is too small (any
+ * Japanese folder name, such as the default …/魔法陣データ) it keeps only the low byte of each
+ * character. So this library is a Unicode driver for the calls the program's reading makes: their
+ * text is converted between UTF-16 and UTF-8 here and the work handed to the functions above.
+ *
+ *   SQLDriverConnectW, SQLExecDirectW, SQLSetStmtAttrW, SQLGetInfoW, SQLColAttributeW
  */
 #define _GNU_SOURCE
 #include <dirent.h>
@@ -33,6 +41,8 @@ typedef unsigned short SQLUSMALLINT;
 typedef int SQLINTEGER;
 typedef void *SQLHANDLE;
 typedef unsigned char SQLCHAR;
+typedef unsigned short SQLWCHAR;
+typedef long SQLLEN;
 
 #define SQL_NTS (-3)
 #define SQL_HANDLE_STMT 3
@@ -220,4 +230,118 @@ API SQLRETURN SQLExecDirect(SQLHANDLE stmt, SQLCHAR *sql, SQLINTEGER len)
 API SQLRETURN SQLPrepare(SQLHANDLE stmt, SQLCHAR *sql, SQLINTEGER len)
 {
     return with_tables("SQLPrepare", stmt, sql, len);
+}
+
+/* UTF-16 text (n characters, or SQL_NTS) as UTF-8, in a buffer to free */
+static char *utf8(const SQLWCHAR *in, SQLINTEGER n)
+{
+    static const unsigned char lead[] = {0, 0xC0, 0xE0, 0xF0};
+    char *out, *p;
+    if (n == SQL_NTS)
+        for (n = 0; in[n]; n++)
+            ;
+    p = out = malloc((size_t)n * 3 + 1);
+    for (SQLINTEGER i = 0; out && i < n; i++) {
+        unsigned c = in[i];
+        if (c >= 0xD800 && c < 0xDC00 && i + 1 < n)
+            c = 0x10000 + ((c - 0xD800) << 10) + (in[++i] - 0xDC00);
+        int extra = c < 0x80 ? 0 : c < 0x800 ? 1 : c < 0x10000 ? 2 : 3;
+        *p++ = (char)(lead[extra] | c >> 6 * extra);
+        while (extra--)
+            *p++ = (char)(0x80 | (c >> 6 * extra & 0x3F));
+    }
+    if (out)
+        *p = '\0';
+    return out;
+}
+
+/* UTF-8 text as UTF-16 into out (room for max characters with the closing 0); its length in characters */
+static SQLINTEGER utf16(const char *in, SQLWCHAR *out, SQLINTEGER max)
+{
+    SQLINTEGER n = 0;
+    for (const unsigned char *p = (const unsigned char *)in; *p;) {
+        unsigned c = *p++;
+        int extra = c >= 0xF0 ? 3 : c >= 0xE0 ? 2 : c >= 0xC0 ? 1 : 0;
+        c &= extra ? 0x3F >> extra : 0x7F;
+        while (extra-- && (*p & 0xC0) == 0x80)
+            c = c << 6 | (*p++ & 0x3F);
+        if (c >= 0x10000) {
+            if (out && n + 1 < max)
+                out[n] = (SQLWCHAR)(0xD800 + ((c - 0x10000) >> 10));
+            n++;
+            c = 0xDC00 + (c & 0x3FF);
+        }
+        if (out && n + 1 < max)
+            out[n] = (SQLWCHAR)c;
+        n++;
+    }
+    if (out && max > 0)
+        out[n < max ? n : max - 1] = 0;
+    return n;
+}
+
+API SQLRETURN SQLDriverConnectW(SQLHANDLE hdbc, void *hwnd, SQLWCHAR *in, SQLSMALLINT inlen, SQLWCHAR *out,
+                                SQLSMALLINT outmax, SQLSMALLINT *outlen, SQLUSMALLINT completion)
+{
+    char *text = utf8(in, inlen), result[1024];
+    SQLSMALLINT n;
+    SQLRETURN rc = text ? SQLDriverConnect(hdbc, hwnd, (SQLCHAR *)text, SQL_NTS, (SQLCHAR *)result, sizeof result, &n,
+                                           completion) : SQL_ERROR;
+    free(text);
+    if (SQL_SUCCEEDED(rc) && outlen)
+        *outlen = (SQLSMALLINT)utf16(result, out, outmax);
+    return rc;
+}
+
+API SQLRETURN SQLExecDirectW(SQLHANDLE stmt, SQLWCHAR *sql, SQLINTEGER len)
+{
+    char *text = utf8(sql, len);
+    SQLRETURN rc = text ? SQLExecDirect(stmt, (SQLCHAR *)text, SQL_NTS) : SQL_ERROR;
+    free(text);
+    return rc;
+}
+
+/* the statement attributes the program sets are numbers */
+API SQLRETURN SQLSetStmtAttrW(SQLHANDLE stmt, SQLINTEGER attribute, void *value, SQLINTEGER len)
+{
+    SQLRETURN (*set)(SQLHANDLE, SQLINTEGER, void *, SQLINTEGER) = real("SQLSetStmtAttr");
+    return set ? set(stmt, attribute, value, len) : SQL_ERROR;
+}
+
+/* the information asked for: as text the driver's name (SQL_DRIVER_NAME) and ODBC version (SQL_DRIVER_ODBC_VER), else numbers */
+API SQLRETURN SQLGetInfoW(SQLHANDLE hdbc, SQLUSMALLINT type, void *value, SQLSMALLINT len, SQLSMALLINT *outlen)
+{
+    SQLRETURN (*get)(SQLHANDLE, SQLUSMALLINT, void *, SQLSMALLINT, SQLSMALLINT *) = real("SQLGetInfo");
+    char text[1024];
+    if (!get)
+        return SQL_ERROR;
+    if (type != 6 && type != 77)
+        return get(hdbc, type, value, len, outlen);
+    SQLRETURN rc = get(hdbc, type, text, sizeof text, NULL);
+    if (SQL_SUCCEEDED(rc)) {
+        SQLINTEGER n = utf16(text, value, len / (SQLSMALLINT)sizeof(SQLWCHAR));
+        if (outlen)
+            *outlen = (SQLSMALLINT)(n * sizeof(SQLWCHAR));
+    }
+    return rc;
+}
+
+/* the column's attributes asked for: its name (SQL_DESC_NAME) as text, else numbers */
+API SQLRETURN SQLColAttributeW(SQLHANDLE stmt, SQLUSMALLINT column, SQLUSMALLINT field, void *text, SQLSMALLINT len,
+                               SQLSMALLINT *outlen, SQLLEN *number)
+{
+    SQLRETURN (*get)(SQLHANDLE, SQLUSMALLINT, SQLUSMALLINT, void *, SQLSMALLINT, SQLSMALLINT *, SQLLEN *) =
+        real("SQLColAttribute");
+    char name[1024];
+    if (!get)
+        return SQL_ERROR;
+    if (field != 1011)
+        return get(stmt, column, field, text, len, outlen, number);
+    SQLRETURN rc = get(stmt, column, field, name, sizeof name, NULL, number);
+    if (SQL_SUCCEEDED(rc)) {
+        SQLINTEGER n = utf16(name, text, len / (SQLSMALLINT)sizeof(SQLWCHAR));
+        if (outlen)
+            *outlen = (SQLSMALLINT)(n * sizeof(SQLWCHAR));
+    }
+    return rc;
 }
