@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
