@@ -160,7 +160,9 @@ namespace Infragistics.Win.UltraWinEditors
             get
             {
                 if (string.IsNullOrEmpty(Text)) return null;
-                decimal d = base.Value;
+                // The value follows the typed text, as the real editor's does (Mono's base.Value can miss one edit).
+                decimal d;
+                if (!decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d)) d = base.Value;
                 if (DecimalPlaces == 0 && d >= int.MinValue && d <= int.MaxValue) return (int)d;
                 return (double)d;
             }
