@@ -244,13 +244,10 @@ namespace JalvaTia.Lambda
                 // 各画面でのエラーなし
                 foreach (KeyValuePair<string, SettingUserControlBase> uc in _settingUserControl)
                 {
-                    // The first panel that reports an error keeps the dialog open. Clearing its
-                    // flag lets the next OK click check again instead of stopping for good.
+                    // A panel that reports an error keeps the dialog open until the value is
+                    // corrected (the panel's check clears its flag then), so a refused value is never saved.
                     if (uc.Value.ValidationError)
                     {
-                        // 遷移フラグリセット
-                        uc.Value.ValidationError = false;
-
                         // 処理を中断
                         DialogResult = DialogResult.None;
                         return;

@@ -122,16 +122,19 @@ namespace JalvaTia.Lambda {
         }
 
         /// <summary>
-        /// 数値が範囲内か調べ、範囲外（未入力を含む）なら M87 を表示して入力エラーにする。範囲内なら前の入力エラーを解く
+        /// 数値が範囲内か調べ、範囲外（未入力を含む）なら M87 を表示する。入力エラーはどちらかの欄が範囲外の間
         /// （直した値で OK を押せば保存される）
         /// </summary>
         private void RangeCheck(Infragistics.Win.UltraWinEditors.UltraNumericEditor editor_, string caption_, int min_, int max_, string unit_) {
-            object value = editor_.Value;
-            this.ValidationError = false;
-            if (value == null || Convert.ToInt32(value) < min_ || Convert.ToInt32(value) > max_) {
+            if (OutOfRange(editor_.Value, min_, max_)) {
                 this.messageManager.MessageShow("M87", new string[] { caption_, editor_.Text + unit_, min_ + unit_ + "～" + max_ + unit_ });
-                this.ValidationError = true;
             }
+            this.ValidationError = OutOfRange(this.ultraNumericAutoSaveInterval.Value, AUTOSAVE_INTERVAL_MIN, AUTOSAVE_INTERVAL_MAX)
+                || OutOfRange(this.ultraNumericBackupLogMaxCount.Value, BACKUPLOG_MAXCOUNT_MIN, BACKUPLOG_MAXCOUNT_MAX);
+        }
+
+        private static bool OutOfRange(object value_, int min_, int max_) {
+            return value_ == null || Convert.ToInt32(value_) < min_ || Convert.ToInt32(value_) > max_;
         }
     }
 }
