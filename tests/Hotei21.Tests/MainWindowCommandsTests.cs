@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using JalvaTia.Hotei21;
 using JalvaTia.Lambda;
@@ -7,7 +8,7 @@ using Xunit;
 
 namespace Hotei21.Tests
 {
-    /// <summary>The main window's commands on an entry screen (支払明細): row insert, 上書き and 再計算.</summary>
+    /// <summary>The main window's commands on an entry screen (支払明細): row insert, 上書き and 再計算; 項目の編集 on 社員情報.</summary>
     [Collection("ConfigManager")]
     public class MainWindowCommandsTests
     {
@@ -101,6 +102,59 @@ namespace Hotei21.Tests
 
                 Assert.Equal(3000m, Payments(main)[0]["C312"]);
                 Assert.False(main.Toolbars.Toolbars["再計算ツールバー"].Visible);
+            }
+            finally
+            {
+                main.CloseUnsaved();
+                ConfigManager.GetInstance().SettingReset();
+            }
+        }
+
+        /// <summary>
+        /// 提出市町村's list is made from 提出先市町村 in its order, and 社員情報 keeps an employee's town by its place in
+        /// that list: 項目の編集 (with the list settings shipped beside the program) can't move 港区 above 千代田区.
+        /// </summary>
+        [Fact]
+        public void ListEditCannotReorderTheTownsSoAnEmployeeKeepsTheTown()
+        {
+            // under the test runner, ListManager reads from the runner's folder; the build puts the file beside Hotei21.exe
+            Directory.CreateDirectory(Path.GetDirectoryName(ListManager.FileName));
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(FormMain).Assembly.Location), "List", "ListData.xml"), ListManager.FileName, true);
+            MainWindowTests.MainWindow main = MainWindowTests.Start(TempFolder.Create());
+            try
+            {
+                main.Command("新規作成");
+                Table_KSITYO towns = EntryScreensTests.Open<Table_KSITYO>(main, "KSITYO", "KIHON", "提出先市町村");
+                EntryScreensTests.Type(towns, "KSITYO_D_1_C11", "千代田区");
+                DialogDriver.Click(towns, "button1");
+                EntryScreensTests.Type(towns, "KSITYO_D_1_C11", "港区");
+                Table_KSYAIN syain = EntryScreensTests.Open<Table_KSYAIN>(main, "KSYAIN", "KIHON", "社員情報");
+                EntryScreensTests.Type(syain, "KSYAIN_D_1_C14", "山田");
+                syain.MoveFieldNo("KSYAIN_D_1_C19", 0);
+                laComboBox combo = (laComboBox)syain.Row.Editor;
+                combo.SelectedIndex = combo.Items.IndexOf("千代田区");
+                ((IInputCompo)combo).LeaveCell();
+                DataRow yamada = main.Data.T.Tables["KSYAIN1"].Select("VIEWIDX = 1")[0];
+                object chiyoda = yamada["C2"];
+                Assert.Equal(main.Data.T.Tables["KSITYO1"].Select("C11 = '千代田区'")[0]["C1"], chiyoda);
+
+                syain.MoveFieldNo("KSYAIN_D_1_C19", 0);
+                Assert.False(main.Toolbars.Tools["項目の編集"].SharedProps.Enabled);
+                // the command run anyway: the dialog offers no moving 港区 up, and OK writes the list back
+                DialogDriver.Answer<FormListEdit>(dialog =>
+                {
+                    ((ListBox)dialog.Controls.Find("listBox1", true)[0]).SelectedIndex = 1;
+                    DialogDriver.Click(dialog, "ultraButtonUp");
+                    DialogDriver.Click(dialog, "buttonOK");
+                });
+                main.Command("項目の編集");
+                string[,] list = main.Data["KSYAIN_D_1_C19"].L[null];
+                Assert.Equal(new[] { "千代田区", "港区" }, new[] { list[2, 0], list[3, 0] });
+
+                ((IInputCompo)syain.Row.Editor).LeaveCell();
+                main.Command("再計算");
+                Assert.Equal(chiyoda, yamada["C2"]);
+                Assert.Equal("千代田区", yamada["C19"]);
             }
             finally
             {
