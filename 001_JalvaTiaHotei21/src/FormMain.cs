@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -307,7 +308,7 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
-        /// 画面 ID_KUBUN を開く（開いていれば前に出す）
+        /// 画面 ID_KUBUN を開く（開いていれば描き直して前に出す）
         /// </summary>
         public void MDIFormShow(string id_, string kubun_, string text_)
         {
@@ -315,6 +316,8 @@ namespace JalvaTia.Hotei21
             if (IsMdiChildExistence(name))
             {
                 ActivateMdi(name);
+                // 開いていた画面は、ほかの画面で変わったデータ（社員の氏名など）で描き直す
+                RedrawMDIChildren();
                 return;
             }
 
@@ -363,6 +366,102 @@ namespace JalvaTia.Hotei21
         protected override void ShowKihonJohoTable()
         {
             MDIFormShow("KKIHON", "KIHON", "基本情報");
+        }
+
+        #endregion
+
+        #region 行の編集
+
+        /// <summary>
+        /// 行の編集：個別入力の行（給料・手当等、扶養控除等）にカーソルがあれば、その社員のレコードの中で行の項目を編集する
+        /// <br>（ほかの画面・項目はレコードを編集する）</br>
+        /// </summary>
+        protected override void RowEdit(FormMDIBase mdi_, DBEditType type_)
+        {
+            int rowIndex = HoteiUtility.GetRowIndex(mdi_, mdi_.GetActiveFldNo());
+            if (!(mdi_ is Table_KOBETU) || rowIndex < 0)
+            {
+                base.RowEdit(mdi_, type_);
+                return;
+            }
+            int column = Array.IndexOf(HoteiUtility.GetRowFieldNo(mdi_, rowIndex), mdi_.GetActiveFldNo());
+            int last = HoteiUtility.GetRowCount(mdi_) - 1;
+            DataRow row = mdi_.GetActiveRow();
+            _dataManager.InvokeEvent = false;
+            switch (type_)
+            {
+                case DBEditType.上へ移動:
+                case DBEditType.下へ移動:
+                    // 上または下の行と入れ替え、カーソルも行について行く
+                    int other = type_ == DBEditType.上へ移動 ? rowIndex - 1 : rowIndex + 1;
+                    object[] values = GetRowValues(mdi_, row, rowIndex);
+                    SetRowValues(mdi_, row, rowIndex, GetRowValues(mdi_, row, other));
+                    SetRowValues(mdi_, row, other, values);
+                    rowIndex = other;
+                    break;
+                case DBEditType.挿入:
+                    // ここから下を1行ずつ下げ、この行を空にする
+                    for (int i = last; i > rowIndex; i--)
+                    {
+                        SetRowValues(mdi_, row, i, GetRowValues(mdi_, row, i - 1));
+                    }
+                    SetRowValues(mdi_, row, rowIndex, null);
+                    break;
+                case DBEditType.削除:
+                    // 下の行を1行ずつ上げ、最後の行を空にする
+                    for (int i = rowIndex; i < last; i++)
+                    {
+                        SetRowValues(mdi_, row, i, GetRowValues(mdi_, row, i + 1));
+                    }
+                    SetRowValues(mdi_, row, last, null);
+                    break;
+                case DBEditType.コピー:
+                    // 上の行の値をこの行に写す
+                    SetRowValues(mdi_, row, rowIndex, GetRowValues(mdi_, row, rowIndex - 1));
+                    break;
+            }
+            _dataManager.InvokeEvent = true;
+            _dataManager.Modified = true;
+            _dataManager.ForcedInvokeCalculate("KOBETU");
+            RedrawMDIChildren();
+            mdi_.StateChange();
+            mdi_.MoveFieldNo(HoteiUtility.GetRowFieldNo(mdi_, rowIndex)[column], mdi_.GetActiveRowIndex());
+            JigyosyoFormAllClose();
+        }
+
+        /// <summary>
+        /// 個別入力の行の項目の列と属性（A_）の列
+        /// </summary>
+        private static string[] GetRowColumns(FormMDIBase mdi_, int rowIndex_)
+        {
+            string[] fieldNo = HoteiUtility.GetRowFieldNo(mdi_, rowIndex_);
+            string[] columns = new string[fieldNo.Length * 2];
+            for (int i = 0; i < fieldNo.Length; i++)
+            {
+                columns[i * 2] = Utility.GetColumnName(fieldNo[i]);
+                columns[i * 2 + 1] = "A_" + columns[i * 2];
+            }
+            return columns;
+        }
+
+        /// <summary>
+        /// 個別入力の行の項目の値と属性
+        /// </summary>
+        private static object[] GetRowValues(FormMDIBase mdi_, DataRow row_, int rowIndex_)
+        {
+            return Array.ConvertAll(GetRowColumns(mdi_, rowIndex_), column => row_[column]);
+        }
+
+        /// <summary>
+        /// 個別入力の行の項目に値と属性を書き込む（null なら空の行にする）
+        /// </summary>
+        private static void SetRowValues(FormMDIBase mdi_, DataRow row_, int rowIndex_, object[] values_)
+        {
+            string[] columns = GetRowColumns(mdi_, rowIndex_);
+            for (int i = 0; i < columns.Length; i++)
+            {
+                row_[columns[i]] = values_ != null ? values_[i] : row_.Table.Columns[columns[i]].DefaultValue;
+            }
         }
 
         #endregion

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Hotei21.Tests
 {
-    /// <summary>The main window's commands on an entry screen (支払明細): row insert, 上書き and 再計算.</summary>
+    /// <summary>The main window's commands on an entry screen (支払明細): row insert, 上書き and 再計算; on 個別入力 the row commands.</summary>
     [Collection("ConfigManager")]
     public class MainWindowCommandsTests
     {
@@ -31,6 +31,45 @@ namespace Hotei21.Tests
             Control editor = (Control)screen.Row.Editor;
             Message msg = Message.Create(editor.Handle, 0x100, (System.IntPtr)(int)Keys.F9, System.IntPtr.Zero);
             Assert.True(editor.PreProcessMessage(ref msg));
+        }
+
+        /// <summary>
+        /// The main window with a new file and two employees: 個別入力's 扶養控除等 shows the second, with three dependants
+        /// typed in (the first born in 平成3年, 18), the cursor on the second; the first employee has one dependant.
+        /// </summary>
+        private static Table_KOBETU NewDependants(out MainWindowTests.MainWindow main)
+        {
+            main = MainWindowTests.Start(TempFolder.Create());
+            main.Command("新規作成");
+            Table_KSYAIN syain = EntryScreensTests.Open<Table_KSYAIN>(main, "KSYAIN", "KIHON", "社員情報");
+            DialogDriver.Click(syain, "button1");
+            Dependants(main, 1)["C441"] = "山田　一郎";
+            DialogDriver.Click(syain, "buttonTeisyutu");
+            Table_KOBETU kobetu = (Table_KOBETU)main.ActiveMdiChild;
+            EntryScreensTests.SelectTab(kobetu, "1");
+            EntryScreensTests.Type(kobetu, "KOBETU_D_2_C441", "鈴木　一郎");
+            EntryScreensTests.Type(kobetu, "KOBETU_D_2_C443", "平");
+            EntryScreensTests.Type(kobetu, "KOBETU_D_2_C444", "3");
+            EntryScreensTests.Type(kobetu, "KOBETU_D_2_C481", "鈴木　三郎");
+            EntryScreensTests.Type(kobetu, "KOBETU_D_2_C461", "鈴木　二郎");
+            Assert.Equal(18, Dependants(main, 2)["C440"]);
+            return kobetu;
+        }
+
+        /// <summary>The 扶養控除等 record (KOBETU2) of employee no.</summary>
+        private static DataRow Dependants(MainWindowTests.MainWindow main, int no)
+        {
+            return main.Data.T.Tables["KOBETU2"].Select("VIEWIDX = " + no)[0];
+        }
+
+        /// <summary>A row command from the toolbar on 扶養控除等: the first employee's record stays; returns the second's.</summary>
+        private static DataRow DependantsCommand(MainWindowTests.MainWindow main, string key)
+        {
+            Assert.True(main.Toolbars.Tools[key].SharedProps.Enabled);
+            main.Command(key);
+            Assert.Equal("山田　一郎", Dependants(main, 1)["C441"]);
+            Assert.Equal(2, main.Data.T.Tables["KOBETU2"].Rows.Count);
+            return Dependants(main, 2);
         }
 
         [Fact]
@@ -101,6 +140,53 @@ namespace Hotei21.Tests
 
                 Assert.Equal(3000m, Payments(main)[0]["C312"]);
                 Assert.False(main.Toolbars.Toolbars["再計算ツールバー"].Visible);
+            }
+            finally
+            {
+                main.CloseUnsaved();
+                ConfigManager.GetInstance().SettingReset();
+            }
+        }
+
+        [Fact]
+        public void MoveUpOnDependantsSwapsTheTwoRowsOfTheEmployeeOnly()
+        {
+            MainWindowTests.MainWindow main;
+            Table_KOBETU kobetu = NewDependants(out main);
+            try
+            {
+                DataRow k2 = DependantsCommand(main, "上へ移動");
+
+                Assert.Equal("鈴木　二郎", k2["C441"]);
+                Assert.Equal("鈴木　一郎", k2["C461"]);
+                Assert.Equal("平", k2["C463"]);
+                Assert.Equal(3, k2["C464"]);
+                Assert.Equal(18, k2["C460"]);
+                Assert.Equal("", k2["C443"]);
+                Assert.Equal("鈴木　三郎", k2["C481"]);
+                Assert.Equal("KOBETU_D_2_C441", kobetu.GetActiveFldNo());
+            }
+            finally
+            {
+                main.CloseUnsaved();
+                ConfigManager.GetInstance().SettingReset();
+            }
+        }
+
+        [Fact]
+        public void RowDeleteOnDependantsShiftsTheEmployeesRowsUp()
+        {
+            MainWindowTests.MainWindow main;
+            Table_KOBETU kobetu = NewDependants(out main);
+            try
+            {
+                DataRow k2 = DependantsCommand(main, "行の削除");
+
+                Assert.Equal("鈴木　一郎", k2["C441"]);
+                Assert.Equal(18, k2["C440"]);
+                Assert.Equal("鈴木　三郎", k2["C461"]);
+                Assert.Equal("", k2["C481"]);
+                Assert.Equal("KOBETU_D_2_C461", kobetu.GetActiveFldNo());
             }
             finally
             {
