@@ -308,7 +308,7 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
-        /// 画面 ID_KUBUN を開く（開いていれば描き直して前に出す）
+        /// 画面 ID_KUBUN を開く（開いていれば前に出す）
         /// </summary>
         public void MDIFormShow(string id_, string kubun_, string text_)
         {
@@ -316,8 +316,6 @@ namespace JalvaTia.Hotei21
             if (IsMdiChildExistence(name))
             {
                 ActivateMdi(name);
-                // 開いていた画面は、ほかの画面で変わったデータ（社員の氏名など）で描き直す
-                RedrawMDIChildren();
                 return;
             }
 
@@ -358,6 +356,15 @@ namespace JalvaTia.Hotei21
             form.Text = text_;
             form.CalcColor = configManager.Setting.ColorIndex;
             form.Show();
+        }
+
+        /// <summary>
+        /// 画面が前に出た時（開く、Ctrl+E、ウィンドウの一覧など）：ほかの画面で変わったデータ（社員の氏名など）で描き直す
+        /// </summary>
+        protected override void OnMdiChildActivate(EventArgs e)
+        {
+            base.OnMdiChildActivate(e);
+            RedrawMDIChildren();
         }
 
         /// <summary>
