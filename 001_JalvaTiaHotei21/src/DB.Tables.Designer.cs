@@ -1050,7 +1050,7 @@ namespace JalvaTia.Hotei21 {
                 base.Columns.Add(this.columnC20);
                 this.columnC21 = new global::System.Data.DataColumn("C21", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC21);
-                this.columnC22 = new global::System.Data.DataColumn("C22", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnC22 = new global::System.Data.DataColumn("C22", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC22);
                 this.columnC23 = new global::System.Data.DataColumn("C23", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC23);
@@ -1223,7 +1223,7 @@ namespace JalvaTia.Hotei21 {
                 this.columnC19.DefaultValue = ((string)(""));
                 this.columnC20.DefaultValue = ((string)(""));
                 this.columnC21.DefaultValue = ((string)(""));
-                this.columnC22.DefaultValue = ((string)(""));
+                this.columnC22.DefaultValue = ((int)(0));
                 this.columnC23.DefaultValue = ((int)(0));
                 this.columnC24.DefaultValue = ((int)(0));
                 this.columnC28.DefaultValue = ((int)(0));

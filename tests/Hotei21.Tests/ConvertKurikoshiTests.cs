@@ -17,6 +17,13 @@ namespace Hotei21.Tests
             // a second employee who left the company in 2009 (退職 on the slip) is not carried forward
             CalculateMainTests.AddEmployee(d, 2, "鈴木　退職");
             CalculateMainTests.Row(d, "KOBETU6", 2)["C1107"] = "○";
+            // 山田 is paid through a 提出先市町村
+            DataRow city = d.T.Tables["KSITYO1"].NewRow();
+            city["VIEWIDX"] = 1;
+            city["C1"] = 1;
+            city["C11"] = "千代田区";
+            d.T.Tables["KSITYO1"].Rows.Add(city);
+            CalculateMainTests.Row(d, "KSYAIN1", 1)["C2"] = 1;
             d.Save(null);
             d.UnLock();
 
@@ -38,6 +45,8 @@ namespace Hotei21.Tests
             Assert.Equal("22", opened["X_NENBUN"].S);
             Assert.Single(employees);
             Assert.Equal("山田　太郎", employees[0]["C11"]);
+            Assert.Equal("千代田区", employees[0]["C19"]);
+            Assert.Equal("千代田区", CalculateMainTests.Row(opened, "KSITYO1", 1)["C11"]);
             DataRow k1 = CalculateMainTests.Row(opened, "KOBETU1", 1), k2 = CalculateMainTests.Row(opened, "KOBETU2", 1);
             Assert.Equal("山田　花子", k2["C421"]);
             // one year older in 2010
