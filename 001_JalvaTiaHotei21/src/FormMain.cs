@@ -359,12 +359,14 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
-        /// 画面が前に出た時（開く、Ctrl+E、ウィンドウの一覧など）：ほかの画面で変わったデータ（社員の氏名など）で描き直す
+        /// 画面が前に出た時（開く、Ctrl+E、ウィンドウの一覧など）：ほかの画面で変わったデータ（社員の氏名など）で描き直し、
+        /// メニュー（行の編集など）をその画面に合わせる
         /// </summary>
         protected override void OnMdiChildActivate(EventArgs e)
         {
             base.OnMdiChildActivate(e);
             RedrawMDIChildren();
+            MenuEnableSet();
         }
 
         /// <summary>
