@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
@@ -131,6 +132,12 @@ namespace JalvaTia.Hotei21
 
             // メニュー・ツールバーのコマンド
             ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(ultraToolbarsManager1_ToolClick);
+
+            // 最後の画面が閉じたら、メニュー・ステータスバーを画面のない状態にする（Mono はこの時 MdiChildActivate を起こさない）
+            foreach (MdiClient client in Controls.OfType<MdiClient>())
+            {
+                client.ControlRemoved += (sender, e) => { if (MdiChildren.Length == 0) OnMdiChildActivate(EventArgs.Empty); };
+            }
 
             // この製品のメニュー：データ変換（前年度データの読込）は出し、予定申告データ作成は無いので出さない
             MenuVisibleSet("データ変換", true);

@@ -257,7 +257,6 @@ namespace JalvaTia.Lambda
 
             try
             {
-                userControlDataList1.InitializeProc();
                 userControlDataList1.LoadColumnSetting();
 
                 trashBox = new TrashBoxClass();

@@ -427,10 +427,8 @@ namespace JalvaTia.Lambda
         /// </summary>
         public void LoadColumnSetting()
         {
-            if (!isInitialized)
-            {
-                InitializeProc();
-            }
+            // 呼び出し側が Load で決めた列の使う・使わない（Check.IsUse など）で一覧を作り直してから読む
+            InitializeProc();
             dataListColumnSettings1.LoadColumnSetting(COLUMNSETTING_FILENAME);
         }
 

@@ -169,8 +169,10 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) { Text = ""; return; }
-                decimal d = ToDecimal(value, Minimum);
-                base.Value = Math.Max(Minimum, Math.Min(Maximum, d));
+                decimal d = Math.Max(Minimum, Math.Min(Maximum, ToDecimal(value, Minimum)));
+                // The text first: base.Value raises ValueChanged before it updates the text, and Value reads the text.
+                Text = d.ToString(CultureInfo.CurrentCulture);
+                base.Value = d;
                 Text = base.Value.ToString(CultureInfo.CurrentCulture);
             }
         }

@@ -119,6 +119,33 @@ namespace Hotei21.Tests
         }
 
         [Fact]
+        public void BackupWizardOpenedWithNoSavedColumnSettingsShowsTheTickColumn()
+        {
+            File.Delete(UserControlDataList.COLUMNSETTING_FILENAME);
+            LambdaMainProperty.ProductType = ProductType.ptHotei;
+            string work = TempFolder.Create();
+            string a = SavedFile(work, "株式会社Ａ");
+            ConfigManager.GetInstance().Setting.WorkDirectory = work;
+            bool hidden = true;
+            List<string> chosen = null;
+            using (FormBackupBase form = new FormBackupBase(DataManagerTests.NewData(work), Messages(), true))
+            {
+                DialogDriver.Answer<FormBackupBase>(wizard =>
+                {
+                    UserControlDataList list = (UserControlDataList)wizard.Controls.Find("userControlDataList1", true)[0];
+                    hidden = list.ultraGridDataList.DisplayLayout.Bands[0].Columns["Check"].Hidden;
+                    ((DataGridView)list.ultraGridDataList).Rows[0].Cells["Check"].Value = true;
+                    chosen = list.SelectDatas;
+                    DialogDriver.Click(wizard, "buttonCancel");
+                });
+                form.ShowDialog();
+            }
+
+            Assert.False(hidden);
+            Assert.Equal(new[] { a }, chosen);
+        }
+
+        [Fact]
         public void RestoreWizardCopiesTheChosenBackupBackToTheWorkFolder()
         {
             LambdaMainProperty.ProductType = ProductType.ptHotei;

@@ -12,6 +12,17 @@ namespace Hotei21.Tests
     {
         public static void Answer<T>(Action<T> answer) where T : Form
         {
+            Watch(answer, true);
+        }
+
+        /// <summary>Answers every modal dialog of type T that opens, until the returned timer is disposed.</summary>
+        public static Timer AnswerEach<T>(Action<T> answer) where T : Form
+        {
+            return Watch(answer, false);
+        }
+
+        private static Timer Watch<T>(Action<T> answer, bool once) where T : Form
+        {
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
@@ -21,14 +32,18 @@ namespace Hotei21.Tests
                     T dialog = form as T;
                     if (dialog != null && dialog.Visible)
                     {
-                        timer.Stop();
-                        timer.Dispose();
+                        if (once)
+                        {
+                            timer.Stop();
+                            timer.Dispose();
+                        }
                         answer(dialog);
                         return;
                     }
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>Clicks the button named <paramref name="name"/> on the form.</summary>

@@ -74,7 +74,7 @@ namespace Hotei21.Tests
         }
 
         [Fact]
-        public void RowInsertFromTheToolbarAddsAPaymentRowOnTheScreen()
+        public void RowInsertFromTheToolbarAddsAPaymentRowOnTheScreenAndGoesGreyWhenTheScreenIsClosed()
         {
             MainWindowTests.MainWindow main;
             Table_GOTRAN_0 screen = NewPayments(out main);
@@ -88,6 +88,10 @@ namespace Hotei21.Tests
                 Assert.Equal(2, Payments(main).Length);
                 Assert.Equal(2, ((RowList)screen.Controls.Find("rowList1", true)[0]).meisai.DataRows.Length);
                 Assert.Equal(1000m, Payments(main)[1]["C309"]);
+
+                main.Command("すべて閉じる");
+                Assert.Empty(main.MdiChildren);
+                Assert.False(main.Toolbars.Tools["行の挿入"].SharedProps.Enabled);
             }
             finally
             {

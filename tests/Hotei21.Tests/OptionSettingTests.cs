@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using JalvaTia.Hotei21;
@@ -87,6 +89,44 @@ namespace Hotei21.Tests
             Assert.Equal(work, saved.WorkDirectory);
             Assert.Equal("ab12", saved.Password);
             Assert.Equal(5, saved.AutoSaveInterval);
+        }
+
+        [Fact]
+        public void WithDataOpenATypedAutoSaveIntervalIsAnsweredByM97OnceAndPutBack()
+        {
+            List<string> shown = new List<string>();
+            string afterwards = null;
+            DialogResult result = DialogResult.None;
+            using (FormOptionSetting form = new FormOptionSetting())
+            {
+                form.MessageMan = Messages("M15", "M16", "M87", "M97");
+                // as the main window gives it while a data file is open
+                form.WorkDirectoryLock = true;
+                DialogDriver.Answer<FormOptionSetting>(dialog =>
+                {
+                    dialog.ultraTree1.Nodes["Save"].Selected = true;
+                    UltraNumericEditor interval = Find<UltraNumericEditor>(dialog, "ultraNumericAutoSaveInterval");
+                    Timer answer = DialogDriver.AnswerEach<MessageBase>(message =>
+                    {
+                        shown.Add(message.ID);
+                        message.Close();
+                    });
+                    // 20 typed into the box (the up-down box marks typed text as the user's edit), then committed
+                    // as leaving the field does: the box reads the typed text
+                    interval.Text = "20";
+                    typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(interval, true);
+                    _ = ((NumericUpDown)interval).Value;
+                    afterwards = interval.Text;
+                    answer.Dispose();
+                    DialogDriver.Click(dialog, "buttonOK");
+                });
+                result = form.ShowDialog();
+            }
+
+            Assert.Equal(new[] { "M97" }, shown);
+            Assert.Equal("10", afterwards);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(10, ConfigManager.GetInstance().Setting.AutoSaveInterval);
         }
 
         [Fact]
