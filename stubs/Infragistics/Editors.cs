@@ -160,21 +160,28 @@ namespace Infragistics.Win.UltraWinEditors
             get
             {
                 if (string.IsNullOrEmpty(Text)) return null;
-                // The value follows the typed text, as the real editor's does (Mono's base.Value can miss one edit).
+                // The value follows the typed text, as the real editor's does (Mono's base.Value can miss one edit);
+                // while ValueChanged is raised it is base.Value, set before the text follows (spin buttons, code).
                 decimal d;
-                if (!decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d)) d = base.Value;
+                if (raisingValueChanged > 0 || !decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d)) d = base.Value;
                 if (DecimalPlaces == 0 && d >= int.MinValue && d <= int.MaxValue) return (int)d;
                 return (double)d;
             }
             set
             {
                 if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) { Text = ""; return; }
-                decimal d = Math.Max(Minimum, Math.Min(Maximum, ToDecimal(value, Minimum)));
-                // The text first: base.Value raises ValueChanged before it updates the text, and Value reads the text.
-                Text = d.ToString(CultureInfo.CurrentCulture);
-                base.Value = d;
+                decimal d = ToDecimal(value, Minimum);
+                base.Value = Math.Max(Minimum, Math.Min(Maximum, d));
                 Text = base.Value.ToString(CultureInfo.CurrentCulture);
             }
+        }
+
+        private int raisingValueChanged;
+        protected override void OnValueChanged(EventArgs e)
+        {
+            raisingValueChanged++;
+            try { base.OnValueChanged(e); }
+            finally { raisingValueChanged--; }
         }
 
         private TextBox Edit
