@@ -242,8 +242,9 @@ namespace JalvaTia.Hotei21
             {
                 return;
             }
-            this.LeaveEditor();
+            // 入力中の値の確定で一覧が作り直されても、選んだ行が選ばれたままになるよう、先に Index を合わせる
             this._index = key;
+            this.LeaveEditor();
             this.SelectDataReDraw();
         }
 

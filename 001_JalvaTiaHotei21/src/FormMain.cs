@@ -133,10 +133,10 @@ namespace JalvaTia.Hotei21
             // メニュー・ツールバーのコマンド
             ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(ultraToolbarsManager1_ToolClick);
 
-            // 最後の画面が閉じたら、メニュー・ステータスバーを画面のない状態にする（Mono はこの時 MdiChildActivate を起こさない）
+            // 画面が閉じたら、メニュー・ステータスバーを前面の画面（無ければ画面のない状態）に合わせる（Mono はこの時 MdiChildActivate を起こさない）
             foreach (MdiClient client in Controls.OfType<MdiClient>())
             {
-                client.ControlRemoved += (sender, e) => { if (MdiChildren.Length == 0) OnMdiChildActivate(EventArgs.Empty); };
+                client.ControlRemoved += (sender, e) => OnMdiChildActivate(EventArgs.Empty);
             }
 
             // この製品のメニュー：データ変換（前年度データの読込）は出し、予定申告データ作成は無いので出さない

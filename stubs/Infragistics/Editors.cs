@@ -184,6 +184,25 @@ namespace Infragistics.Win.UltraWinEditors
             finally { raisingValueChanged--; }
         }
 
+        // A message shown from ValueChanged takes the mouse release, and Mono's spin button, pressed but never
+        // released, keeps stepping the value on its repeat timer: when the button is no longer held, release it.
+        public override void UpButton() { base.UpButton(); ReleaseSpinButton(); }
+        public override void DownButton() { base.DownButton(); ReleaseSpinButton(); }
+        private void ReleaseSpinButton()
+        {
+            if (MouseButtons != MouseButtons.None || !IsHandleCreated) return;
+            foreach (Control c in Controls)
+            {
+                if (c is TextBox) continue;
+                Control spinButton = c;
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    Message up = Message.Create(spinButton.Handle, 0x0202 /* WM_LBUTTONUP */, IntPtr.Zero, IntPtr.Zero);
+                    spinButton.WindowTarget.OnMessage(ref up);
+                });
+            }
+        }
+
         private TextBox Edit
         {
             get { foreach (Control c in Controls) if (c is TextBox) return (TextBox)c; return null; }

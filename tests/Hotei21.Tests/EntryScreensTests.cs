@@ -260,6 +260,38 @@ namespace Hotei21.Tests
         }
 
         [Fact]
+        public void ChoosingAnEmployeeWhileANumberIsTypedKeepsTheRowAndTheMoveButtonsFollowIt()
+        {
+            DataManager d;
+            MainWindow main = NewMain(out d);
+            try
+            {
+                Table_KSYAIN screen = Open<Table_KSYAIN>(main, "KSYAIN", "KIHON", "社員情報");
+                DialogDriver.Click(screen, "button1");
+                DialogDriver.Click(screen, "button1");
+                Button up = (Button)screen.Controls.Find("button3", true)[0];
+                Button down = (Button)screen.Controls.Find("button4", true)[0];
+                Assert.True(up.Enabled);
+                Assert.False(down.Enabled);
+
+                // the last employee's 社員No. typed, then the first row chosen: choosing the row commits the number
+                screen.MoveFieldNo("KSYAIN_D_1_C11", 0);
+                ((Control)screen.Row.Editor).Text = "103";
+                screen.dataGridView1.CurrentCell = screen.dataGridView1.Rows[0].Cells[1];
+
+                Assert.Equal("103", d.T.Tables["KSYAIN1"].Select("", "VIEWIDX")[2]["C11"]);
+                Assert.Equal(0, screen.dataGridView1.CurrentCell.RowIndex);
+                Assert.Equal(1, screen.Index);
+                Assert.False(up.Enabled);
+                Assert.True(down.Enabled);
+            }
+            finally
+            {
+                main.CloseUnsaved();
+            }
+        }
+
+        [Fact]
         public void EmployeeSearchFindsByNameAndNumberAndSaysWhenNoneMatches()
         {
             DataManager d;

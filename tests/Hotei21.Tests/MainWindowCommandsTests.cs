@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.Hotei21;
 using JalvaTia.Lambda;
@@ -92,6 +93,31 @@ namespace Hotei21.Tests
                 main.Command("すべて閉じる");
                 Assert.Empty(main.MdiChildren);
                 Assert.False(main.Toolbars.Tools["行の挿入"].SharedProps.Enabled);
+            }
+            finally
+            {
+                main.CloseUnsaved();
+                ConfigManager.GetInstance().SettingReset();
+            }
+        }
+
+        [Fact]
+        public void ClosingOneOfTwoScreensLeavesTheStatusBarNamingTheOther()
+        {
+            MainWindowTests.MainWindow main = MainWindowTests.Start(TempFolder.Create());
+            try
+            {
+                main.Command("新規作成");
+                EntryScreensTests.Open<Form>(main, "KKIHON", "KIHON", "基本情報");
+                EntryScreensTests.Open<Table_KSYAIN>(main, "KSYAIN", "KIHON", "社員情報");
+                ToolStripItem windows = main.Controls.OfType<StatusStrip>().Single().Items.OfType<ToolStripDropDownButton>().Single();
+                Assert.Equal("社員情報", windows.Text);
+
+                main.Command("閉じる");
+                Application.DoEvents();
+
+                Assert.Equal("基本情報", Assert.Single(main.MdiChildren).Text);
+                Assert.Equal("基本情報", windows.Text);
             }
             finally
             {

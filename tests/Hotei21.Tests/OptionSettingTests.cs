@@ -91,8 +91,12 @@ namespace Hotei21.Tests
             Assert.Equal(5, saved.AutoSaveInterval);
         }
 
-        [Fact]
-        public void WithDataOpenATypedAutoSaveIntervalIsAnsweredByM97OnceAndPutBack()
+        /// <summary>
+        /// 設定 › 保存 opened while a data file is open (as the main window locks it); <paramref name="change"/> acts on
+        /// 自動保存の間隔, every message is answered, then OK. Checks that M97 was shown once, the field went back to
+        /// 10, and 10 was saved.
+        /// </summary>
+        private static void ChangeIntervalWithDataOpenIsAnsweredByM97OnceAndPutBack(Action<UltraNumericEditor> change)
         {
             List<string> shown = new List<string>();
             string afterwards = null;
@@ -100,7 +104,6 @@ namespace Hotei21.Tests
             using (FormOptionSetting form = new FormOptionSetting())
             {
                 form.MessageMan = Messages("M15", "M16", "M87", "M97");
-                // as the main window gives it while a data file is open
                 form.WorkDirectoryLock = true;
                 DialogDriver.Answer<FormOptionSetting>(dialog =>
                 {
@@ -111,11 +114,7 @@ namespace Hotei21.Tests
                         shown.Add(message.ID);
                         message.Close();
                     });
-                    // 20 typed into the box (the up-down box marks typed text as the user's edit), then committed
-                    // as leaving the field does: the box reads the typed text
-                    interval.Text = "20";
-                    typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(interval, true);
-                    _ = ((NumericUpDown)interval).Value;
+                    change(interval);
                     afterwards = interval.Text;
                     answer.Dispose();
                     DialogDriver.Click(dialog, "buttonOK");
@@ -127,6 +126,37 @@ namespace Hotei21.Tests
             Assert.Equal("10", afterwards);
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(10, ConfigManager.GetInstance().Setting.AutoSaveInterval);
+        }
+
+        [Fact]
+        public void WithDataOpenATypedAutoSaveIntervalIsAnsweredByM97OnceAndPutBack()
+        {
+            ChangeIntervalWithDataOpenIsAnsweredByM97OnceAndPutBack(interval =>
+            {
+                // 20 typed into the box (the up-down box marks typed text as the user's edit), then committed
+                // as leaving the field does: the box reads the typed text
+                interval.Text = "20";
+                typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(interval, true);
+                _ = ((NumericUpDown)interval).Value;
+            });
+        }
+
+        [Fact]
+        public void WithDataOpenAPressOnTheAutoSaveSpinButtonIsAnsweredByM97OnceAndPutBack()
+        {
+            ChangeIntervalWithDataOpenIsAnsweredByM97OnceAndPutBack(interval =>
+            {
+                // the left button pressed on the up arrow, as the spin button receives it; M97 takes the release
+                foreach (Control spinButton in interval.Controls)
+                {
+                    if (spinButton is TextBox) continue;
+                    Message down = Message.Create(spinButton.Handle, 0x0201 /* WM_LBUTTONDOWN */, (IntPtr)1, (IntPtr)((2 << 16) | 2));
+                    spinButton.WindowTarget.OnMessage(ref down);
+                }
+                // the spin button repeats after 0.5 s, then every 0.1 s while it is held
+                DateTime until = DateTime.Now.AddSeconds(1.5);
+                while (DateTime.Now < until) Application.DoEvents();
+            });
         }
 
         [Fact]
