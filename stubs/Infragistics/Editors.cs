@@ -186,8 +186,10 @@ namespace Infragistics.Win.UltraWinEditors
 
         // A message shown from ValueChanged takes the mouse release, and Mono's spin button, pressed but never
         // released, keeps stepping the value on its repeat timer: when the button is no longer held, release it.
-        public override void UpButton() { base.UpButton(); ReleaseSpinButton(); }
-        public override void DownButton() { base.DownButton(); ReleaseSpinButton(); }
+        // A press on a spin button focuses the editor, as the real editor's does, so leaving it validates the value.
+        public override void UpButton() { FocusEditor(); base.UpButton(); ReleaseSpinButton(); }
+        public override void DownButton() { FocusEditor(); base.DownButton(); ReleaseSpinButton(); }
+        private void FocusEditor() { if (!ContainsFocus && CanFocus) Focus(); }
         private void ReleaseSpinButton()
         {
             if (MouseButtons != MouseButtons.None || !IsHandleCreated) return;

@@ -160,6 +160,49 @@ namespace Hotei21.Tests
         }
 
         [Fact]
+        public void AnAutoSaveIntervalSteppedBelowOneByTheSpinButtonIsRefusedWithM87AndNotSaved()
+        {
+            List<string> shown = new List<string>();
+            bool stillOpen = false;
+            DialogResult result = DialogResult.None;
+            using (FormOptionSetting form = new FormOptionSetting())
+            {
+                form.MessageMan = Messages("M15", "M16", "M87", "M97");
+                DialogDriver.Answer<FormOptionSetting>(dialog =>
+                {
+                    dialog.ultraTree1.Nodes["Save"].Selected = true;
+                    UltraNumericEditor interval = Find<UltraNumericEditor>(dialog, "ultraNumericAutoSaveInterval");
+                    interval.Value = 1;
+                    // the left button pressed and released on the down arrow, as the spin button receives them
+                    foreach (Control spinButton in interval.Controls)
+                    {
+                        if (spinButton is TextBox) continue;
+                        IntPtr point = (IntPtr)(((spinButton.Height - 2) << 16) | 2);
+                        Message down = Message.Create(spinButton.Handle, 0x0201 /* WM_LBUTTONDOWN */, (IntPtr)1, point);
+                        spinButton.WindowTarget.OnMessage(ref down);
+                        Message up = Message.Create(spinButton.Handle, 0x0202 /* WM_LBUTTONUP */, IntPtr.Zero, point);
+                        spinButton.WindowTarget.OnMessage(ref up);
+                    }
+                    Timer answer = DialogDriver.AnswerEach<MessageBase>(message =>
+                    {
+                        shown.Add(message.ID);
+                        message.Close();
+                    });
+                    DialogDriver.Click(dialog, "buttonOK");
+                    answer.Dispose();
+                    stillOpen = dialog.Visible && interval.Text == "0";
+                    DialogDriver.Click(dialog, "buttonCancel");
+                });
+                result = form.ShowDialog();
+            }
+
+            Assert.Equal(new[] { "M87" }, shown);
+            Assert.True(stillOpen);
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.False(File.Exists(settingFile));
+        }
+
+        [Fact]
         public void PasswordWithACharacterItDoesNotAllowIsRefusedWithM15()
         {
             string work = TempFolder.Create();
