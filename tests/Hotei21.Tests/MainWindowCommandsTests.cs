@@ -258,6 +258,33 @@ namespace Hotei21.Tests
         }
 
         [Fact]
+        public void ClickingBackIntoADependantCellAfterATabSwitchEnablesTheRowCommandsForIt()
+        {
+            MainWindowTests.MainWindow main;
+            Table_KOBETU kobetu = NewDependants(out main);
+            try
+            {
+                // 鈴木　二郎's cell keeps its editor through 年末調整 and back (the cursor goes to 税額表の区分); a click focuses it
+                Control editor = (Control)kobetu.Row.Editor;
+                EntryScreensTests.SelectTab(kobetu, "4");
+                EntryScreensTests.SelectTab(kobetu, "1");
+                Assert.False(main.Toolbars.Tools["行の削除"].SharedProps.Enabled);
+                editor.Focus();
+                Application.DoEvents();
+
+                DataRow k2 = DependantsCommand(main, "行の削除");
+
+                Assert.Equal("鈴木　三郎", k2["C461"]);
+                Assert.Equal("", k2["C481"]);
+            }
+            finally
+            {
+                main.CloseUnsaved();
+                ConfigManager.GetInstance().SettingReset();
+            }
+        }
+
+        [Fact]
         public void RowDeleteOnDependantsShiftsTheEmployeesRowsUp()
         {
             MainWindowTests.MainWindow main;

@@ -537,6 +537,18 @@ namespace JalvaTia.Lambda.Controls
             }
         }
 
+        /// <summary>
+        /// 出したままのエディタにフォーカスが入った時（クリックなど）、別の明細に入っていたら、このセルに入り直す
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            if (lastActive != this && this.activeCell != null && this.Editor != null)
+            {
+                this.ActivateCell(this.currentRowNum, this.activeCell, false);
+            }
+        }
+
         #endregion
 
         #region エディタ
