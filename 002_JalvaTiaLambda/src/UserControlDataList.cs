@@ -107,17 +107,17 @@ namespace JalvaTia.Lambda
             check.IsUse = false;
             check.ExcludeFromColumnChooser = true;
             check.TextHAlign = HAlign.Center;
-            hojinNo = NewColumn("HojinNo", LambdaMainProperty.NumberCaption, 4);
+            hojinNo = NewColumn("HojinNo", null, 4);
             hojinNo.DefaultSort = SortIndicator.Ascending;
             hojinNo.Label = labelHojinNo;
-            hojinName = NewColumn("HojinName", LambdaMainProperty.NameCaption, 15);
+            hojinName = NewColumn("HojinName", null, 15);
             hojinName.IsParticularSort = true;
             hojinName.Label = labelHojinName;
-            sinkokuKubun = NewColumn("SinkokuKubun", LambdaMainProperty.SinkokuKubunCaption, 5);
+            sinkokuKubun = NewColumn("SinkokuKubun", null, 5);
             sinkokuKubun.Label = labelShinkokuKubun;
-            sinkokuKind = NewColumn("SinkokuKind", LambdaMainProperty.SinkokuKindCaption, 4);
+            sinkokuKind = NewColumn("SinkokuKind", null, 4);
             sinkokuKind.IsUse = false;
-            jigyoNendo = NewColumn("JigyoNendo", LambdaMainProperty.JigyoNendoCaption, 12);
+            jigyoNendo = NewColumn("JigyoNendo", null, 12);
             jigyoNendo.IsParticularSort = true;
             jigyoNendo.Label = labelJigyoNendo;
             nendo = NewColumn("Nendo", "年度", 3);
@@ -374,6 +374,12 @@ namespace JalvaTia.Lambda
         public void InitializeProc()
         {
             isInitialized = true;
+            // 製品で変わる見出し（呼び出し側が決めなかったもの）は製品が決まってから（主画面の一覧は製品を決める前に作られる）
+            DefaultCaption(hojinNo, LambdaMainProperty.NumberCaption);
+            DefaultCaption(hojinName, LambdaMainProperty.NameCaption);
+            DefaultCaption(sinkokuKubun, LambdaMainProperty.SinkokuKubunCaption);
+            DefaultCaption(sinkokuKind, LambdaMainProperty.SinkokuKindCaption);
+            DefaultCaption(jigyoNendo, LambdaMainProperty.JigyoNendoCaption);
             dataListColumnSettings1.Initialize();
 
             // チェックボックスの列だけ編集できる
@@ -400,6 +406,14 @@ namespace JalvaTia.Lambda
             userFilter.Load(ref userFilter);
 
             Redraw();
+        }
+
+        private static void DefaultCaption(ColumnSetting column_, string caption_)
+        {
+            if (column_.Caption == null)
+            {
+                column_.Caption = caption_;
+            }
         }
 
         private void SetPropertyTitle(Label valueLabel_, Label titleLabel_)
@@ -458,6 +472,7 @@ namespace JalvaTia.Lambda
 
             List<string> selected = new List<string>(SelectDatas);
             List<string> files = new List<string>(datas);
+            string activePath = ultraGridDataList.ActiveRow != null ? ultraGridDataList.ActiveRow.Cells[fullPathName.Key].Text : null;
 
             UltraDataSource source = dataListColumnSettings1.ColumnDataSource;
             ultraGridDataList.BeginUpdate();
@@ -497,6 +512,14 @@ namespace JalvaTia.Lambda
                 ultraGridDataList.EndUpdate();
             }
 
+            // 今の行（プロパティ欄が表示する行）も戻す
+            foreach (UltraGridRow row in ultraGridDataList.Rows)
+            {
+                if (row.Cells[fullPathName.Key].Text == activePath)
+                {
+                    row.Activated = true;
+                }
+            }
             SelectDatas = selected;
             SyncPropertyPanel();
         }
@@ -729,6 +752,11 @@ namespace JalvaTia.Lambda
                         manager.Position = i;
                         break;
                     }
+                }
+                // 位置が変わらなくても、作り直した行の値を読み直す
+                foreach (Binding binding in manager.Bindings)
+                {
+                    binding.ReadValue();
                 }
             }
             catch (Exception)

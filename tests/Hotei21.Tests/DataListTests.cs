@@ -236,6 +236,19 @@ namespace Hotei21.Tests
             return data;
         }
 
+        /// <summary>The 削除 dialog shown on the data files of folder.</summary>
+        private static FormDeleteBase DeleteDialog(string folder, DialogPropertyEditBase property, out UserControlDataList list)
+        {
+            FormDeleteBase form = new FormDeleteBase();
+            list = Find<UserControlDataList>(form, "userControlDataList1");
+            list.FileExtention = ".hotei";
+            form.MessageMan = Messages();
+            form.WorkDirectory = folder;
+            form.PropertyDialog = property;
+            form.Show();
+            return form;
+        }
+
         [Fact]
         public void DeleteDialogMovesTheChosenFilesIntoTheTrashBox()
         {
@@ -243,13 +256,9 @@ namespace Hotei21.Tests
             string yamada = SavedFile(folder, "101", "山田商店", "作成中", "");
             string suzuki = SavedFile(folder, "102", "鈴木工業", "作成中", "");
 
-            using (FormDeleteBase form = new FormDeleteBase())
+            UserControlDataList list;
+            using (FormDeleteBase form = DeleteDialog(folder, null, out list))
             {
-                UserControlDataList list = Find<UserControlDataList>(form, "userControlDataList1");
-                list.FileExtention = ".hotei";
-                form.MessageMan = Messages();
-                form.WorkDirectory = folder;
-                form.Show();
                 list.SelectDatas = new List<string> { yamada };
 
                 bool asked = false;
@@ -303,6 +312,43 @@ namespace Hotei21.Tests
             Assert.Equal("提出済み $1", opened["X_MEMO"].S);
             Assert.True(opened.IsReadOnly);
             opened.Clear();
+        }
+
+        [Fact]
+        public void AfterPropertyOkThePropertyPaneStillShowsTheChosenFile()
+        {
+            string folder = TempFolder.Create();
+            string yamada = SavedFile(folder, "101", "山田商店", "作成中", "");
+            string suzuki = SavedFile(folder, "102", "鈴木工業", "作成中", "");
+
+            UserControlDataList list;
+            using (FormDeleteBase form = DeleteDialog(folder, new DialogPropertyEditBase(), out list))
+            {
+                // the file clicked (a click makes its row the active and selected one), プロパティ, a memo, OK
+                void Property(string path, string memo)
+                {
+                    foreach (UltraGridRow row in list.ultraGridDataList.Rows)
+                    {
+                        row.Activated = row.Cells["FullPathName"].Text == path;
+                    }
+                    DialogDriver.Answer<DialogPropertyEditBase>(dialog =>
+                    {
+                        Find<Control>(dialog, "textEditMemo").Text = memo;
+                        DialogDriver.Click(dialog, "buttonOK");
+                    });
+                    ClickTool(form, "プロパティ(&P)");
+                    Application.DoEvents();
+                }
+
+                // the last row, where the rebuilt list stands anyway: the pane reads the rebuilt row
+                Property(suzuki, "確認");
+                Assert.Equal("確認", Find<Label>(list, "labelMemo").Text);
+                // another row: the pane stays on it
+                Property(yamada, "提出");
+                Assert.Equal(new List<string> { yamada }, list.SelectDatas);
+                Assert.Equal("101", Find<Label>(list, "labelHojinNo").Text);
+                Assert.Equal("提出", Find<Label>(list, "labelMemo").Text);
+            }
         }
 
         [Fact]
