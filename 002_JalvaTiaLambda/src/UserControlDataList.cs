@@ -512,13 +512,18 @@ namespace JalvaTia.Lambda
                 ultraGridDataList.EndUpdate();
             }
 
-            // 今の行（プロパティ欄が表示する行）も戻す
+            // 今の行（プロパティ欄が表示する行）も戻す（一覧に無くなったら先頭の行）
+            UltraGridRow current = null;
             foreach (UltraGridRow row in ultraGridDataList.Rows)
             {
-                if (row.Cells[fullPathName.Key].Text == activePath)
+                if (current == null || row.Cells[fullPathName.Key].Text == activePath)
                 {
-                    row.Activated = true;
+                    current = row;
                 }
+            }
+            if (current != null)
+            {
+                current.Activated = true;
             }
             SelectDatas = selected;
             SyncPropertyPanel();

@@ -160,7 +160,7 @@ namespace Infragistics.Win.UltraWinEditors
             get
             {
                 if (string.IsNullOrEmpty(Text)) return null;
-                // The value follows the typed text, as the real editor's does (Mono's base.Value can miss one edit);
+                // The value follows the typed text, as the real editor's does (Mono's base.Value follows it when it is validated);
                 // while ValueChanged is raised it is base.Value, set before the text follows (spin buttons, code).
                 decimal d;
                 if (raisingValueChanged > 0 || !decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d)) d = base.Value;
@@ -174,6 +174,15 @@ namespace Infragistics.Win.UltraWinEditors
                 base.Value = Math.Max(Minimum, Math.Min(Maximum, d));
                 Text = base.Value.ToString(CultureInfo.CurrentCulture);
             }
+        }
+
+        // Mono's UpdateEditText waits for the TextChanged of the text it writes; writing the text shown raises none,
+        // and the next typed text would not count as an edit, so the spin buttons would step from the number before it.
+        protected override void UpdateEditText()
+        {
+            string shown = Text;
+            base.UpdateEditText();
+            if (Text == shown) ChangingText = false;
         }
 
         private int raisingValueChanged;

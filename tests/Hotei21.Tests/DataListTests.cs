@@ -348,6 +348,11 @@ namespace Hotei21.Tests
                 Assert.Equal(new List<string> { yamada }, list.SelectDatas);
                 Assert.Equal("101", Find<Label>(list, "labelHojinNo").Text);
                 Assert.Equal("提出", Find<Label>(list, "labelMemo").Text);
+                // another folder (as the ごみ箱 view), where the chosen file is not: its first row is the current one
+                string other = TempFolder.Create();
+                SavedFile(other, "103", "佐藤商会", "作成中", "");
+                list.CurrentDirectory = other;
+                Assert.Equal("103", Find<Label>(list, "labelHojinNo").Text);
             }
         }
 

@@ -172,7 +172,11 @@ namespace Hotei21.Tests
                 {
                     dialog.ultraTree1.Nodes["Save"].Selected = true;
                     UltraNumericEditor interval = Find<UltraNumericEditor>(dialog, "ultraNumericAutoSaveInterval");
-                    interval.Value = 1;
+                    // 1 typed over the 10 shown
+                    foreach (Control edit in interval.Controls)
+                    {
+                        if (edit is TextBox) edit.Text = "1";
+                    }
                     // the left button pressed and released on the down arrow, as the spin button receives them
                     foreach (Control spinButton in interval.Controls)
                     {
