@@ -745,6 +745,11 @@ namespace JalvaTia.Lambda
                 BindingManagerBase manager = this.BindingContext[dataListColumnSettings1.ColumnDataSource, "Band 0"];
                 if (active == null || manager.Count == 0)
                 {
+                    // 行が無ければ、どのファイルの値も表示しない
+                    foreach (Binding binding in manager.Bindings)
+                    {
+                        binding.Control.Text = "";
+                    }
                     return;
                 }
                 string path = active.Cells[fullPathName.Key].Text;

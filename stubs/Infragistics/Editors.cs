@@ -116,6 +116,8 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Minimum = int.MinValue;
             Maximum = int.MaxValue;
+            // Mono lays its text box under the spin buttons, which hide right-aligned digits: the buttons take their width first
+            Controls.SetChildIndex(Edit, 0);
         }
 
         public bool AlwaysInEditMode { get; set; }
@@ -137,6 +139,13 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get { return base.BackColor; }
             set { if (value.A == 255) base.BackColor = value; }
+        }
+
+        /// <summary>Mono's text box draws no text right to left: Yes puts the digits at the right, as the real editor shows them.</summary>
+        public new RightToLeft RightToLeft
+        {
+            get { return TextAlign == HorizontalAlignment.Right ? RightToLeft.Yes : RightToLeft.No; }
+            set { TextAlign = value == RightToLeft.Yes ? HorizontalAlignment.Right : HorizontalAlignment.Left; }
         }
 
         /// <summary>"nnnn" = integer; digits after '.' set the decimal places.</summary>
@@ -171,6 +180,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) { Text = ""; return; }
                 decimal d = ToDecimal(value, Minimum);
+                UserEdit = false; // Mono's base.Value parses the typed text again and keeps it: the value set here is the one shown
                 base.Value = Math.Max(Minimum, Math.Min(Maximum, d));
                 Text = base.Value.ToString(CultureInfo.CurrentCulture);
             }
@@ -183,6 +193,16 @@ namespace Infragistics.Win.UltraWinEditors
             string shown = Text;
             base.UpdateEditText();
             if (Text == shown) ChangingText = false;
+        }
+
+        // Mono steps the number on Up/Down before KeyDown is raised; the real editor leaves keys that KeyDown handles.
+        protected override void OnTextBoxKeyDown(object source, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down) { base.OnTextBoxKeyDown(source, e); return; }
+            OnKeyDown(e);
+            if (e.Handled || !InterceptArrowKeys) return;
+            e.Handled = true;
+            if (e.KeyCode == Keys.Up) UpButton(); else DownButton();
         }
 
         private int raisingValueChanged;

@@ -353,6 +353,9 @@ namespace Hotei21.Tests
                 SavedFile(other, "103", "佐藤商会", "作成中", "");
                 list.CurrentDirectory = other;
                 Assert.Equal("103", Find<Label>(list, "labelHojinNo").Text);
+                // an empty folder (an emptied ごみ箱): no file's values
+                list.CurrentDirectory = TempFolder.Create();
+                Assert.Equal("", Find<Label>(list, "labelHojinNo").Text);
             }
         }
 

@@ -34,6 +34,7 @@ namespace Hotei21.Tests
                 main.Data.T.Tables["KOBETU1"].Rows[0]["C141"] = 300000m;
                 List<string> tabs = new List<string>();
                 List<string> payments = new List<string>();
+                bool pictured = false;
                 DialogDriver.Answer<PrintHakushiDialog>(dialog =>
                 {
                     var tabControl = (Infragistics.Win.UltraWinTabControl.UltraTabControl)dialog.Controls.Find("tabPrintList", true)[0];
@@ -42,7 +43,18 @@ namespace Hotei21.Tests
                     {
                         payments.Add((string)r.Tag);
                     }
-                    dialog.Close();
+                    // 部単位で印刷 off and on again: the picture beside 部数 follows it
+                    CheckBox unit = (CheckBox)dialog.Controls.Find("checkBoxUnit", true)[0];
+                    try
+                    {
+                        unit.Checked = !unit.Checked;
+                        unit.Checked = !unit.Checked;
+                        pictured = ((PictureBox)dialog.Controls.Find("pictureBoxCopies", true)[0]).Image != null;
+                    }
+                    finally
+                    {
+                        dialog.Close();
+                    }
                 });
                 // an exception in the dialog's events goes to the application's handler and the dialog opens half-built
                 System.Exception thrown = null;
@@ -52,6 +64,7 @@ namespace Hotei21.Tests
                 Application.ThreadException -= caught;
 
                 Assert.Null(thrown);
+                Assert.True(pictured);
                 Assert.Equal(new[] { "税理士情報", "法定調書", "納付書", "一覧", "カラー" }, tabs);
                 // a new file pays under the special rule for both halves (納期特例分), not month by month
                 Assert.Equal(new[] { "NNOTOK", "NHOSYU" }, payments);

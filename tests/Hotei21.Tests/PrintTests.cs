@@ -283,6 +283,41 @@ namespace Hotei21.Tests
         }
 
         [Fact]
+        public void PrintDialogOfThePreviewLowersAStartPageTypedAboveTheEndPage()
+        {
+            DataManager d = NewHotei();
+            for (int no = 1; no <= 11; no++)   // three pages of the employee list
+            {
+                AddEmployee(d, no, "社員" + no, 0, 0m, 0m, 0m, 0m);
+            }
+            int start = 0;
+            DialogDriver.Answer<JalvaTia.Hotei21.PrintPreviewDialog>(preview =>
+            {
+                DialogDriver.Answer<PrintKobetsuDialog>(dialog =>
+                {
+                    ((RadioButton)dialog.Controls.Find("radioButtonRange", true)[0]).Checked = true;
+                    HandNumericEditor min = (HandNumericEditor)dialog.Controls.Find("editorMinNo", true)[0];
+                    HandNumericEditor max = (HandNumericEditor)dialog.Controls.Find("editorMaxNo", true)[0];
+                    // 終了 2 typed, then 開始 3 typed and Tab
+                    foreach (HandNumericEditor editor in new[] { max, min })
+                    {
+                        editor.Focus();
+                        editor.Controls.OfType<TextBox>().Single().Text = editor == max ? "2" : "3";
+                    }
+                    dialog.SelectNextControl(min, true, true, true, true);
+                    start = Convert.ToInt32(min.Value);
+                    dialog.Close();
+                });
+                ((ToolStrip)preview.Controls.Find("toolStrip", true)[0]).Items["ButtonPrintOut"].PerformClick();
+                preview.Close();
+            });
+            object printHotei = Activator.CreateInstance(PrintHoteiType, new object[] { d });
+            PrintHoteiType.GetMethod("Preview").Invoke(printHotei, new object[] { "SYAIRN", -1 });
+
+            Assert.Equal(2, start);
+        }
+
+        [Fact]
         public void EveryFormThePrintLauncherNamesPrintsFromItsLayout()
         {
             DataManager d = NewHotei();

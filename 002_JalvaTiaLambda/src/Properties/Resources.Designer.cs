@@ -4,7 +4,7 @@ namespace JalvaTia.Lambda.Properties {
     
     /// <summary>
     ///   ローカライズされた文字列などを検索するための、厳密に型指定されたリソース クラスです。
-    ///   （画像は空のまま：リソースに無い項目は null を返す）
+    ///   （部数の画像 copy1 / copy2 は白紙の仮の画像。ほかの画像はリソースに無く null を返す）
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
