@@ -318,6 +318,74 @@ namespace Hotei21.Tests
         }
 
         [Fact]
+        public void PrintDialogOfThePreviewPrintsAllPagesAfterAPageRange()
+        {
+            DataManager d = NewHotei();
+            for (int no = 1; no <= 11; no++)   // three pages of the employee list
+            {
+                AddEmployee(d, no, "社員" + no, 0, 0m, 0m, 0m, 0m);
+            }
+            List<int> printed = new List<int>();
+            DialogDriver.Answer<JalvaTia.Hotei21.PrintPreviewDialog>(preview =>
+            {
+                DialogDriver.Answer<PrintKobetsuDialog>(dialog =>
+                {
+                    // ページ指定 2–3, 印刷, then すべてのページ, 印刷 in the same dialog
+                    foreach (string range in new[] { "radioButtonRange", "radioButtonAll" })
+                    {
+                        ((RadioButton)dialog.Controls.Find(range, true)[0]).Checked = true;
+                        ((HandNumericEditor)dialog.Controls.Find("editorMinNo", true)[0]).Value = 2;
+                        ((HandNumericEditor)dialog.Controls.Find("editorMaxNo", true)[0]).Value = 3;
+                        PreviewPrintController controller = new PreviewPrintController();
+                        dialog.Document.PrintController = controller;
+                        DialogDriver.Click(dialog, "buttonPrintOut");
+                        printed.Add(controller.GetPreviewPageInfo().Length);
+                    }
+                    dialog.Close();
+                });
+                ((ToolStrip)preview.Controls.Find("toolStrip", true)[0]).Items["ButtonPrintOut"].PerformClick();
+                preview.Close();
+            });
+            object printHotei = Activator.CreateInstance(PrintHoteiType, new object[] { d });
+            PrintHoteiType.GetMethod("Preview").Invoke(printHotei, new object[] { "SYAIRN", -1 });
+
+            Assert.Equal(new[] { 2, 3 }, printed);
+        }
+
+        /// <summary>Mono's printing: one Graphics for every page of the job; notes its state as each page starts.</summary>
+        private class OneGraphicsPrintController : PrintController
+        {
+            private readonly Graphics graphics = Graphics.FromImage(new Bitmap(100, 100));
+            public readonly List<string> PageStarts = new List<string>();
+
+            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                PageStarts.Add(graphics.PageUnit + " " + string.Join(",", graphics.Transform.Elements));
+                return graphics;
+            }
+        }
+
+        [Fact]
+        public void LandscapePagesPrintedOnOneGraphicsEachStartFromTheSameTransform()
+        {
+            DataManager d = NewHotei();
+            for (int no = 1; no <= 11; no++)   // three landscape pages of the employee list
+            {
+                AddEmployee(d, no, "社員" + no, 0, 0m, 0m, 0m, 0m);
+            }
+            PrintClass pc = (PrintClass)PrintHoteiType.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SYAIRN", d });
+            HandDocument doc = new HandDocument();
+            doc.DrawClassList.AddRange(pc.DrawClasses);
+            OneGraphicsPrintController controller = new OneGraphicsPrintController();
+            doc.PrintController = controller;
+            doc.Print();
+
+            Assert.False(doc.IsAbort);
+            Assert.Equal(3, controller.PageStarts.Count);
+            Assert.All(controller.PageStarts, start => Assert.Equal(controller.PageStarts[0], start));
+        }
+
+        [Fact]
         public void EveryFormThePrintLauncherNamesPrintsFromItsLayout()
         {
             DataManager d = NewHotei();

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 
 namespace JalvaTia.Lambda.Print
@@ -29,6 +30,20 @@ namespace JalvaTia.Lambda.Print
         {
             get { return printMode; }
             set { printMode = value; }
+        }
+
+        /// <summary>
+        /// プリンタの設定
+        /// <br>.NET と同じく DefaultPageSettings のプリンタの設定も同じものにします（Mono は PrintDocument の設定だけを替える）。</br>
+        /// </summary>
+        public new PrinterSettings PrinterSettings
+        {
+            get { return base.PrinterSettings; }
+            set
+            {
+                base.PrinterSettings = value;
+                this.DefaultPageSettings.PrinterSettings = base.PrinterSettings;
+            }
         }
 
         /// <summary>作成クラスのリスト</summary>
@@ -172,7 +187,8 @@ namespace JalvaTia.Lambda.Print
                     pc = new PrinterConfig(PrintMode.OCR);
                 }
 
-                // 用紙の左上を原点に、印刷位置の調整と倍率を掛ける
+                // 用紙の左上を原点に、印刷位置の調整と倍率を掛ける（Mono の印刷は全ページに同じ Graphics を渡すので、描いた後に戻す）
+                GraphicsState state = e.Graphics.Save();
                 e.Graphics.PageUnit = GraphicsUnit.Millimeter;
                 if (!this.toPreview)
                 {
@@ -193,6 +209,7 @@ namespace JalvaTia.Lambda.Print
                 // Mono の印刷の Graphics は文字を 96 dpi のピクセルの数をポイントとして描く（72 dpi の 96/72 倍）ので、プリンタには縮めて描く
                 page.Key.TextScale = (!this.toPreview && Type.GetType("Mono.Runtime") != null) ? 72f / 96f : 1f;
                 page.Key.Draw(e.Graphics, page.Value);
+                e.Graphics.Restore(state);
 
                 this.pageIndex++;
                 e.HasMorePages = this.pageIndex < this.pages.Count;
