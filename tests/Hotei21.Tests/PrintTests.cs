@@ -355,8 +355,13 @@ namespace Hotei21.Tests
         /// <summary>Mono's printing: one Graphics for every page of the job; notes its state as each page starts.</summary>
         private class OneGraphicsPrintController : PrintController
         {
-            private readonly Graphics graphics = Graphics.FromImage(new Bitmap(100, 100));
+            private readonly Graphics graphics;
             public readonly List<string> PageStarts = new List<string>();
+
+            public OneGraphicsPrintController(Graphics graphics)
+            {
+                this.graphics = graphics;
+            }
 
             public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
             {
@@ -376,9 +381,14 @@ namespace Hotei21.Tests
             PrintClass pc = (PrintClass)PrintHoteiType.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SYAIRN", d });
             HandDocument doc = new HandDocument();
             doc.DrawClassList.AddRange(pc.DrawClasses);
-            OneGraphicsPrintController controller = new OneGraphicsPrintController();
-            doc.PrintController = controller;
-            doc.Print();
+            OneGraphicsPrintController controller;
+            using (Bitmap paper = new Bitmap(100, 100))
+            using (Graphics graphics = Graphics.FromImage(paper))
+            {
+                controller = new OneGraphicsPrintController(graphics);
+                doc.PrintController = controller;
+                doc.Print();
+            }
 
             Assert.False(doc.IsAbort);
             Assert.Equal(3, controller.PageStarts.Count);
