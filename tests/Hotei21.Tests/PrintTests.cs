@@ -53,6 +53,17 @@ namespace Hotei21.Tests
             d.T.Tables["KOBETU6"].Rows.Add(k6);
         }
 
+        /// <summary>A company file of 11 employees: three landscape pages of the employee list (SYAIRN).</summary>
+        private static DataManager NewHoteiOfElevenEmployees()
+        {
+            DataManager d = NewHotei();
+            for (int no = 1; no <= 11; no++)
+            {
+                AddEmployee(d, no, "社員" + no, 0, 0m, 0m, 0m, 0m);
+            }
+            return d;
+        }
+
         /// <summary>PrintHotei(DataManager).Preview(id, row): returns the document the preview showed.</summary>
         private static HandDocument Preview(DataManager d, string id, int row)
         {
@@ -285,11 +296,7 @@ namespace Hotei21.Tests
         [Fact]
         public void PrintDialogOfThePreviewLowersAStartPageTypedAboveTheEndPage()
         {
-            DataManager d = NewHotei();
-            for (int no = 1; no <= 11; no++)   // three pages of the employee list
-            {
-                AddEmployee(d, no, "社員" + no, 0, 0m, 0m, 0m, 0m);
-            }
+            DataManager d = NewHoteiOfElevenEmployees();
             int start = 0;
             DialogDriver.Answer<JalvaTia.Hotei21.PrintPreviewDialog>(preview =>
             {
@@ -320,11 +327,7 @@ namespace Hotei21.Tests
         [Fact]
         public void PrintDialogOfThePreviewPrintsAllPagesAfterAPageRange()
         {
-            DataManager d = NewHotei();
-            for (int no = 1; no <= 11; no++)   // three pages of the employee list
-            {
-                AddEmployee(d, no, "社員" + no, 0, 0m, 0m, 0m, 0m);
-            }
+            DataManager d = NewHoteiOfElevenEmployees();
             List<int> printed = new List<int>();
             DialogDriver.Answer<JalvaTia.Hotei21.PrintPreviewDialog>(preview =>
             {
@@ -373,11 +376,7 @@ namespace Hotei21.Tests
         [Fact]
         public void LandscapePagesPrintedOnOneGraphicsEachStartFromTheSameTransform()
         {
-            DataManager d = NewHotei();
-            for (int no = 1; no <= 11; no++)   // three landscape pages of the employee list
-            {
-                AddEmployee(d, no, "社員" + no, 0, 0m, 0m, 0m, 0m);
-            }
+            DataManager d = NewHoteiOfElevenEmployees();
             PrintClass pc = (PrintClass)PrintHoteiType.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SYAIRN", d });
             HandDocument doc = new HandDocument();
             doc.DrawClassList.AddRange(pc.DrawClasses);
