@@ -1456,7 +1456,7 @@ namespace JalvaTia.Hotei21 {
 		#region staticメソッド
 		/// <summary>
 		/// Ages under 16 and from 23 to 69 give "一般", 16 to 22 give "特定", and 70 and over give
-		/// "老人", or "老親等" when a cohabitation label is set. An amount over 380,000, or a negative
+		/// "老人", or "老親等" when the cohabitation label is "同居". An amount over 380,000, or a negative
 		/// age, gives "".
 		/// </summary>
 		public static string GetFuyouKubun(decimal kingaku_,int nenrei_,string kubun_) {
@@ -1468,7 +1468,7 @@ namespace JalvaTia.Hotei21 {
 					fuyouKubun = "特定";
 				} else if (nenrei_ < 70) {
 					fuyouKubun = "一般";
-				} else if (kubun_ == "") {
+				} else if (kubun_ != "同居") {
 					fuyouKubun = "老人";
 				} else {
 					fuyouKubun = "老親等";
