@@ -9,8 +9,8 @@ namespace JalvaTia.Hotei21
 
         public string FormName
         {
-            // Reports KOBETU6 as its form name although the class computes KOBETU7 fields.
-            get { return ("KOBETU6"); }
+            // Reports KOBETU7 as its form name, matching the fields the class computes.
+            get { return ("KOBETU7"); }
         }
 
         #endregion

@@ -163,7 +163,7 @@ namespace JalvaTia.Hotei21
             }
 
             // All KOBETU1 to KOBETU5 tables are calculated as the KOBETU1 form, and KOBETU6 and
-            // KOBETU7 as KOBETU6, because only those two names are registered in the order list.
+            // KOBETU7 as KOBETU6, which comes before KOBETU7 in the order list, so both run.
             switch (calcTableName)
             {
                 case "KOBETU1":
