@@ -123,7 +123,7 @@ namespace JalvaTia.Hotei21
                         // this order.
                         if (dm_["GHOTEI_T_2_1_12"].I == 1)
                         {
-                            outrec_.Text[0] = "11";
+                            outrec_.Text[0] = "12";
                         }
                         if (dm_["GHOTEI_T_2_1_14"].I == 1)
                         {
