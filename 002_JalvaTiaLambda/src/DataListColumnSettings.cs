@@ -435,9 +435,8 @@ namespace JalvaTia.Lambda
                 foreach (UltraGridColumn column in _grid.DisplayLayout.Bands[0].Columns)
                 {
                     ColumnSetting cs = this.Items[column.Key];
-                    // This needs LoadColumnSetting to have run first; otherwise _csForLoad is
-                    // null, the catch is reached, and the file is deleted.
-                    ColumnSettingForSaveItem csi = _csForLoad[column.Key];
+                    // Without a prior LoadColumnSetting there is no loaded entry, so csi is null.
+                    ColumnSettingForSaveItem csi = (_csForLoad == null) ? null : _csForLoad[column.Key];
 
                     csfsi = new ColumnSettingForSaveItem();
                     csfsi.Key = column.Key;
