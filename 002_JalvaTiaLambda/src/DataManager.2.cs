@@ -333,12 +333,14 @@ namespace JalvaTia.Lambda
                     throw;
                 }
             }
-            // This setter skips both the read-only check and the attribute check, and it does not
-            // update Modified.
+            // This setter skips the attribute check, and it does not update Modified.
             set
             {
                 try
                 {
+                    //読み込み専用の時は書き込み不可
+                    if (this.owner.IsReadOnly) return;
+
                     System.Drawing.ImageConverter converter = new System.Drawing.ImageConverter();
                     // 保存用データ列
                     byte[] buff = (byte[])converter.ConvertTo(value, typeof(byte[]));
