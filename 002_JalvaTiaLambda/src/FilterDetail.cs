@@ -204,11 +204,11 @@ namespace JalvaTia.Lambda
                   ret = !r.IsMatch(s);
                   break;
                 case StringFilterType.次の値で始まる:
-                  r = new System.Text.RegularExpressions.Regex("^" + this.checkString);
+                  r = new System.Text.RegularExpressions.Regex("^(" + this.checkString + ")");
                   ret = r.IsMatch(s);
                   break;
                 case StringFilterType.次の値で終わる:
-                  r = new System.Text.RegularExpressions.Regex(this.checkString + "$");
+                  r = new System.Text.RegularExpressions.Regex("(" + this.checkString + ")$");
                   ret = r.IsMatch(s);
                   break;
                 default:
