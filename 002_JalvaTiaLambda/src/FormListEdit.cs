@@ -301,7 +301,7 @@ namespace JalvaTia.Lambda
 
 			// This is read before the not-deletable check, which may then disable delete again.
 			// notDeleteItems must be set beforehand, or the foreach throws on null.
-			ultraButtonDelete.Enabled = !isReadOnly;
+			ultraButtonDelete.Enabled = !isReadOnly && canDelete;
 
 			//削除出来ないリストの選択
 			foreach( string items in this.notDeleteItems )
