@@ -941,13 +941,13 @@ namespace JalvaTia.Lambda
 			}
 			catch (Exception ex)
 			{
-				// InnerException is read without a null check here, so a LambdaException with no
-				// inner exception would throw again inside this catch.
-				if (ex is LambdaException && (ex as LambdaException).InnerException.Message == "DBError:2")
+				// InnerException is checked for null here, so a LambdaException with no inner
+				// exception falls through to the general message.
+				if (ex is LambdaException && (ex as LambdaException).InnerException != null && (ex as LambdaException).InnerException.Message == "DBError:2")
 				{
 					messageManagerLambda.MessageShow("M71", new string[] { ProcessCaption_, new LambdaException("", ex).GetExceptionDetailString() });
 				}
-				else if (ex is LambdaException && (ex as LambdaException).InnerException.Message == "DBError:3")
+				else if (ex is LambdaException && (ex as LambdaException).InnerException != null && (ex as LambdaException).InnerException.Message == "DBError:3")
 				{
 					messageManagerLambda.MessageShow("M72", new string[] { ProcessCaption_, new LambdaException("", ex).GetExceptionDetailString() });
 				}
