@@ -439,6 +439,8 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (Exception)
                 {
+                    // 配列を一つ減らす
+                    Array.Resize(ref metadata, metadata.Length - 1);
                 }
             }
 
