@@ -34,9 +34,9 @@ namespace JalvaTia.Lambda.Print
 		{
 			set
 			{
-				// Value is reset to 0, so this setter fails if the new minimum is above 0.
+				// Value is reset to the new minimum.
 				PrintingBar.Minimum = value;
-				PrintingBar.Value = 0;
+				PrintingBar.Value = value;
 			}
 		}
 		public int EndValue  // 最大値
@@ -219,9 +219,9 @@ namespace JalvaTia.Lambda.Print
 
 		private void HandPrintingDialog_Shown(object sender, System.EventArgs e)
 		{
-			// Each show starts uncancelled at 0, so the same dialog instance can be reused.
+			// Each show starts uncancelled at the minimum, so the same dialog instance can be reused.
 			IsCancel = false;
-			Value = 0;
+			Value = PrintingBar.Minimum;
 		}
 
 		private void buttonCancel_Click(object sender, System.EventArgs e)
