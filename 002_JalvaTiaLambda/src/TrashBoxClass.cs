@@ -116,6 +116,7 @@ namespace JalvaTia.Lambda
                         if (fileName_ == item.SourceFileName)//元ファイル名まで同じだった場合
                         {
                             recycleEnable = true;
+                            writeFileName = item.FileName;
 
                             //新ファイル名
                             FileInfo trashfi = new FileInfo(item.FileName);
