@@ -188,10 +188,16 @@ namespace JalvaTia.Lambda
         isFound = false;
         do
         {
-          // An element with no children, such as an empty <X_MEMO/>, is not matched. A second
-          // element with the same name is then appended after it.
-          if(node.HasChildNodes && node.Name == kv.Key)
+          // An element with no children, such as an empty <X_MEMO/>, is matched and given a new
+          // text node holding the value.
+          if(node.Name == kv.Key)
           {
+            if(!node.HasChildNodes)
+            {
+              isFound = true;
+              node.AppendChild(itXmlDoc_.CreateTextNode(kv.Value));
+              break;
+            }
             //余分なものを削除
             if(node.FirstChild.NodeType == System.Xml.XmlNodeType.Whitespace)
             {

@@ -306,6 +306,8 @@ namespace Hotei21.Tests
             Assert.Equal("作成済", data.ItItem("X_STATUS"));
             Assert.Equal("提出済み $1", data.ItItem("X_MEMO"));
             Assert.Equal("山田商店", data.ItItem("X_NOZEISHANM"));
+            // the memo that was saved empty is rewritten in place, not added a second time
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(file), "<X_MEMO\\b"));
             // the data file still opens, and a finished file opens read-only
             DataManager opened = DataManagerTests.NewData(folder);
             opened.Open(file);
