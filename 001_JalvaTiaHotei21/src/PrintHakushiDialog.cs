@@ -537,9 +537,9 @@ namespace JalvaTia.Hotei21
 						bool find = false;
 						if(drs.Length > 0)
 						{
-							// The twelve months sit in blocks of ten columns. Month i uses
-							// C(11+10i) and C(14+10i), so January is C11/C14 and December is
-							// C121/C124. The (decimal) cast requires a decimal value; DBNull
+							// Row ind is month ind; its twelve kinds of payment sit in blocks of ten
+							// columns. Kind i uses C(11+10i) and C(14+10i), so the first is C11/C14
+							// and the twelfth C121/C124. The (decimal) cast requires a decimal value; DBNull
 							// throws InvalidCastException.
 							for(int i = 0; i < 12; i ++)
 							{
@@ -551,7 +551,7 @@ namespace JalvaTia.Hotei21
 								}
 							}
 						}
-						// A row can be selected only if some month has a non-empty C(11+10i) and a
+						// A month can be selected only if some kind has a non-empty C(11+10i) and a
 						// non-zero amount in C(14+10i).
 						ranges[ind] = find;
 					}
