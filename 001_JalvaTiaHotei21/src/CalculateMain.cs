@@ -187,19 +187,19 @@ namespace JalvaTia.Hotei21
                 _calculateDENSHI.PreProcedure(D, calcFormName, calcItemName, (eventArgs_ as DataColumnChangeEventArgs).Row);
             }
             AdjustCalc(D);
-            int uchiqwake = int.MaxValue;
+            int startIndex = int.MaxValue;
             for (int i = 0; i < calculateOrder.Count; ++i)
             {
                 if (calcFormName == calculateOrder[i].FormName)
                 {
-                    uchiqwake = i;
+                    startIndex = i;
                     break;
                 }
             }
             // If no form matched, the start stays at int.MaxValue and this loop runs zero times;
             // otherwise the matched form and every form after it in the list are recalculated, so
             // a change only reaches forms registered later.
-            for (int i = uchiqwake; i < calculateOrder.Count; ++i)
+            for (int i = startIndex; i < calculateOrder.Count; ++i)
             {
                 try
                 {
