@@ -737,24 +737,24 @@ namespace JalvaTia.Hotei21
                 case "6":
                   // Rows added to KOBETU6 and KOBETU7 get fixed initial column values, not just
                   // VIEWIDX.
-                  DataRow adddRow = D.T.Tables["KOBETU6"].NewRow();
-                  adddRow.BeginEdit();
-                  adddRow["VIEWIDX"] = view;
-                  adddRow["C1062"] = 1;
-                  adddRow["C1064"] = "給料・賞与";
-                  adddRow["C1108"] = 1;
-                  adddRow["C1112"] = 4;
-                  adddRow.EndEdit();
-                  D.T.Tables["KOBETU6"].Rows.Add( adddRow );
+                  DataRow addRowKobetu6 = D.T.Tables["KOBETU6"].NewRow();
+                  addRowKobetu6.BeginEdit();
+                  addRowKobetu6["VIEWIDX"] = view;
+                  addRowKobetu6["C1062"] = 1;
+                  addRowKobetu6["C1064"] = "給料・賞与";
+                  addRowKobetu6["C1108"] = 1;
+                  addRowKobetu6["C1112"] = 4;
+                  addRowKobetu6.EndEdit();
+                  D.T.Tables["KOBETU6"].Rows.Add( addRowKobetu6 );
                   break;
                 case "7":
-                  DataRow addddRow = D.T.Tables["KOBETU7"].NewRow();
-                  addddRow.BeginEdit();
-                  addddRow["VIEWIDX"] = view;
-                  addddRow["C1248"] = 1;
-                  addddRow["C1281"] = 4;
-                  addddRow.EndEdit();
-                  D.T.Tables["KOBETU7"].Rows.Add( addddRow );
+                  DataRow addRowKobetu7 = D.T.Tables["KOBETU7"].NewRow();
+                  addRowKobetu7.BeginEdit();
+                  addRowKobetu7["VIEWIDX"] = view;
+                  addRowKobetu7["C1248"] = 1;
+                  addRowKobetu7["C1281"] = 4;
+                  addRowKobetu7.EndEdit();
+                  D.T.Tables["KOBETU7"].Rows.Add( addRowKobetu7 );
                   break;
                 case "8":
                   DataRow addRowMeisai = D.T.Tables["KMESAI1"].NewRow();
