@@ -1028,7 +1028,7 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// Infragnstics、ツールバーのパース関連[2.0]
+		/// Infragistics、ツールバーのパース関連[2.0]
 		/// </summary>
 		private void AppStyleLoad()
 		{
