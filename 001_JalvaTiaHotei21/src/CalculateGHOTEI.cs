@@ -128,22 +128,22 @@ namespace JalvaTia.Hotei21
                 decimal sSimeiJyoJyoho = 0;
                 decimal sSimeiJyosyaAlpha = 0;
 
-                decimal sSiharaiKoenn = 0;
-                decimal sSiharaiHascho = 0;
-                decimal sSiharaiKangoshi = 0;
-                decimal sSiharaiEigyou = 0;
-                decimal sSiharaiSkjin = 0;
-                decimal sSiharaiProData = 0;
-                decimal sSiharaiTokusin = 0;
+                decimal sSiharaiGenkou = 0;
+                decimal sSiharaiBengosi = 0;
+                decimal sSiharaiSinryou = 0;
+                decimal sSiharaiGaikouin = 0;
+                decimal sSiharaiGeinou = 0;
+                decimal sSiharaiHostess = 0;
+                decimal sSiharaiKeiyakukin = 0;
                 decimal sSiharaiShokin = 0;
 
-                decimal sSiharaiGaikokuJin = 0;
-                decimal sSiharaiHouritsu = 0;
-                decimal sSiharaiKarasi = 0;
-                decimal sSiharaiBunkatsu = 0;
-                decimal sSiharaiServices = 0;
-                decimal sSiharaiKinMusen = 0;
-                decimal sShiharaiZasshi = 0;
+                decimal sSiharaiGenkouZei = 0;
+                decimal sSiharaiBengosiZei = 0;
+                decimal sSiharaiSinryouZei = 0;
+                decimal sSiharaiGaikouinZei = 0;
+                decimal sSiharaiGeinouZei = 0;
+                decimal sSiharaiHostessZei = 0;
+                decimal sSiharaiKeiyakukinZei = 0;
                 decimal sSiharaiShokinZei = 0;
 
                 decimal sSiharaiTotalShu = 0;
@@ -160,8 +160,8 @@ namespace JalvaTia.Hotei21
                 // T_4 報酬・料金・契約金及び賞金
                 {
                     DB.HOUSYU1Row drHousyu = null;
-                    int rowsTaisyk1 = D.T.Tables["HOUSYU1"].Rows.Count;
-                    for (int i = 0; i < rowsTaisyk1; i++)
+                    int rowsHousyu = D.T.Tables["HOUSYU1"].Rows.Count;
+                    for (int i = 0; i < rowsHousyu; i++)
                     {
                         // This is reset for every row, so each row adds at most 1 to each
                         // category's count, however many of its six lines share that category.
@@ -184,56 +184,56 @@ namespace JalvaTia.Hotei21
                                     }
                                     // The amount and tax are added even when the amount is zero.
                                     // Only the person count depends on the amount being nonzero.
-                                    sSiharaiKoenn += (decimal)drHousyu["C1" + j + "5"];
-                                    sSiharaiGaikokuJin += (decimal)drHousyu["C1" + j + "7"];
+                                    sSiharaiGenkou += (decimal)drHousyu["C1" + j + "5"];
+                                    sSiharaiGenkouZei += (decimal)drHousyu["C1" + j + "7"];
                                     break;
                                 case "２ 弁護士・税理士等":
                                     if (((decimal)drHousyu["C1" + j + "5"]) != 0)
                                     {
                                         shiharaiExist[1] = true;
                                     }
-                                    sSiharaiHascho += (decimal)drHousyu["C1" + j + "5"];
-                                    sSiharaiHouritsu += (decimal)drHousyu["C1" + j + "7"];
+                                    sSiharaiBengosi += (decimal)drHousyu["C1" + j + "5"];
+                                    sSiharaiBengosiZei += (decimal)drHousyu["C1" + j + "7"];
                                     break;
                                 case "３ 社会保険診療報酬":
                                     if (((decimal)drHousyu["C1" + j + "5"]) != 0)
                                     {
                                         shiharaiExist[2] = true;
                                     }
-                                    sSiharaiKangoshi += (decimal)drHousyu["C1" + j + "5"];
-                                    sSiharaiKarasi += (decimal)drHousyu["C1" + j + "7"];
+                                    sSiharaiSinryou += (decimal)drHousyu["C1" + j + "5"];
+                                    sSiharaiSinryouZei += (decimal)drHousyu["C1" + j + "7"];
                                     break;
                                 case "４ 野球選手・外交員等":
                                     if (((decimal)drHousyu["C1" + j + "5"]) != 0)
                                     {
                                         shiharaiExist[3] = true;
                                     }
-                                    sSiharaiEigyou += (decimal)drHousyu["C1" + j + "5"];
-                                    sSiharaiBunkatsu += (decimal)drHousyu["C1" + j + "7"];
+                                    sSiharaiGaikouin += (decimal)drHousyu["C1" + j + "5"];
+                                    sSiharaiGaikouinZei += (decimal)drHousyu["C1" + j + "7"];
                                     break;
                                 case "５ 芸能等の出演等":
                                     if (((decimal)drHousyu["C1" + j + "5"]) != 0)
                                     {
                                         shiharaiExist[4] = true;
                                     }
-                                    sSiharaiSkjin += (decimal)drHousyu["C1" + j + "5"];
-                                    sSiharaiServices += (decimal)drHousyu["C1" + j + "7"];
+                                    sSiharaiGeinou += (decimal)drHousyu["C1" + j + "5"];
+                                    sSiharaiGeinouZei += (decimal)drHousyu["C1" + j + "7"];
                                     break;
                                 case "６ ホステス等":
                                     if (((decimal)drHousyu["C1" + j + "5"]) != 0)
                                     {
                                         shiharaiExist[5] = true;
                                     }
-                                    sSiharaiProData += (decimal)drHousyu["C1" + j + "5"];
-                                    sSiharaiKinMusen += (decimal)drHousyu["C1" + j + "7"];
+                                    sSiharaiHostess += (decimal)drHousyu["C1" + j + "5"];
+                                    sSiharaiHostessZei += (decimal)drHousyu["C1" + j + "7"];
                                     break;
                                 case "７ 契約金":
                                     if (((decimal)drHousyu["C1" + j + "5"]) != 0)
                                     {
                                         shiharaiExist[6] = true;
                                     }
-                                    sSiharaiTokusin += (decimal)drHousyu["C1" + j + "5"];
-                                    sShiharaiZasshi += (decimal)drHousyu["C1" + j + "7"];
+                                    sSiharaiKeiyakukin += (decimal)drHousyu["C1" + j + "5"];
+                                    sSiharaiKeiyakukinZei += (decimal)drHousyu["C1" + j + "7"];
                                     break;
                                 case "８ 賞金":
                                     if (((decimal)drHousyu["C1" + j + "5"]) != 0)
@@ -323,38 +323,38 @@ namespace JalvaTia.Hotei21
                     }
                     D["GHOTEI_T_4_1_1"].C = WJ_Shiharai[0];
                     D["GHOTEI_T_4_2_1"].C = WJ_Shiharai_Sinkoku[0];
-                    D["GHOTEI_T_4_3_1"].C = sSiharaiKoenn;
-                    D["GHOTEI_T_4_4_1"].C = sSiharaiGaikokuJin;
+                    D["GHOTEI_T_4_3_1"].C = sSiharaiGenkou;
+                    D["GHOTEI_T_4_4_1"].C = sSiharaiGenkouZei;
 
                     D["GHOTEI_T_4_1_2"].C = WJ_Shiharai[1];
                     D["GHOTEI_T_4_2_2"].C = WJ_Shiharai_Sinkoku[1];
-                    D["GHOTEI_T_4_3_2"].C = sSiharaiHascho;
-                    D["GHOTEI_T_4_4_2"].C = sSiharaiHouritsu;
+                    D["GHOTEI_T_4_3_2"].C = sSiharaiBengosi;
+                    D["GHOTEI_T_4_4_2"].C = sSiharaiBengosiZei;
 
                     D["GHOTEI_T_4_1_3"].C = WJ_Shiharai[2];
                     D["GHOTEI_T_4_2_3"].C = WJ_Shiharai_Sinkoku[2];
-                    D["GHOTEI_T_4_3_3"].C = sSiharaiKangoshi;
-                    D["GHOTEI_T_4_4_3"].C = sSiharaiKarasi;
+                    D["GHOTEI_T_4_3_3"].C = sSiharaiSinryou;
+                    D["GHOTEI_T_4_4_3"].C = sSiharaiSinryouZei;
 
                     D["GHOTEI_T_4_1_4"].C = WJ_Shiharai[3];
                     D["GHOTEI_T_4_2_4"].C = WJ_Shiharai_Sinkoku[3];
-                    D["GHOTEI_T_4_3_4"].C = sSiharaiEigyou;
-                    D["GHOTEI_T_4_4_4"].C = sSiharaiBunkatsu;
+                    D["GHOTEI_T_4_3_4"].C = sSiharaiGaikouin;
+                    D["GHOTEI_T_4_4_4"].C = sSiharaiGaikouinZei;
 
                     D["GHOTEI_T_4_1_5"].C = WJ_Shiharai[4];
                     D["GHOTEI_T_4_2_5"].C = WJ_Shiharai_Sinkoku[4];
-                    D["GHOTEI_T_4_3_5"].C = sSiharaiSkjin;
-                    D["GHOTEI_T_4_4_5"].C = sSiharaiServices;
+                    D["GHOTEI_T_4_3_5"].C = sSiharaiGeinou;
+                    D["GHOTEI_T_4_4_5"].C = sSiharaiGeinouZei;
 
                     D["GHOTEI_T_4_1_6"].C = WJ_Shiharai[5];
                     D["GHOTEI_T_4_2_6"].C = WJ_Shiharai_Sinkoku[5];
-                    D["GHOTEI_T_4_3_6"].C = sSiharaiProData;
-                    D["GHOTEI_T_4_4_6"].C = sSiharaiKinMusen;
+                    D["GHOTEI_T_4_3_6"].C = sSiharaiHostess;
+                    D["GHOTEI_T_4_4_6"].C = sSiharaiHostessZei;
 
                     D["GHOTEI_T_4_1_7"].C = WJ_Shiharai[6];
                     D["GHOTEI_T_4_2_7"].C = WJ_Shiharai_Sinkoku[6];
-                    D["GHOTEI_T_4_3_7"].C = sSiharaiTokusin;
-                    D["GHOTEI_T_4_4_7"].C = sShiharaiZasshi;
+                    D["GHOTEI_T_4_3_7"].C = sSiharaiKeiyakukin;
+                    D["GHOTEI_T_4_4_7"].C = sSiharaiKeiyakukinZei;
 
                     D["GHOTEI_T_4_1_8"].C = WJ_Shiharai[7];
                     D["GHOTEI_T_4_2_8"].C = WJ_Shiharai_Sinkoku[7];
@@ -387,8 +387,8 @@ namespace JalvaTia.Hotei21
                 {
                     decimal A = 0, B = 0, C = 0, D_ = 0;
                     DB.SIYORY1Row drSiyory = null;
-                    int rowsTaisyk1 = D.T.Tables["SIYORY1"].Rows.Count;
-                    for (int i = 0; i < rowsTaisyk1; i++)
+                    int rowsSiyory = D.T.Tables["SIYORY1"].Rows.Count;
+                    for (int i = 0; i < rowsSiyory; i++)
                     {
                         drSiyory = D.T.Tables["SIYORY1"].Rows[i] as DB.SIYORY1Row;
 
@@ -412,8 +412,8 @@ namespace JalvaTia.Hotei21
                 {
                     decimal A = 0, B = 0, C = 0, D_ = 0;
                     DB.YZRIUK1Row drYzriuk = null;
-                    int rowsTaisyk1 = D.T.Tables["YZRIUK1"].Rows.Count;
-                    for (int i = 0; i < rowsTaisyk1; i++)
+                    int rowsYzriuk = D.T.Tables["YZRIUK1"].Rows.Count;
+                    for (int i = 0; i < rowsYzriuk; i++)
                     {
                         drYzriuk = D.T.Tables["YZRIUK1"].Rows[i] as DB.YZRIUK1Row;
 
@@ -433,8 +433,8 @@ namespace JalvaTia.Hotei21
                 {
                     decimal A = 0, B = 0, C = 0, D_ = 0;
                     DB.ASSENN1Row drAssenn = null;
-                    int rowsTaisyk1 = D.T.Tables["ASSENN1"].Rows.Count;
-                    for (int i = 0; i < rowsTaisyk1; i++)
+                    int rowsAssenn = D.T.Tables["ASSENN1"].Rows.Count;
+                    for (int i = 0; i < rowsAssenn; i++)
                     {
                         drAssenn = D.T.Tables["ASSENN1"].Rows[i] as DB.ASSENN1Row;
 

@@ -21,10 +21,10 @@ namespace JalvaTia.Hotei21
             try
             {
                 Row row = new Row();
-                Cell Shokumei = new Cell();
-                Shokumei.MaxInt = 60;
+                Cell cell = new Cell();
+                cell.MaxInt = 60;
 
-                rtn = row.LimitInputCheckStr(Shokumei, D["X_TYOSYUGIMUSYANM"].S + "　" + D["X_DAIHYONM"].S);
+                rtn = row.LimitInputCheckStr(cell, D["X_TYOSYUGIMUSYANM"].S + "　" + D["X_DAIHYONM"].S);
             }
             catch
             {

@@ -581,7 +581,7 @@ namespace JalvaTia.Hotei21
 
                 // 従業員No順に並べた配列にする
                 DataRow[] rw = dt.Select("", "VIEWIDX");
-                DataRow childRow;
+                DataRow parentRow;
 
                 for (int i = 0; i < rw.Length; i++)
                 {
@@ -590,19 +590,19 @@ namespace JalvaTia.Hotei21
                         // The KOBETU1 and KMESAI1 rows are parents keyed on VIEWIDX matching the
                         // employee's C1; a missing parent throws, and the empty catch skips that
                         // employee.
-                        childRow = rw[i].GetParentRow("R_KOBETU1");
-                        childRow.BeginEdit();
-                        childRow[col2] = rw[i][col1];
-                        childRow[col3] = rw[i][col9];
-                        childRow[col4] = rw[i][col10];
-                        childRow.EndEdit();
+                        parentRow = rw[i].GetParentRow("R_KOBETU1");
+                        parentRow.BeginEdit();
+                        parentRow[col2] = rw[i][col1];
+                        parentRow[col3] = rw[i][col9];
+                        parentRow[col4] = rw[i][col10];
+                        parentRow.EndEdit();
 
-                        childRow = rw[i].GetParentRow("R_KMESAI1");
-                        childRow.BeginEdit();
-                        childRow[col5] = rw[i][col1];
-                        childRow[col6] = rw[i][col9];
-                        childRow[col7] = rw[i][col10];
-                        childRow.EndEdit();
+                        parentRow = rw[i].GetParentRow("R_KMESAI1");
+                        parentRow.BeginEdit();
+                        parentRow[col5] = rw[i][col1];
+                        parentRow[col6] = rw[i][col9];
+                        parentRow[col7] = rw[i][col10];
+                        parentRow.EndEdit();
                     }
                     catch { }
                 }
@@ -642,20 +642,20 @@ namespace JalvaTia.Hotei21
 
                 // 従業員No順に並べた配列にする
                 DataRow[] rw = dt.Select("", "VIEWIDX");
-                DataRow childRow;
+                DataRow parentRow;
 
                 for (int i = 0; i < rw.Length; i++)
                 {
                     try
                     {
-                        childRow = rw[i].GetParentRow("R_HOUSYU1");
-                        childRow.BeginEdit();
-                        childRow[col2] = rw[i][col7];
-                        childRow[col3] = rw[i][col8];
-                        childRow[col4] = rw[i][col9];
-                        childRow[col5] = rw[i][col10];
-                        childRow[col6] = rw[i][col11];
-                        childRow.EndEdit();
+                        parentRow = rw[i].GetParentRow("R_HOUSYU1");
+                        parentRow.BeginEdit();
+                        parentRow[col2] = rw[i][col7];
+                        parentRow[col3] = rw[i][col8];
+                        parentRow[col4] = rw[i][col9];
+                        parentRow[col5] = rw[i][col10];
+                        parentRow[col6] = rw[i][col11];
+                        parentRow.EndEdit();
                     }
                     catch { }
                 }

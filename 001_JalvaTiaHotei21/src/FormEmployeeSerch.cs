@@ -277,12 +277,12 @@ namespace JalvaTia.Hotei21
 				if (MF.IsFirstEmployeeSerch == true)
 				{
 					this.StartPosition = FormStartPosition.Manual;
-					Form MFF = MDI.MdiParent;
+					Form parent = MDI.MdiParent;
 					// On first use the dialog sits at the parent's bottom-right corner. For
 					// example, a parent at (100,50) sized 1024x768 with a 406x295 dialog gives
 					// (718,523). Negative results are clamped to 0.
-					int x = MFF.DesktopLocation.X + MFF.Width - this.Width;
-					int y = MFF.DesktopLocation.Y + MFF.Height - this.Height;
+					int x = parent.DesktopLocation.X + parent.Width - this.Width;
+					int y = parent.DesktopLocation.Y + parent.Height - this.Height;
 					this.DesktopLocation = new Point((x>0 ? x:0), (y>0 ? y:0));
 					
 					//処理を完了した

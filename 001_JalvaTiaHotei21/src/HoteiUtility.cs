@@ -1021,7 +1021,7 @@ namespace JalvaTia.Hotei21
       {
         // Only a 1 January birthday counts one year older: the age is reached the day before the
         // birthday, so by 31 December (the same rule as GetNenrei).
-        bool month = ( tuki_ == 1 ) && ( hi == 1 ); // 1月1日のみ
+        bool isJanuaryFirst = ( tuki_ == 1 ) && ( hi == 1 ); // 1月1日のみ
 
         if ( nen_ > 0 )
         {
@@ -1032,7 +1032,7 @@ namespace JalvaTia.Hotei21
             case "平":
               if ( X_NENBUN - nen_ >= 0 )
               {
-                ret = ( X_NENBUN - nen_ ) + ( month ? 1 : 0 );
+                ret = ( X_NENBUN - nen_ ) + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
             case "昭":
@@ -1040,19 +1040,19 @@ namespace JalvaTia.Hotei21
               {
                 // For example, Showa 50 with X_NENBUN 20 gives 63 + 20 - 50 = 33, plus 1 for a
                 // birthday on 1 January.
-                ret = 63 + X_NENBUN - nen_ + ( month ? 1 : 0 );
+                ret = 63 + X_NENBUN - nen_ + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
             case "大":
               if ( X_NENBUN + 77 - nen_ >= 0 )
               {
-                ret = 77 + X_NENBUN - nen_ + ( month ? 1 : 0 );
+                ret = 77 + X_NENBUN - nen_ + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
             case "明":
               if ( X_NENBUN + 121 - nen_ >= 0 )
               {
-                ret = 121 + X_NENBUN - nen_ + ( month ? 1 : 0 );
+                ret = 121 + X_NENBUN - nen_ + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
           }
@@ -1081,7 +1081,7 @@ namespace JalvaTia.Hotei21
       try
       {
         // Only 1 January adds a year here, unlike GetNenreiHonin.
-        bool month = ( tuki_ == 1 ) && ( hi == 1 ); // 1月1日のみ
+        bool isJanuaryFirst = ( tuki_ == 1 ) && ( hi == 1 ); // 1月1日のみ
 
         if ( nen_ > 0 )
         {
@@ -1090,7 +1090,7 @@ namespace JalvaTia.Hotei21
             case "平":
               if ( X_NENBUN - nen_ >= 0 )
               {
-                ret = ( X_NENBUN - nen_ ) + ( month ? 1 : 0 );
+                ret = ( X_NENBUN - nen_ ) + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
             case "昭":
@@ -1098,19 +1098,19 @@ namespace JalvaTia.Hotei21
               {
                 // For example, Showa 50 with X_NENBUN 20 gives 33, or 34 when the birthday is 1
                 // January.
-                ret = 63 + X_NENBUN - nen_ + ( month ? 1 : 0 );
+                ret = 63 + X_NENBUN - nen_ + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
             case "大":
               if ( X_NENBUN + 77 - nen_ >= 0 )
               {
-                ret = 77 + X_NENBUN - nen_ + ( month ? 1 : 0 );
+                ret = 77 + X_NENBUN - nen_ + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
             case "明":
               if ( X_NENBUN + 121 - nen_ >= 0 )
               {
-                ret = 121 + X_NENBUN - nen_ + ( month ? 1 : 0 );
+                ret = 121 + X_NENBUN - nen_ + ( isJanuaryFirst ? 1 : 0 );
               }
               break;
           }

@@ -354,11 +354,11 @@ namespace JalvaTia.Hotei21
                         if (this.DataRows[1][recno_]["C401"].ToString() == "0" &&
                             (decimal)this.DataRows[4][recno_]["C1005"] <= 20000000)
                         {
-                            decimal zpz = (decimal)this.DataRows[1][recno_]["C427"];
-                            outrec_.IsMinus = (zpz < 0) ? true : false;
+                            decimal z0 = (decimal)this.DataRows[1][recno_]["C427"];
+                            outrec_.IsMinus = (z0 < 0) ? true : false;
                             outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString,
-                                Math.Abs(zpz));
-                            outrec_.IsPrint = (zpz == 0) ? false : true;
+                                Math.Abs(z0));
+                            outrec_.IsPrint = (z0 == 0) ? false : true;
                         }
                         else
                             outrec_.IsPrint = false;

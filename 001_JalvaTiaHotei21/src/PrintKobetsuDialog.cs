@@ -272,8 +272,8 @@ namespace JalvaTia.Hotei21
 				case Keys.Enter:
 					// Enter moves forward and Shift+Enter moves backward. Enter with any other
 					// modifier still moves forward.
-					bool shiftReverse = e.Modifiers != Keys.Shift;
-					this.SelectNextControl(this.ActiveControl, shiftReverse, true, true, true);
+					bool forward = e.Modifiers != Keys.Shift;
+					this.SelectNextControl(this.ActiveControl, forward, true, true, true);
 					e.Handled = true;
 					break;
 				default:

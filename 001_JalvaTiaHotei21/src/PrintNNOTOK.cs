@@ -49,9 +49,9 @@ namespace JalvaTia.Hotei21
                             {
                                 if (cnt == n)
                                 {
-                                    DrawNNOTOK DNNOTOK = new DrawNNOTOK(ID, "HoteiPrn21.dll", DataManager);
-                                    DNNOTOK.ViewIndex = i + 1;
-                                    drawClasses.Add(DNNOTOK);
+                                    DrawNNOTOK dNNOTOK = new DrawNNOTOK(ID, "HoteiPrn21.dll", DataManager);
+                                    dNNOTOK.ViewIndex = i + 1;
+                                    drawClasses.Add(dNNOTOK);
                                     break;
                                 }
                                 cnt++;
@@ -62,9 +62,9 @@ namespace JalvaTia.Hotei21
             }
             else
             {
-                DrawNNOTOK DNNOTOK = new DrawNNOTOK(ID, "HoteiPrn21.dll", DataManager);
-                DNNOTOK.ViewIndex = -1;
-                drawClasses.Add(DNNOTOK);
+                DrawNNOTOK dNNOTOK = new DrawNNOTOK(ID, "HoteiPrn21.dll", DataManager);
+                dNNOTOK.ViewIndex = -1;
+                drawClasses.Add(dNNOTOK);
             }
         }
 

@@ -21,9 +21,9 @@ namespace JalvaTia.Hotei21
 		public override void SetSelectedItems(int item_)
 		{
 			// item_ is used as the VIEWIDX itself, not as a position.
-			DrawSHUYOU dr = new DrawSHUYOU(this.ID, "HoteiPrn21.dll", DataManager);
-			dr.ViewIndex = item_;
-			drawClasses.Add(dr);
+			DrawSHUYOU dw = new DrawSHUYOU(this.ID, "HoteiPrn21.dll", DataManager);
+			dw.ViewIndex = item_;
+			drawClasses.Add(dw);
 
 		}
 
@@ -40,18 +40,18 @@ namespace JalvaTia.Hotei21
 				{
 					if (items_[i])
 					{
-						DrawSHUYOU dw3 = new DrawSHUYOU(this.ID, "HoteiPrn21.dll", DataManager);
-						dw3.ViewIndex = (int)dr[i]["VIEWIDX"];
-						drawClasses.Add(dw3);
+						DrawSHUYOU dw = new DrawSHUYOU(this.ID, "HoteiPrn21.dll", DataManager);
+						dw.ViewIndex = (int)dr[i]["VIEWIDX"];
+						drawClasses.Add(dw);
 					}
 				}
 			}
 			else
 			{
 				// An empty selection still prints one form, for view index 1.
-				DrawSHUYOU dw1 = new DrawSHUYOU(this.ID, "HoteiPrn21.dll", DataManager);
-				dw1.ViewIndex = 1;
-				drawClasses.Add(dw1);
+				DrawSHUYOU dw = new DrawSHUYOU(this.ID, "HoteiPrn21.dll", DataManager);
+				dw.ViewIndex = 1;
+				drawClasses.Add(dw);
 			}
 		}
 
@@ -269,22 +269,22 @@ namespace JalvaTia.Hotei21
 						// these are C441, C440, C449 and C448.
 						if (DataRows[1][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) - 7)].ToString() != "")
 						{
-							string aryText = "";
+							string kubunText = "";
 							if (isPlusItinen)
 							{
 								// With the year plus one, an age above 70 takes the class from the
 								// class text, and exactly 70 takes it from the living-together
-								// text. Below 70, aryText stays empty, so the field is hidden.
+								// text. Below 70, kubunText stays empty, so the field is hidden.
 								if ((int)DataRows[1][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) - 8)] + 1 > 70)
 								{
 									//同居、別居にかかわらず、同居は常に「同居」。別居は「別居」
 									if (DataRows[1][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) + 1)].ToString() == "老親等")
 									{
-										aryText = "同居老親等";
+										kubunText = "同居老親等";
 									}
 									else
 									{
-										aryText = "その他老人";
+										kubunText = "その他老人";
 									}
 								}
 								else if ((int)DataRows[1][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) - 8)] + 1 == 70)
@@ -292,22 +292,22 @@ namespace JalvaTia.Hotei21
 									//70歳到達かつ同居の場合「同居」となる
 									if (DataRows[1][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３))].ToString() == "同居")
 									{
-										aryText = "同居老親等";
+										kubunText = "同居老親等";
 									}
 									else
 									{
-										aryText = "その他老人";
+										kubunText = "その他老人";
 									}
 								}
 							}
 							else
 							{
-								aryText = DataRows[1][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) + 1)].ToString();
+								kubunText = DataRows[1][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) + 1)].ToString();
 							}
 
 							// Both spellings of each class print one fixed label. Any other text,
 							// including empty, hides the field.
-							switch (aryText)
+							switch (kubunText)
 							{
 								case "老人":
 								case "その他老人":

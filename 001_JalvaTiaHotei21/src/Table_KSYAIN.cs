@@ -228,7 +228,7 @@ namespace JalvaTia.Hotei21
                     // Display order is kept apart from the key. With an empty table the new row
                     // gets 1; with VIEWIDX values 1, 2 and 5 it gets 6. That puts it after every
                     // existing row, whatever the gaps.
-                    int maxViewIdx =
+                    int nextViewIdx =
                         D.T.Tables[tb0].Rows.Count == 0 ? 1 :
                        (int)D.T.Tables[tb0].Compute("Max(VIEWIDX)", null) + 1;
 
@@ -281,7 +281,7 @@ namespace JalvaTia.Hotei21
 
                     DataRow rowNew = D.T.Tables[tb0].NewRow();
                     rowNew.BeginEdit();
-                    rowNew["VIEWIDX"] = maxViewIdx;
+                    rowNew["VIEWIDX"] = nextViewIdx;
                     rowNew["C1"] = inpNo;
                     rowNew.EndEdit();
 
