@@ -212,8 +212,7 @@ namespace JalvaTia.Hotei21
                     {
                         // Keeps the original message, appends the failing form name, and passes on
                         // the original inner exception.
-                        LambdaException lex = new LambdaException(ex.Message + Environment.NewLine + message, ex.InnerException);
-                        throw lex;
+                        throw new LambdaException(ex.Message + Environment.NewLine + message, ex.InnerException);
                     }
                     throw new LambdaException(message, ex);
                 }
@@ -234,8 +233,7 @@ namespace JalvaTia.Hotei21
                         string message = "Calculation FormName = " + mm.FormName;
                         if (ex is LambdaException)
                         {
-                            LambdaException lex = new LambdaException(ex.Message + Environment.NewLine + message, ex.InnerException);
-                            throw lex;
+                            throw new LambdaException(ex.Message + Environment.NewLine + message, ex.InnerException);
                         }
                         throw new LambdaException(message, ex);
                     }

@@ -135,7 +135,7 @@ namespace JalvaTia.Hotei21
 
 					// An empty range, with C79 above C81, leaves every accumulator at zero. Each
 					// year value is appended to an item name, e.g. yy 3 reads NSYKEI_T_1_4_3.
-					for ( int yy = (int)row.C79 ; yy <= (int)row.C81 ; ++yy )
+					for ( int yy = row.C79 ; yy <= row.C81 ; ++yy )
 					{
 						if ( D["NSYKEI_T_1_4_" + yy.ToString()].C != (decimal)0 )
 						{

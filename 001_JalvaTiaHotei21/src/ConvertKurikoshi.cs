@@ -1590,8 +1590,8 @@ namespace JalvaTia.Hotei21
                 dr.BeginEdit();
                 // The values are written as Int32, while the C331 calculation reads them as
                 // decimal. The column type has to accept both.
-                dr["C1029"] = (int)0;
-                dr["C1031"] = (int)0;
+                dr["C1029"] = 0;
+                dr["C1031"] = 0;
                 dr.EndEdit();
             }
         }

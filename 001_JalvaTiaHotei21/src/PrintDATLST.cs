@@ -20,7 +20,7 @@ namespace JalvaTia.Hotei21
         {
             // TargetFlags is set on drawClasses[0] right after this, so this must stay the first
             // draw class added.
-            this.drawClasses.Add((Lb.Print.DrawClass)new DrawDATLST(id_, "HoteiPrn21.dll", ds_));
+            this.drawClasses.Add(new DrawDATLST(id_, "HoteiPrn21.dll", ds_));
             ((Lb.Print.DrawClass)this.drawClasses[0]).TargetFlags = 1;
         }
         /// <summary>

@@ -150,7 +150,7 @@ namespace JalvaTia.Hotei21 {
 
                 if (outrec_.Jyoken.個別判定要素 == "年分") {
                     // The printed year is the data's year, X_NENBUN.
-                    outrec_.Text[0] = string.Format("{0}", (object)(dm_[(object)"X_NENBUN"].I));
+                    outrec_.Text[0] = string.Format("{0}", dm_["X_NENBUN"].I);
                 }
 
                 // 要素１ is a 1-based slot number, so "1" maps to DataRows[0]. If it is empty or

@@ -13,7 +13,7 @@ namespace JalvaTia.Hotei21
         {
             // drawClasses[0] is configured on the next line, so this must stay the first draw
             // class added.
-            this.drawClasses.Add((Lb.Print.DrawClass)new DrawLOGLST(id_, "HoteiPrn21.dll", ds_));
+            this.drawClasses.Add(new DrawLOGLST(id_, "HoteiPrn21.dll", ds_));
             ((Lb.Print.DrawClass)this.drawClasses[0]).TargetFlags = 1;
         }
         private class DrawLOGLST : LogLst.DrawClass

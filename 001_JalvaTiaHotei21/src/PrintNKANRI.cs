@@ -326,7 +326,7 @@ namespace JalvaTia.Hotei21
 			private void JyokenPrint(ref OutRecClass outrec_,DataManager dm_,int recno_)
 			{
 				int i=0;
-				switch(((FieldNameClass)outrec_.FieldName).ToString())
+				switch(outrec_.FieldName.ToString())
 				{
 					case "NIPPAN_D_1_C71":
 						// C71 prints without a minus sign, matching its absolute-value use in C72.

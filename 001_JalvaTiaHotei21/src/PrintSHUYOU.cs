@@ -130,10 +130,7 @@ namespace JalvaTia.Hotei21
 				switch (outrec_.FieldName.ToString())
 				{
 					case "X_NENBUN":
-						string[] prnText = outrec_.Text;
-							// prnText is the same array as outrec_.Text, so writing element 0 sets
-							// the printed text.
-							prnText[0] = string.Format("{0}", (isPlusItinen) ? dm_["X_NENBUN"].I + 1 : dm_["X_NENBUN"].I);
+						outrec_.Text[0] = string.Format("{0}", (isPlusItinen) ? dm_["X_NENBUN"].I + 1 : dm_["X_NENBUN"].I);
 						break;
 					#region KOBETU_D_2
 

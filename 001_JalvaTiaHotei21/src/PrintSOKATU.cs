@@ -61,7 +61,7 @@ namespace JalvaTia.Hotei21
       {
       }
       drawSokatu.SetDataRow(numArray[0], numArray[1], numArray[2], numArray[3]);
-      this.drawClasses.Add((object) drawSokatu);
+      this.drawClasses.Add(drawSokatu);
     }
 
     public override void SetSelectedItems(bool[] items_)
@@ -82,7 +82,7 @@ namespace JalvaTia.Hotei21
           numArray[2] = index + 2 < dataRowArray1.Length ? (int) dataRowArray1[index + 2]["VIEWIDX"] : -1;
           numArray[3] = index + 3 < dataRowArray1.Length ? (int) dataRowArray1[index + 3]["VIEWIDX"] : -1;
           drawSokatu.SetDataRow(numArray[0], numArray[1], numArray[2], numArray[3]);
-          this.drawClasses.Add((object) drawSokatu);
+          this.drawClasses.Add(drawSokatu);
         }
       }
       else
@@ -90,7 +90,7 @@ namespace JalvaTia.Hotei21
         // With nothing selected, this prints one blank sheet.
         PrintSOKATU.DrawSOKATU drawSokatu = new PrintSOKATU.DrawSOKATU(this.ID, "HoteiPrn21.dll", this.DataManager);
         drawSokatu.SetDataRow(-1, -1, -1, -1);
-        this.drawClasses.Add((object) drawSokatu);
+        this.drawClasses.Add(drawSokatu);
       }
     }
 
@@ -122,7 +122,7 @@ namespace JalvaTia.Hotei21
         string 個別判定要素 = outrec_.Jyoken.個別判定要素;
         if (outrec_.FieldName.ToString() == "X_NENBUN")
         {
-          outrec_.Text[0] = string.Format("{0}", (object) (dm_[(object) "X_NENBUN"].I + 1));
+          outrec_.Text[0] = string.Format("{0}", dm_["X_NENBUN"].I + 1);
         }
         else
         {
@@ -142,8 +142,7 @@ namespace JalvaTia.Hotei21
       {
         if (fieldname_.ToString() == "X_NENBUN")
           return true;
-        var str = fieldname_.要素３;
-        switch (str)
+        switch (fieldname_.要素３)
         {
             case "49":
                 return true;

@@ -46,7 +46,7 @@ namespace JalvaTia.Hotei21
 			/// <param name="recno_"></param>  印刷対象ディテールカウント
 			private void JyokenPrint(ref OutRecClass outrec_,DataManager dm_,int recno_)
 			{
-				switch(((FieldNameClass)outrec_.FieldName).ToString())
+				switch(outrec_.FieldName.ToString())
 				{
 						//ページ番号
 					case "PRINT_PageNo":

@@ -285,8 +285,7 @@ namespace JalvaTia.Hotei21
             // so it only affects this one switch.
             if (this.IsShiftTabMove)
             {
-                var key = this.ultraTabControl1.SelectedTab.Key;
-                switch (key)
+                switch (this.ultraTabControl1.SelectedTab.Key)
                 {
                     case "0":
                         this.rowList1.meisai.MoveFieldNo("KOBETU_D_1_C336");
@@ -333,8 +332,7 @@ namespace JalvaTia.Hotei21
             }
             else
             {
-                var key2 = this.ultraTabControl1.SelectedTab.Key;
-                switch (key2)
+                switch (this.ultraTabControl1.SelectedTab.Key)
                 {
                     case "0":
                         this.rowList1.meisai.MoveFieldNo("KOBETU_D_1_C101");

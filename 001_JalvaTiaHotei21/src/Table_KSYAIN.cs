@@ -537,8 +537,7 @@ namespace JalvaTia.Hotei21
             base.FormMDIBase_BeforeCalculate(e);
             try
             {
-                string activeColNo = this.GetActiveFldNo();
-                switch (activeColNo)
+                switch (this.GetActiveFldNo())
                 {
                     case "KSYAIN_D_1_C19":
                         {
