@@ -185,7 +185,7 @@ namespace JalvaTia.Hotei21
             catch (Exception ex)
             {
                 LambdaException le = new LambdaException("プレビューエラー" + Environment.NewLine + "データ一覧プレビューでエラーが発生しました", ex);
-                MessageManager.SimpleMessageShow("プレビューエラー", le.Message, le.GetExceptionDetailString(), "FormKurikoshi－DataListPreview", (MessageIconType)0);
+                MessageManager.SimpleMessageShow("プレビューエラー", le.Message, le.GetExceptionDetailString(), "FormKurikoshi－DataListPreview", MessageIconType.情報);
             }
         }
 

@@ -214,9 +214,9 @@ namespace JalvaTia.Hotei21
 				//印刷開始
 				this.Document.Print();
 
-				return this.Document.IsAbort ? -1 : 0;
+				return this.Document.IsAbort ? PRINT_ABORT : PRINT_OK;
 			}
-			return -2;
+			return PRINT_NONE;
 		}
 
 		/// <summary>

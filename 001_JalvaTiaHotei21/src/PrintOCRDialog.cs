@@ -254,7 +254,7 @@ namespace JalvaTia.Hotei21
             hpd.Print();
 
             // The base class receives -1 when printing was aborted and 0 otherwise.
-            return (hpd.IsAbort) ? -1 : 0;
+            return hpd.IsAbort ? HandPrintDialogBase.PRINT_ABORT : HandPrintDialogBase.PRINT_OK;
         }
 
         protected override PrintDocument OnGetTestDocument()
