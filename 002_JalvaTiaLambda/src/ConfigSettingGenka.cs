@@ -447,11 +447,11 @@ namespace JalvaTia.Lambda
 
                 // 取得年月日 is a parent column whose year, month and day parts sit in SetColumns, so
                 // the parts can be numbered right after their parent.
-                KoteiSisanColumnItemClass items = new KoteiSisanColumnItemClass("C12", "取得年月日", true, true, false);
-                items.SetColumns.Add(new KoteiSisanColumnItemClass("C13", "年", true, true, false));
-                items.SetColumns.Add(new KoteiSisanColumnItemClass("C14", "月", true, true, false));
-                items.SetColumns.Add(new KoteiSisanColumnItemClass("C15", "日", true, true, false));
-                koteiSisanColumns.Add(items);
+                KoteiSisanColumnItemClass acquiredDate = new KoteiSisanColumnItemClass("C12", "取得年月日", true, true, false);
+                acquiredDate.SetColumns.Add(new KoteiSisanColumnItemClass("C13", "年", true, true, false));
+                acquiredDate.SetColumns.Add(new KoteiSisanColumnItemClass("C14", "月", true, true, false));
+                acquiredDate.SetColumns.Add(new KoteiSisanColumnItemClass("C15", "日", true, true, false));
+                koteiSisanColumns.Add(acquiredDate);
 
                 koteiSisanColumns.Add(new KoteiSisanColumnItemClass("C21", "増加事由", true, true, false));
                 koteiSisanColumns.Add(new KoteiSisanColumnItemClass("C26", "数量", true, true, false));

@@ -62,9 +62,9 @@ namespace JalvaTia.Lambda
 		public event System.EventHandler<System.EventArgs> DataChange
 		{
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
-			add{ am += value; }
+			add{ dataChange += value; }
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
-			remove{ am -= value; }
+			remove{ dataChange -= value; }
 		}
 
 		private FileStream dataFileStream = null;
@@ -84,7 +84,7 @@ namespace JalvaTia.Lambda
 		private bool isHenkanMode;
 		private bool isReadOnly = false;
 		private System.Timers.Timer timer;
-		private System.EventHandler<System.EventArgs> am;
+		private System.EventHandler<System.EventArgs> dataChange;
 		private int edition = 0;
 		private bool isOldEdition = false;
 		public readonly string MutexName = "WAIT_CALCULATE";
@@ -387,8 +387,8 @@ namespace JalvaTia.Lambda
 			// 行の最大数
 			int maxRows = ( int )this.T.Tables[ tableName ].Compute( "Max(VIEWIDX)", "" );
 
-			// 一時的なデータテーブル
-			DataRow[] datatable;
+			// 一時的な検索結果の行
+			DataRow[] matchedRows;
 
 			// Events are switched off for the whole edit so the intermediate VIEWIDX writes do not
 			// each fire DataChange; every exit path must restore this saved value.
@@ -453,8 +453,8 @@ namespace JalvaTia.Lambda
 						// Select returns an array, and index 0 assumes exactly one row holds this
 						// VIEWIDX; a gap in the numbering makes the array empty and this line
 						// throws.
-						datatable = T.Tables[ tableName ].Select( "VIEWIDX = " + shiftRows );
-						datatable[ 0 ][ "VIEWIDX" ] = shiftRows + 1;
+						matchedRows = T.Tables[ tableName ].Select( "VIEWIDX = " + shiftRows );
+						matchedRows[ 0 ][ "VIEWIDX" ] = shiftRows + 1;
 					}
 
 					// 行追加
@@ -481,8 +481,8 @@ namespace JalvaTia.Lambda
 						// 3 and 4.
 						for( int shiftRows = curRows + 1; shiftRows < maxRows + 1; shiftRows++ )
 						{
-							datatable = T.Tables[ tableName ].Select( "VIEWIDX = " + shiftRows );
-							datatable[ 0 ][ "VIEWIDX" ] = shiftRows - 1;
+							matchedRows = T.Tables[ tableName ].Select( "VIEWIDX = " + shiftRows );
+							matchedRows[ 0 ][ "VIEWIDX" ] = shiftRows - 1;
 						}
 					}
 
@@ -501,13 +501,13 @@ namespace JalvaTia.Lambda
 						return;
 					}
 
-					datatable = this.T.Tables[ tableName ].Select( "VIEWIDX = " + ( curRows - 1 ) );
+					matchedRows = this.T.Tables[ tableName ].Select( "VIEWIDX = " + ( curRows - 1 ) );
 						
 					// Park the moving row at VIEWIDX 0 first so the two rows never share an index
 					// mid-swap; with row 5 moving up, 5 goes to 0, row 4 becomes 5, then the
 					// parked row becomes 4.
 					row_[ "VIEWIDX" ] = 0;
-					datatable[ 0 ][ "VIEWIDX" ] = curRows;
+					matchedRows[ 0 ][ "VIEWIDX" ] = curRows;
 					row_[ "VIEWIDX" ] = curRows - 1;
 
 					// 入替計算処理呼び出し
@@ -525,13 +525,13 @@ namespace JalvaTia.Lambda
 						return;
 					}
 
-					datatable = this.T.Tables[ tableName ].Select( "VIEWIDX = " + ( curRows + 1 ) );
+					matchedRows = this.T.Tables[ tableName ].Select( "VIEWIDX = " + ( curRows + 1 ) );
 						
 					// Same three-step swap as moving up: the row is parked at 0 while its lower
 					// neighbour takes curRows, so Select on VIEWIDX never sees two rows with one
 					// value.
 					row_[ "VIEWIDX" ] = 0;
-					datatable[ 0 ][ "VIEWIDX" ] = curRows;
+					matchedRows[ 0 ][ "VIEWIDX" ] = curRows;
 					row_[ "VIEWIDX" ] = curRows + 1;
 
           invokeEvent = true;
@@ -887,7 +887,7 @@ namespace JalvaTia.Lambda
 			{
 				// Throws when DataChange has no subscribers, so a handler must be attached before
 				// events are allowed.
-				this.am.Invoke( sender_, e_ );
+				this.dataChange.Invoke( sender_, e_ );
 				Modified = true;
 			}
 		}
@@ -902,13 +902,13 @@ namespace JalvaTia.Lambda
 
 			if( this.invokeEvent )
 			{
-				this.am.Invoke( sender_, e_ );
+				this.dataChange.Invoke( sender_, e_ );
 			}
 		}
 
 		public void OnDataItemChange( object sender_, DataItemEventArgs e_ )
 		{
-			this.am.Invoke( sender_, e_ );
+			this.dataChange.Invoke( sender_, e_ );
 		}
 
 		//===================================================================================

@@ -250,7 +250,7 @@ namespace JalvaTia.Lambda
 				case SortAction.DEL:
 					// The selected row is dropped by copying every other row into an array one row
 					// shorter.
-					int count = listBox1.SelectedIndex;
+					int selectedIndex = listBox1.SelectedIndex;
 					string[,] de = new string[rowEnd - 1, 2];
 					int j = 0;
 					for (int i = 0; i < rowEnd; i++)
@@ -276,15 +276,15 @@ namespace JalvaTia.Lambda
 					SetListDataProc();
 
 					//index調整
-					if (listBox1.Items.Count > count)
+					if (listBox1.Items.Count > selectedIndex)
 					{
 						// Keeps the same index so the next item becomes selected. When the last
 						// item was removed, the selection moves to the new last item.
-						listBox1.SelectedIndex = count;
+						listBox1.SelectedIndex = selectedIndex;
 					}
-					else if (listBox1.Items.Count == count)
+					else if (listBox1.Items.Count == selectedIndex)
 					{
-						listBox1.SelectedIndex = count - 1;
+						listBox1.SelectedIndex = selectedIndex - 1;
 					}
 					break;
 			}

@@ -101,9 +101,9 @@ namespace JalvaTia.Lambda {
 		public FormMDIBase SearchChildForm(string ChildName_){
 			// Only the first child whose Name matches and which derives from FormMDIBase is
 			// returned; a same-named form of another type is skipped.
-			foreach(System.Windows.Forms.Form childFrom in this.MdiChildren){
-				if(childFrom.Name == ChildName_ && childFrom is FormMDIBase){
-					return childFrom as FormMDIBase;
+			foreach(System.Windows.Forms.Form childForm in this.MdiChildren){
+				if(childForm.Name == ChildName_ && childForm is FormMDIBase){
+					return childForm as FormMDIBase;
 				}
 			}
 			return null;
@@ -189,8 +189,8 @@ namespace JalvaTia.Lambda {
 				return;
 			}
 			try{
-				ListConverter ic = new ListConverter();
-				ic.ListMove(listMappingsStream);
+				ListConverter converter = new ListConverter();
+				converter.ListMove(listMappingsStream);
 			}
 			catch{}
 		}
@@ -223,8 +223,8 @@ namespace JalvaTia.Lambda {
 		private void ListEditFormShowProc(){
 			// This assumes the active MDI child is a FormMDIBase; any other child or none makes
 			// the cast or the call throw.
-			FormMDIBase childFrom = (FormMDIBase)ActiveMdiChild;
-			string fieldName = childFrom.GetActiveFldNo();
+			FormMDIBase childForm = (FormMDIBase)ActiveMdiChild;
+			string fieldName = childForm.GetActiveFldNo();
 
 			// Delete and sort permissions are read before the dialog opens and do not change while
 			// it is shown.
@@ -242,7 +242,7 @@ namespace JalvaTia.Lambda {
 				if(frm.ShowDialog() == DialogResult.OK){
 					_dataManager[fieldName].L[null] = frm.ListData;
 					// 再描画
-					FormMainBase mainform = childFrom.Parent.Parent as FormMainBase;
+					FormMainBase mainform = childForm.Parent.Parent as FormMainBase;
 					if(mainform != null) {
 						mainform.RedrawMDIChildren();
 					}

@@ -420,7 +420,7 @@ namespace JalvaTia.Lambda
                                     continue;
                                 }
 
-                                string isTargetFileName;
+                                string targetFileName;
                                 // ダンパの使用可否を判断しファイルオープン
                                 try
                                 {
@@ -442,7 +442,7 @@ namespace JalvaTia.Lambda
                                     }
 
                                     // 現在のパス退避
-                                    isTargetFileName = this._dataManager.FilePath;
+                                    targetFileName = this._dataManager.FilePath;
                                 }
                                 catch (LambdaException ex)
                                 {
@@ -492,9 +492,9 @@ namespace JalvaTia.Lambda
                                     try
                                     {
                                         // 作業領域削除
-                                        if (File.Exists(isTargetFileName))
+                                        if (File.Exists(targetFileName))
                                         {
-                                            File.Delete(isTargetFileName);
+                                            File.Delete(targetFileName);
                                         }
 
                                         break;
@@ -750,7 +750,7 @@ namespace JalvaTia.Lambda
                                     continue;
                                 }
 
-                                string isTargetPath;
+                                string targetPath;
                                 // ダンパの使用可否を判断しディレクトリオープン
                                 try
                                 {
@@ -771,7 +771,7 @@ namespace JalvaTia.Lambda
                                     }
 
                                     // 現在のパス退避
-                                    isTargetPath = this._dataManager.FilePath;
+                                    targetPath = this._dataManager.FilePath;
                                 }
                                 catch (LambdaException ex)
                                 {
@@ -825,9 +825,9 @@ namespace JalvaTia.Lambda
                                     try
                                     {
                                         // 作業領域削除
-                                        if (File.Exists(isTargetPath))
+                                        if (File.Exists(targetPath))
                                         {
-                                            File.Delete(isTargetPath);
+                                            File.Delete(targetPath);
                                         }
 
                                         break;

@@ -288,14 +288,14 @@ namespace JalvaTia.Lambda
         {
             // This filter has no VISIBLE condition, so one pass fills both lists. Visible rows go
             // to the left list and hidden rows to the right, each in SORT order.
-            DataRow[] dt = this._dataSet.Tables["MainMenu"].Select(this._kubun, "SORT");
+            DataRow[] matchedRows = this._dataSet.Tables["MainMenu"].Select(this._kubun, "SORT");
             this.listBox_Indication.Items.Clear();
             this.listBox_NonIndication.Items.Clear();
 
-            for (int i = 0; i < dt.Length; i++)
+            for (int i = 0; i < matchedRows.Length; i++)
             {
-                if ((bool)dt[i]["VISIBLE"] == true) { this.listBox_Indication.Items.Add(dt[i]["MEI"].ToString()); }
-                else { this.listBox_NonIndication.Items.Add(dt[i]["MEI"].ToString()); }
+                if ((bool)matchedRows[i]["VISIBLE"] == true) { this.listBox_Indication.Items.Add(matchedRows[i]["MEI"].ToString()); }
+                else { this.listBox_NonIndication.Items.Add(matchedRows[i]["MEI"].ToString()); }
             }
         }
         #endregion

@@ -58,14 +58,14 @@ namespace JalvaTia.Lambda {
 
             if (tmenuRow.Length > 0)
             {
-                bool x = false;
+                bool passed = false;
                 //元データから-1まで
                 DataRow moveRow = null;
                 // First pass: the rows after the moved row shift up by one to close its gap.
                 // Example: with 1,2,3,4 and the row at 2 moved, 3 and 4 become 2 and 3.
                 foreach (DataRow dr in tmenuRow)
                 {
-                    if (x)
+                    if (passed)
                     {
                         dr["SORT"] = (int)dr["SORT"] - 1;
                     }
@@ -73,15 +73,15 @@ namespace JalvaTia.Lambda {
                     else if (dr["ID"].ToString() == insertID_)
                     {
                         moveRow = dr;
-                        x = true;
+                        passed = true;
                     }
                 }
 
                 //ターゲットIDから+1まで
-                x = false;
+                passed = false;
                 foreach (DataRow dr in tmenuRow)
                 {
-                    if (x)
+                    if (passed)
                     {
                         //削除済チェック
                         if (dr["ID"].ToString() != insertID_)
@@ -95,7 +95,7 @@ namespace JalvaTia.Lambda {
                         // shift down by one. This assumes insertID_ was found; if not, moveRow is
                         // null and this throws.
                         moveRow["SORT"] = (int)dr["SORT"] + 1;
-                        x = true;
+                        passed = true;
                     }
                 }
             }

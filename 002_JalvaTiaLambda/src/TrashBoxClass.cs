@@ -134,14 +134,14 @@ namespace JalvaTia.Lambda
                         else
                         {
                             string writeFilename2 = "";
-                            string tType = Path.GetDirectoryName(writeFileName);
+                            string trashDirectory = Path.GetDirectoryName(writeFileName);
                             string tFile = Path.GetFileName(writeFileName);
                             // A name clash with a different origin gets a four-digit prefix,
                             // starting at 0002, e.g. 0002_report.xls. If 0002 through 9999 all
                             // exist, writeFileName keeps the plain name and the move below throws.
                             for (int j = 2; j < 10000; j++)
                             {
-                                writeFilename2 = Path.Combine(tType, j.ToString("d4") + "_" + tFile);
+                                writeFilename2 = Path.Combine(trashDirectory, j.ToString("d4") + "_" + tFile);
                                 if (File.Exists(writeFilename2) == false)
                                 {
                                     writeFileName = writeFilename2;

@@ -254,25 +254,25 @@ namespace JalvaTia.Lambda
         }
       
         //ステータス,メモの編集
-        Dictionary<string, string>feiles = new Dictionary<string, string>();
-        feiles.Add("X_STATUS", comboStatus.Text);
-        feiles.Add("X_MEMO", textEditMemo.Text);
-        FieldOverWrite(feiles,xmlDocument);
+        Dictionary<string, string> fields = new Dictionary<string, string>();
+        fields.Add("X_STATUS", comboStatus.Text);
+        fields.Add("X_MEMO", textEditMemo.Text);
+        FieldOverWrite(fields,xmlDocument);
 
         //ファイルに書き込む
         string doc;
         // The pattern matches the IT element itself (not a tag that only begins with IT) up to its
         // own closing tag, so only that element is replaced by the rebuilt one.
-        string uxp = @"<IT(\s[^>]*)?>(.|\n)*?</IT>";
+        string itElementPattern = @"<IT(\s[^>]*)?>(.|\n)*?</IT>";
         string itXml = xmlDocument.OuterXml;
         using (StreamReader sr = new StreamReader(this.fileName, System.Text.Encoding.UTF8))
         {
           doc = sr.ReadToEnd();
-          if (System.Text.RegularExpressions.Regex.IsMatch(doc, uxp))
+          if (System.Text.RegularExpressions.Regex.IsMatch(doc, itElementPattern))
           {
             // A match evaluator is used so that "$" sequences in the new XML are written literally
             // rather than read as substitution tokens.
-            doc = System.Text.RegularExpressions.Regex.Replace(doc, uxp, match => itXml);
+            doc = System.Text.RegularExpressions.Regex.Replace(doc, itElementPattern, match => itXml);
           }
         }
         // The file is read completely and closed before it is truncated here. If no IT element was

@@ -150,7 +150,7 @@ namespace JalvaTia.MahoujinCommon
             webClient = webClient_;
 
             currentDownloadIndex = 0;
-            ProgramFile programFiles = programs[currentDownloadIndex];
+            ProgramFile programFile = programs[currentDownloadIndex];
 
             programFileDownloadProc();
         }
@@ -160,12 +160,12 @@ namespace JalvaTia.MahoujinCommon
             //順次ダウンロード処理を実行
             while (currentDownloadIndex < programs.Count)
             {
-                ProgramFile programFiles = programs[currentDownloadIndex];
+                ProgramFile programFile = programs[currentDownloadIndex];
 
                 progressBar.Value = currentDownloadIndex * 100 / programs.Count;
                 foreach (UltraGridRow row in this.grid.Rows)
                 {
-                    if (Convert.ToInt32(row.Cells["No"].Value) == programFiles.No)
+                    if (Convert.ToInt32(row.Cells["No"].Value) == programFile.No)
                     {
                         row.Activated = true;
                         row.Selected = true;
@@ -173,16 +173,16 @@ namespace JalvaTia.MahoujinCommon
                     }
                 }
 
-                if (programFiles.IsNeedVersionUp)
+                if (programFile.IsNeedVersionUp)
                 {
-                    string uri = serverURL + programFiles.ServerSubDirectory + (programFiles.ServerSubDirectory == "" ? "" : "/") + programFiles.FileName;
-                    webClient.DownloadFileAsync(new Uri(uri), System.IO.Path.Combine(programFiles.DownloadDirectory, programFiles.FileName));
+                    string uri = serverURL + programFile.ServerSubDirectory + (programFile.ServerSubDirectory == "" ? "" : "/") + programFile.FileName;
+                    webClient.DownloadFileAsync(new Uri(uri), System.IO.Path.Combine(programFile.DownloadDirectory, programFile.FileName));
 
                     return;
                 }
                 else
                 {
-                    programFiles.DownloadResult = DownloadResultType.すでに最新バージョンが存在します;
+                    programFile.DownloadResult = DownloadResultType.すでに最新バージョンが存在します;
                     currentDownloadIndex++;
                     continue;
                 }
@@ -208,17 +208,17 @@ namespace JalvaTia.MahoujinCommon
                 {
                     int groupNo = programs[index].GroupNo;
                     int checkIndex = index;
-                    bool isNotSuccess = true;
+                    bool allSucceeded = true;
                     for (; checkIndex < programs.Count; checkIndex++)
                     {
                         if (programs[checkIndex].GroupNo == groupNo &&
                             programs[checkIndex].DownloadResult != DownloadResultType.正常に完了しました)
                         {
-                            isNotSuccess = false;
+                            allSucceeded = false;
                             break;
                         }
                     }
-                    if (!isNotSuccess)
+                    if (!allSucceeded)
                     {
                         foreach (ProgramFile programFile in programs)
                         {
@@ -241,14 +241,14 @@ namespace JalvaTia.MahoujinCommon
 
         public void programFile_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            ProgramFile programFiles = programs[currentDownloadIndex];
+            ProgramFile programFile = programs[currentDownloadIndex];
 
             if (e.Cancelled)
             {
                 do
                 {
-                    programFiles = programs[currentDownloadIndex];
-                    programFiles.DownloadResult = DownloadResultType.キャンセルしました;
+                    programFile = programs[currentDownloadIndex];
+                    programFile.DownloadResult = DownloadResultType.キャンセルしました;
                     currentDownloadIndex++;
                 } while (currentDownloadIndex < programs.Count);
 
@@ -266,38 +266,38 @@ namespace JalvaTia.MahoujinCommon
             }
             else if (e.Error != null)
             {
-                programFiles.DownloadResult = DownloadResultType.ダウンロード失敗しました;
+                programFile.DownloadResult = DownloadResultType.ダウンロード失敗しました;
                 IsDownloadSuccess = false;
             }
             else
             {
                 if (IsDownloadSuccess)
                 {
-                    IsDownloadSuccess &= programFiles.IsDownloadSuccess();
+                    IsDownloadSuccess &= programFile.IsDownloadSuccess();
                 }
                 else
                 {
-                    programFiles.IsDownloadSuccess();
+                    programFile.IsDownloadSuccess();
                 }
             }
 
-            if(this.IsDownloadSuccess && programFiles.IsCommonDirFile)
+            if(this.IsDownloadSuccess && programFile.IsCommonDirFile)
             {
                 try
                 {
-                    System.IO.File.Copy(System.IO.Path.Combine(programFiles.DownloadDirectory, programFiles.FileName),
-                        System.IO.Path.Combine(MahoujinCommonConfigManager.GetInstance().CommonDirectory, programFiles.FileName), true);
+                    System.IO.File.Copy(System.IO.Path.Combine(programFile.DownloadDirectory, programFile.FileName),
+                        System.IO.Path.Combine(MahoujinCommonConfigManager.GetInstance().CommonDirectory, programFile.FileName), true);
                 }
                 catch (Exception)
                 {
-                    programFiles.DownloadResult = DownloadResultType.ダウンロード失敗しました;
+                    programFile.DownloadResult = DownloadResultType.ダウンロード失敗しました;
                 }
             }
-            if (programFiles.DownloadResult == DownloadResultType.ダウンロード失敗しました)
+            if (programFile.DownloadResult == DownloadResultType.ダウンロード失敗しました)
             {
                 try
                 {
-                    System.IO.File.Delete(System.IO.Path.Combine(programFiles.DownloadDirectory, programFiles.FileName));
+                    System.IO.File.Delete(System.IO.Path.Combine(programFile.DownloadDirectory, programFile.FileName));
                 }
                 catch (Exception)
                 {

@@ -102,18 +102,18 @@ namespace JalvaTia.MahoujinCommon
                 //フォルダ名チェック
                 if (!setValue_.StartsWith(@"\\", StringComparison.Ordinal))
                 {
-                    DriveInfo systemDrive = new DriveInfo(setValue_[0].ToString());
+                    DriveInfo drive = new DriveInfo(setValue_[0].ToString());
 
                     //リムーバブルドライブかどうか
-                    if (systemDrive.DriveType == DriveType.Removable)
+                    if (drive.DriveType == DriveType.Removable)
                     {
-                        if ((systemDrive.TotalSize / (1024 * 1024)) <= 2)
+                        if ((drive.TotalSize / (1024 * 1024)) <= 2)
                         {
                             isNotValid = true;
                         }
                     }
-                    else if (systemDrive.DriveType == DriveType.Fixed ||
-                        systemDrive.DriveType == DriveType.Network)
+                    else if (drive.DriveType == DriveType.Fixed ||
+                        drive.DriveType == DriveType.Network)
                     {
                         if (Path.GetPathRoot(setValue_) == setValue_)
                         {

@@ -45,10 +45,8 @@ namespace JalvaTia.Lambda.Print
 				case System.Windows.Forms.Keys.Return:
 					if ( SelectionLength == 0 )
 					{
-						// Despite its name, this is true when Shift is not held, meaning forward;
-						// Shift+Enter moves backward.
-						bool isShiftDown = !( e.Modifiers == System.Windows.Forms.Keys.Shift );
-						TopLevelControl.SelectNextControl( this, isShiftDown, true, true, true );
+						bool forward = !( e.Modifiers == System.Windows.Forms.Keys.Shift );
+						TopLevelControl.SelectNextControl( this, forward, true, true, true );
 						e.Handled = true;
 					}
 					else
