@@ -564,7 +564,7 @@ namespace JalvaTia.Lambda
                 userControlBackup3.Dock = DockStyle.Fill;
                 userControlBackup4.Dock = DockStyle.Fill;
 
-                userControlBackup4.HeaderSet += new UserControlBackup4.InvokeHederSet(LogHeaderSet); 
+                userControlBackup4.HeaderSet += new UserControlBackup4.InvokeHeaderSet(LogHeaderSet); 
             }
             catch (Exception )
             {
@@ -920,11 +920,11 @@ namespace JalvaTia.Lambda
         /// 入力値のチェック
         /// 入力エラーがあった場合（LambdaExceptionを投げられた場合はfalse
         /// </summary>
-        /// <param name="pagelNo_">チェックをかけるページ番号</param>
+        /// <param name="pageNo_">チェックをかけるページ番号</param>
         /// <returns>True エラーなし False エラーあり</returns>
-        private bool CheckInputData(short pagelNo_)
+        private bool CheckInputData(short pageNo_)
         {
-            switch (pagelNo_)
+            switch (pageNo_)
             {
                 case 1:
                     if (backupManager.IsBackup)

@@ -154,7 +154,7 @@ namespace JalvaTia.Lambda
             return atr;
         }
         
-        protected void ChangeOverWeiteState(bool overWrite_)
+        protected void ChangeOverWriteState(bool overWrite_)
         {
             MenuEnableSetSub("上書き", (overWrite_ && !_dataManager.IsReadOnly));
             (this.ultraToolbarsManager1.Tools["上書き"] as StateButtonTool).Checked = IsOverWriteState();

@@ -272,7 +272,7 @@ namespace JalvaTia.Lambda
             {
                 // The dock pin state recorded by GetDockVisible is always restored, even when the
                 // method returns early from inside the try.
-                UtilityDockMan.RepareDockPin(this.ultraDockManager1, this.DockVisible);
+                UtilityDockMan.RepairDockPin(this.ultraDockManager1, this.DockVisible);
                 this.MenuEnableSet();
             }
 
@@ -358,7 +358,7 @@ namespace JalvaTia.Lambda
                     return false;
                 }
 
-				this.StopControlEvnet();
+				this.StopControlEvent();
 
 				// 作業ファイルの格納フォルダチェック
 				if (CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
@@ -609,10 +609,10 @@ namespace JalvaTia.Lambda
 			}
             finally
             {
-                UtilityDockMan.RepareDockPin(this.ultraDockManager1, this.DockVisible);
+                UtilityDockMan.RepairDockPin(this.ultraDockManager1, this.DockVisible);
                 _dataManager.TemporaryFileDelete();
                 _dataManager.ProgressDialog2 = null;
-                this.ReStartControlEvnet();
+                this.ReStartControlEvent();
             }
 
 			this.MenuEnableSet();
@@ -680,7 +680,7 @@ namespace JalvaTia.Lambda
                     return;
                 }
 
-				this.StopControlEvnet();
+				this.StopControlEvent();
 
 				// 作業ファイルの格納フォルダチェック
 				if (CheckWorkDirectory(this.configManager.Setting.WorkDirectory, this.messageManagerLambda) == false)
@@ -743,8 +743,8 @@ namespace JalvaTia.Lambda
                                     continue;
                                 }
 
-                                DirectoryInfo directotyInfo = new DirectoryInfo(fileName);
-                                if (!directotyInfo.Exists)
+                                DirectoryInfo directoryInfo = new DirectoryInfo(fileName);
+                                if (!directoryInfo.Exists)
                                 {
                                     noOpenFile += "　　" + number + "　－　" + name + System.Environment.NewLine;
                                     continue;
@@ -958,10 +958,10 @@ namespace JalvaTia.Lambda
 			}
             finally
             {
-                UtilityDockMan.RepareDockPin(this.ultraDockManager1, this.DockVisible);
+                UtilityDockMan.RepairDockPin(this.ultraDockManager1, this.DockVisible);
                 _dataManager.TemporaryFileDelete();
                 _dataManager.ProgressDialog2 = null;
-                this.ReStartControlEvnet();
+                this.ReStartControlEvent();
             }
 
 			// メニューロードと検索ボタン等を有効化

@@ -631,12 +631,12 @@ namespace JalvaTia.Lambda
 				_calcManager.MessageMan = messageManagerLambda;
 			}
 		}
-		protected void StopControlEvnet()
+		protected void StopControlEvent()
 		{
 			_dataManager.DataChange -= new EventHandler<EventArgs>(ReDraw);
 			_dataManager.DataChange -= new EventHandler<EventArgs>(JohoBarChange);
 		}
-		protected void ReStartControlEvnet()
+		protected void ReStartControlEvent()
 		{
 			_dataManager.DataChange += new EventHandler<EventArgs>(ReDraw);
 			_dataManager.DataChange += new EventHandler<EventArgs>(JohoBarChange);

@@ -256,7 +256,7 @@ namespace JalvaTia.Lambda
             finally
             {
                 // Dock pins are restored even when the dialog throws or returns early.
-                UtilityDockMan.RepareDockPin(ultraDockManager1, DockVisible);
+                UtilityDockMan.RepairDockPin(ultraDockManager1, DockVisible);
             }
         }
 
@@ -955,14 +955,14 @@ namespace JalvaTia.Lambda
                 bool editing = editor is laTextBox || editor is laComboBox;
                 ChangeCellEditState(new CellEditState { IsCut = editing, IsCopy = editing, IsPaste = editing });
                 FieldAttribute attribute = GetActiveAttribute();
-                ChangeOverWeiteState(attribute == FieldAttribute.上書計算 || attribute == FieldAttribute.上書入力);
+                ChangeOverWriteState(attribute == FieldAttribute.上書計算 || attribute == FieldAttribute.上書入力);
                 ChangeSelectComboBox(editor is laComboBox);
 
                 // If the only child is already being disposed, it is treated as if no child were
                 // open.
                 if (MdiChildren.Length == 1 && MdiChildren[0].Disposing)
                 {
-                    ChangeOverWeiteState(false);
+                    ChangeOverWriteState(false);
                     ChangeSelectComboBox(false);
                 }
 

@@ -29,7 +29,7 @@ namespace JalvaTia.Lambda
         /// <summary>
         /// ボタン有効時の状態
         /// </summary>
-        private enum EnbaledType
+        private enum EnabledType
         {
             VISIBLE_TOP, VISIBLE_CENTER, VISIBLE_BOTTOM, VISIBLE_TOP_BOTTOM, INVISIBLE, ALLUNENABLE
         }
@@ -61,7 +61,7 @@ namespace JalvaTia.Lambda
             get { return this.isReadOnly; }
             // The setter always disables every button, even when read-only is turned off. Buttons
             // come back only when a list selection calls ButtonEnabledControl again.
-            set { this.isReadOnly = value; ButtonEnabledControl(EnbaledType.ALLUNENABLE); }
+            set { this.isReadOnly = value; ButtonEnabledControl(EnabledType.ALLUNENABLE); }
         }
         #endregion
 
@@ -216,16 +216,16 @@ namespace JalvaTia.Lambda
         /// ボタン使用制御
         /// </summary>
         /// <param name="enabledType_">並びの種類</param>
-        private void ButtonEnabledControl(EnbaledType enabledType_)
+        private void ButtonEnabledControl(EnabledType enabledType_)
         {
             // Read-only overrides any state the caller asks for.
             if (isReadOnly)
             {
-                enabledType_ = EnbaledType.ALLUNENABLE;
+                enabledType_ = EnabledType.ALLUNENABLE;
             }
             switch (enabledType_)
             {
-                case EnbaledType.VISIBLE_TOP:
+                case EnabledType.VISIBLE_TOP:
                     //左側(表示項目)の先頭を選択したとき
                     buttonTop.Enabled = false;
                     buttonUp.Enabled = false;
@@ -234,7 +234,7 @@ namespace JalvaTia.Lambda
                     buttonAdd.Enabled = false;
                     buttonDelete.Enabled = true;
                     break;
-                case EnbaledType.VISIBLE_CENTER:
+                case EnabledType.VISIBLE_CENTER:
                     //左側(表示項目)の中から選択したとき
                     buttonTop.Enabled = true;
                     buttonUp.Enabled = true;
@@ -243,7 +243,7 @@ namespace JalvaTia.Lambda
                     buttonAdd.Enabled = false;
                     buttonDelete.Enabled = true;
                     break;
-                case EnbaledType.VISIBLE_BOTTOM:
+                case EnabledType.VISIBLE_BOTTOM:
                     //左側(表示項目)の末尾を選択したとき
                     buttonTop.Enabled = true;
                     buttonUp.Enabled = true;
@@ -252,7 +252,7 @@ namespace JalvaTia.Lambda
                     buttonAdd.Enabled = false;
                     buttonDelete.Enabled = true;
                     break;
-                case EnbaledType.VISIBLE_TOP_BOTTOM:
+                case EnabledType.VISIBLE_TOP_BOTTOM:
                     //左側(表示項目)の一番選択したとき
                     buttonTop.Enabled = false;
                     buttonUp.Enabled = false;
@@ -261,7 +261,7 @@ namespace JalvaTia.Lambda
                     buttonAdd.Enabled = false;
                     buttonDelete.Enabled = true;
                     break;
-                case EnbaledType.INVISIBLE:
+                case EnabledType.INVISIBLE:
                     //右側(非表示項目)の中から選択したとき
                     buttonTop.Enabled = false;
                     buttonUp.Enabled = false;
@@ -270,7 +270,7 @@ namespace JalvaTia.Lambda
                     buttonAdd.Enabled = true;
                     buttonDelete.Enabled = false;
                     break;
-                case EnbaledType.ALLUNENABLE:
+                case EnabledType.ALLUNENABLE:
                     //ボタン使用不可
                     buttonTop.Enabled = false;
                     buttonUp.Enabled = false;
@@ -317,22 +317,22 @@ namespace JalvaTia.Lambda
         public void MenuListLoad(DataSet dataSet_, string kubun_, int level_)
         {
             // オーバーロードメソッドの場合「メインメニュー」扱い
-            string lebel = level_.ToString();
+            string level = level_.ToString();
 
             // 設定データをセットする
             this._dataSet = dataSet_;
             // An empty kubun filters by level only.
             if (kubun_ == "")
             {
-                this._kubun = "LEVEL = " + lebel;
-                this._kubunAnd = "LEVEL = " + lebel + " AND ";
+                this._kubun = "LEVEL = " + level;
+                this._kubunAnd = "LEVEL = " + level + " AND ";
             }
             else
             {
-                this._kubun = "KUBUN = " + "'" + kubun_ + "'" + " AND LEVEL = " + lebel;
+                this._kubun = "KUBUN = " + "'" + kubun_ + "'" + " AND LEVEL = " + level;
                 // Every Select in the button handlers prefixes this string to a VISIBLE condition,
                 // so it must end in " AND ".
-                this._kubunAnd = this._kubun + " AND LEVEL = " + lebel + " AND ";
+                this._kubunAnd = this._kubun + " AND LEVEL = " + level + " AND ";
             }
             MenuListLoad();
         }
@@ -570,22 +570,22 @@ namespace JalvaTia.Lambda
                         //左側(表示項目)の先頭を選択したとき　
                         if (listBox_Indication.SelectedIndex == listBox_Indication.Items.Count - 1)
                         {
-                            ButtonEnabledControl(EnbaledType.VISIBLE_TOP_BOTTOM);
+                            ButtonEnabledControl(EnabledType.VISIBLE_TOP_BOTTOM);
                         }
                         else
                         {
-                            ButtonEnabledControl(EnbaledType.VISIBLE_TOP);
+                            ButtonEnabledControl(EnabledType.VISIBLE_TOP);
                         }
                     }
                     else if (listBox_Indication.SelectedIndex == listBox_Indication.Items.Count - 1)
                     {
                         //左側(表示項目)の末尾を選択したとき
-                        ButtonEnabledControl(EnbaledType.VISIBLE_BOTTOM);
+                        ButtonEnabledControl(EnabledType.VISIBLE_BOTTOM);
                     }
                     else
                     {
                         //左側(表示項目)の中から選択したとき
-                        ButtonEnabledControl(EnbaledType.VISIBLE_CENTER);
+                        ButtonEnabledControl(EnabledType.VISIBLE_CENTER);
                     }
 
                     // Only one list holds a selection at a time, so the button state always
@@ -615,7 +615,7 @@ namespace JalvaTia.Lambda
                 if (listBox_NonIndication.SelectedIndex >= 0)
                 {
                     //右側(非表示項目)から選択したとき
-                    ButtonEnabledControl(EnbaledType.INVISIBLE);
+                    ButtonEnabledControl(EnabledType.INVISIBLE);
                     // Clearing the other list fires its handler. That handler sees index -1 and
                     // does nothing.
                     listBox_Indication.SelectedIndex = -1;

@@ -161,13 +161,13 @@ namespace JalvaTia.Lambda {
 		public static void GetDeleteFormList(DataManager dataManager_, DataTable oldMenuTable_, List<string> delFormList_){
 			DataRow[] tmenuRow = dataManager_.T.Tables["MainMenu"].Select("VISIBLE = false");
 			if(tmenuRow != null && tmenuRow.Length > 0){
-				DataRow[] odlRows;
+				DataRow[] oldRows;
 				foreach(DataRow row in tmenuRow){
-					odlRows = oldMenuTable_.Select("ID = '" + row["ID"] + "' AND KUBUN = '" + row["KUBUN"] + "'");
+					oldRows = oldMenuTable_.Select("ID = '" + row["ID"] + "' AND KUBUN = '" + row["KUBUN"] + "'");
 					// This assumes every hidden row has a match in the old table; if there is
 					// none, indexing [0] throws. Only rows that were visible before and are hidden
 					// now are listed for deletion.
-					if((bool)odlRows[0]["VISIBLE"]){
+					if((bool)oldRows[0]["VISIBLE"]){
 						delFormList_.Add(row["ID"].ToString());
 					}
 				}

@@ -16,10 +16,10 @@ namespace JalvaTia.Lambda
         /// ログ一覧のヘッダの書式を変更するデリゲート
         /// </summary>
         /// <param name="_grid">ログ一覧</param>
-        public delegate void InvokeHederSet(UltraGrid _grid);
+        public delegate void InvokeHeaderSet(UltraGrid _grid);
 
         /// <summary>ログ一覧を表示した後、ヘッダの書式を変更する（製品ごとのフォーム）</summary>
-        public event InvokeHederSet HeaderSet;
+        public event InvokeHeaderSet HeaderSet;
 
         #endregion
 

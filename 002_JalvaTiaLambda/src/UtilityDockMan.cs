@@ -30,7 +30,7 @@ namespace JalvaTia.Lambda
         /// </summary>
         /// <param name="dockManager_">ドックマネージャ</param>
         /// <param name="dockVisible_">ダイアログ表示前にペインが表示されていたか</param>
-        public static void RepareDockPin(UltraDockManager dockManager_, bool dockVisible_)
+        public static void RepairDockPin(UltraDockManager dockManager_, bool dockVisible_)
         {
             DockAreaPane mainPane = GetMainPane(dockManager_);
             if (mainPane != null && dockVisible_ && !mainPane.Closed)

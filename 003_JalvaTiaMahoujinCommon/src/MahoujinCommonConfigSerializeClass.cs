@@ -53,7 +53,7 @@ namespace JalvaTia.MahoujinCommon
             set { syotokSetting = value; }
         }
 
-        public void OldConfigTransfar(ProductType productType_,string ban_,string oldBan_)
+        public void OldConfigTransfer(ProductType productType_,string ban_,string oldBan_)
         {            
             if(ban_ == oldBan_)
             {

@@ -29,7 +29,7 @@ namespace JalvaTia.Lambda.Print
         string paperSize = "";
         string orientation = "";
 
-        RectangleF printerAdjsut = new RectangleF();
+        RectangleF printerAdjust = new RectangleF();
         RectangleF printerAdjust2 = new RectangleF();
 
         bool isColorPrinter = false;
@@ -153,8 +153,8 @@ namespace JalvaTia.Lambda.Print
         /// </summary>
         public RectangleF PrinterAdjust
         {
-            get { return printerAdjsut; }
-            set { printerAdjsut = value; }
+            get { return printerAdjust; }
+            set { printerAdjust = value; }
         }
 
         /// <summary>
