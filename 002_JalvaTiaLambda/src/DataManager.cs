@@ -1488,9 +1488,7 @@ namespace JalvaTia.Lambda
 				UnLock();
 
 				// 保存
-				bool success = this.Save( dialog_ );
-
-				return success;
+				return this.Save( dialog_ );
 			}
 			catch( Exception e )
 			{
@@ -1520,7 +1518,7 @@ namespace JalvaTia.Lambda
 			// The field is cleared, flagged through SC and then given back its old text, so the
 			// value ends where it started while the writes still raise change notifications that
 			// start the form's calculation.
-			string virtualString = ( string )this[ formID_ + "_T_0_0_CALC" ].S;
+			string virtualString = this[ formID_ + "_T_0_0_CALC" ].S;
 			this[ formID_ + "_T_0_0_CALC" ].SS = "";
 			this[ formID_ + "_T_0_0_CALC" ].SC = "1";
 			this[ formID_ + "_T_0_0_CALC" ].SS = virtualString;

@@ -396,10 +396,9 @@ namespace JalvaTia.Lambda
                             this._dataManager.ProgressDialog2 = dialog;
                             dialog.Text = kurikoshiForm_.Text;
                             dialog.AutoProgress = 150;
-                            int count = 0;
                             // The counter text starts as "0/N"; the convert procedure is handed
                             // the dialog and may update it.
-                            dialog.SetCopyCount(count + "/" + selectCount.ToString() + "ファイル中");
+                            dialog.SetCopyCount("0/" + selectCount.ToString() + "ファイル中");
                             dialog.SetCopySize("");
                             foreach(string fileName in selects)
                             {
@@ -472,8 +471,7 @@ namespace JalvaTia.Lambda
                                     }
                                     catch (Exception ex)
                                     {
-                                        LambdaException lambdaEx = new LambdaException("", ex);
-                                        dialog.Threadexception = lambdaEx;
+                                        dialog.Threadexception = new LambdaException("", ex);
                                     }
                                 });
 
@@ -720,8 +718,7 @@ namespace JalvaTia.Lambda
                             this._dataManager.ProgressDialog2 = dialog;
                             dialog.Text = oldKurikoshiForm_.Text;
                             dialog.AutoProgress = 150;
-                            int count = 0;
-                            dialog.SetCopyCount(count + "/" + selectCount.ToString() + "ファイル中");
+                            dialog.SetCopyCount("0/" + selectCount.ToString() + "ファイル中");
                             dialog.SetCopySize("");
                             foreach(string fileName in selects)
                             {
@@ -812,8 +809,7 @@ namespace JalvaTia.Lambda
                                     }
                                     catch (Exception ex)
                                     {
-                                        LambdaException lambdaEx = new LambdaException("", ex);
-                                        dialog.Threadexception = lambdaEx;
+                                        dialog.Threadexception = new LambdaException("", ex);
                                     }
                                 });
 
@@ -1041,8 +1037,7 @@ namespace JalvaTia.Lambda
 						}
 						catch (Exception ex)
 						{
-							LambdaException lambdaEx = new LambdaException("", ex);
-							dialog.Threadexception = lambdaEx;
+							dialog.Threadexception = new LambdaException("", ex);
 							dialog.DialogResult = DialogResult.OK;
 						}
 					});
@@ -1137,8 +1132,7 @@ namespace JalvaTia.Lambda
 			}
 			catch (Exception ex)
 			{
-				LambdaException exception = new LambdaException("", ex);
-                messageManagerLambda.MessageShow("M17", new string[] { "", exception.GetExceptionDetailString() });
+                messageManagerLambda.MessageShow("M17", new string[] { "", new LambdaException("", ex).GetExceptionDetailString() });
 			}
 
 			// 失敗の場合

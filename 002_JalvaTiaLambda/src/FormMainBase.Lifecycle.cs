@@ -741,8 +741,7 @@ namespace JalvaTia.Lambda
 						Size size = this.Size;
 						SuspendLayout();
 						Hide();
-						Size size2 = Screen.GetWorkingArea(this).Size;
-						this.Size = size2;
+						this.Size = Screen.GetWorkingArea(this).Size;
 						try
 						{
 							this.ultraTabbedMdiManager1.Enabled = ((StateButtonTool)e.Tool).Checked;

@@ -341,8 +341,7 @@ namespace JalvaTia.Lambda
         {
           // The "_temp" check needs a position greater than 0. A name that begins with "_temp" is
           // treated as a normal file.
-          bool t = this.fileName.IndexOf("_temp") > 0;
-          fil = (t) ? mahoujinData.ItItem("X_FileName") : this.fileName;
+          fil = (this.fileName.IndexOf("_temp") > 0) ? mahoujinData.ItItem("X_FileName") : this.fileName;
           try
           {
             fol = Path.GetDirectoryName(fil);
@@ -411,8 +410,7 @@ namespace JalvaTia.Lambda
 
         foreach (ViewItemClass vic in viewItems)
         {
-          string val = Utility.FieldFormatDecode(mahoujinData, vic.FieldName);
-          ListViewItemAdd(vic.Caption, val, "Contents");
+          ListViewItemAdd(vic.Caption, Utility.FieldFormatDecode(mahoujinData, vic.FieldName), "Contents");
         }
 
         ultraListView1.SelectedItems.Clear();

@@ -136,7 +136,7 @@ namespace JalvaTia.JalraVia
                     else if (dc.DataType.Equals(typeof(int)))
                     {
                         Object j = Table_.Compute(String.Format("Sum({0})", dc.ColumnName), Filter_);
-                        dr[dc.ColumnName] = (j != DBNull.Value ? Convert.ToInt32(j) : (int)0);
+                        dr[dc.ColumnName] = (j != DBNull.Value ? Convert.ToInt32(j) : 0);
                     }
                     else if (dc.DataType.Equals(typeof(Int64)))
                     {
