@@ -265,9 +265,9 @@ namespace JalvaTia.Lambda
             }
             #endregion
 
-            // 元号の指定がなければ4とする
-            int wareki = 4;
-            // The era code is read only when the record has it; otherwise 4 is used, as the
+            // 元号の指定がなければ平成とする
+            int wareki = (int)Utility.Gengo.平成;
+            // The era code is read only when the record has it; otherwise 平成 is used, as the
             // comment above says.
             if (MahoujinData_.ItItems.ContainsKey(itTagName + "era")) wareki = int.Parse(MahoujinData_.ItItem(itTagName + "era"));
             // The date is built from separate era, year, month and day fields, e.g. a field

@@ -1136,19 +1136,19 @@ namespace JalvaTia.Lambda
                     case ProductType.ptSozoku:
                         break;
                     case ProductType.ptHojin:
-                        ShowHelp.ShowPDFHelp(71);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOJIN_BACKUP);
                         break;
                     case ProductType.ptUchiwake:
-                        ShowHelp.ShowPDFHelp(53);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_UCHIWAKE_BACKUP);
                         break;
                     case ProductType.ptShohi:
-                        ShowHelp.ShowPDFHelp(54);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOHI_BACKUP);
                         break;
                     case ProductType.ptShotoku:
-                        ShowHelp.ShowPDFHelp(52);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOTOKU_BACKUP);
                         break;
                     case ProductType.ptHotei:
-                        ShowHelp.ShowPDFHelp(63);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOTEI_BACKUP);
                         break;
                 }
             }
@@ -1159,19 +1159,19 @@ namespace JalvaTia.Lambda
                     case ProductType.ptSozoku:
                         break;
                     case ProductType.ptHojin:
-                        ShowHelp.ShowPDFHelp(77);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOJIN_RESTORE);
                         break;
                     case ProductType.ptUchiwake:
-                        ShowHelp.ShowPDFHelp(58);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_UCHIWAKE_RESTORE);
                         break;
                     case ProductType.ptShohi:
-                        ShowHelp.ShowPDFHelp(59);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOHI_RESTORE);
                         break;
                     case ProductType.ptShotoku:
-                        ShowHelp.ShowPDFHelp(57);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOTOKU_RESTORE);
                         break;
                     case ProductType.ptHotei:
-                        ShowHelp.ShowPDFHelp(68);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOTEI_RESTORE);
                         break;
                 }
             }

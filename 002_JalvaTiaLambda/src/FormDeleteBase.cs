@@ -66,19 +66,19 @@ namespace JalvaTia.Lambda
                         case ProductType.ptSozoku:
                             break;
                         case ProductType.ptHojin:
-                            ShowHelp.ShowPDFHelp(81);
+                            ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOJIN_DELETE);
                             break;
                         case ProductType.ptUchiwake:
-                            ShowHelp.ShowPDFHelp(62);
+                            ShowHelp.ShowPDFHelp(LambdaHelp.HP_UCHIWAKE_DELETE);
                             break;
                         case ProductType.ptShohi:
-                            ShowHelp.ShowPDFHelp(63);
+                            ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOHI_DELETE);
                             break;
                         case ProductType.ptShotoku:
-                            ShowHelp.ShowPDFHelp(61);
+                            ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOTOKU_DELETE);
                             break;
                         case ProductType.ptHotei:
-                            ShowHelp.ShowPDFHelp(72);
+                            ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOTEI_DELETE);
                             break;
                     }
                     break;
@@ -104,25 +104,24 @@ namespace JalvaTia.Lambda
             // F1 opens the same help as the toolbar help button.
             if (Keys.F1 == e.KeyCode)
             {
-                //ヘルプの所表示は数字でそのまま記入
                 switch (LambdaMainProperty.ProductType)
                 {
                     case ProductType.ptSozoku:
                         break;
                     case ProductType.ptHojin:
-                        ShowHelp.ShowPDFHelp(81);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOJIN_DELETE);
                         break;
                     case ProductType.ptUchiwake:
-                        ShowHelp.ShowPDFHelp(62);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_UCHIWAKE_DELETE);
                         break;
                     case ProductType.ptShohi:
-                        ShowHelp.ShowPDFHelp(63);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOHI_DELETE);
                         break;
                     case ProductType.ptShotoku:
-                        ShowHelp.ShowPDFHelp(61);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOTOKU_DELETE);
                         break;
                     case ProductType.ptHotei:
-                        ShowHelp.ShowPDFHelp(72);
+                        ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOTEI_DELETE);
                         break;
                 }
             }

@@ -388,19 +388,19 @@ namespace JalvaTia.Lambda
             switch (LambdaMainProperty.ProductType)
             {
             case ProductType.ptHojin:
-                ShowHelp.ShowPDFHelp(122);
+                ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOJIN_OPTION_SETTING);
                 break;
             case ProductType.ptUchiwake:
-                ShowHelp.ShowPDFHelp(96);
+                ShowHelp.ShowPDFHelp(LambdaHelp.HP_UCHIWAKE_OPTION_SETTING);
                 break;
             case ProductType.ptShohi:
-                ShowHelp.ShowPDFHelp(86);
+                ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOHI_OPTION_SETTING);
                 break;
             case ProductType.ptShotoku:
-                ShowHelp.ShowPDFHelp(108);
+                ShowHelp.ShowPDFHelp(LambdaHelp.HP_SHOTOKU_OPTION_SETTING);
                 break;
             case ProductType.ptHotei:
-                ShowHelp.ShowPDFHelp(105);
+                ShowHelp.ShowPDFHelp(LambdaHelp.HP_HOTEI_OPTION_SETTING);
                 break;
             case ProductType.ptSozoku:
                 break;

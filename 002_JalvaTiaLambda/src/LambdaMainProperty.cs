@@ -287,7 +287,7 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                if (ProductType == ProductType.ptShohi && no_ == 3)
+                if (ProductType == ProductType.ptShohi && no_ == (int)ShinkokuKubunCD.修正)
                 {
                     return "修正確定";
                 }

@@ -126,7 +126,7 @@ namespace JalvaTia.Lambda
         /// <param name="attribute_">A_ 列の属性</param>
         public static bool DataFieldInputCheck(byte attribute_)
         {
-            return attribute_ != 2 && attribute_ != 3;
+            return attribute_ != (byte)FieldAttribute.入力 && attribute_ != (byte)FieldAttribute.上書入力;
         }
 
         /// <summary>

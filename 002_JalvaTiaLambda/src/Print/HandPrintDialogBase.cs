@@ -487,7 +487,7 @@ namespace JalvaTia.Lambda.Print
                                 ((DrawClass)dialog.Document.DrawClassList[0]).IsTest = true;
                                 ((DrawClass)dialog.Document.DrawClassList[0]).TargetFlags = 
                                     (this.PrintMode == PrintMode.OCR
-                                    || this.PrintMode == PrintMode.OCR_A4H) ? 8 : 1;
+                                    || this.PrintMode == PrintMode.OCR_A4H) ? (int)Targets.OCR : (int)Targets.提出;
 
                                 if (dialog.ShowDialog() == DialogResult.OK)
                                 {
