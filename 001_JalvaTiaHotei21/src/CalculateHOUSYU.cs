@@ -39,7 +39,7 @@ namespace JalvaTia.Hotei21
 
 				// Every C2xx field on every row gets the same value, 1 or 2, depending only on
 				// DKIHON_T_1_1_2.
-				byte kessaikubun = (D["DKIHON_T_1_1_2"].I == 0) ? (byte)1 : (byte)2;
+				byte teiseiMaeAttr = (D["DKIHON_T_1_1_2"].I == 0) ? (byte)1 : (byte)2;
 
 				for (var i = 0; i < cnt; i++)
 				{
@@ -103,54 +103,54 @@ namespace JalvaTia.Hotei21
 					hr.A_C166 = mei2nontyouhyouji;
 					hr.A_C167 = mei2nontyouhyouji;
 
-					hr.A_C202 = kessaikubun;
-					hr.A_C203 = kessaikubun;
-					hr.A_C204 = kessaikubun;
-					hr.A_C205 = kessaikubun;
+					hr.A_C202 = teiseiMaeAttr;
+					hr.A_C203 = teiseiMaeAttr;
+					hr.A_C204 = teiseiMaeAttr;
+					hr.A_C205 = teiseiMaeAttr;
 
-					hr.A_C211 = kessaikubun;
-					hr.A_C212 = kessaikubun;
-					hr.A_C213 = kessaikubun;
-					hr.A_C214 = kessaikubun;
-					hr.A_C215 = kessaikubun;
-					hr.A_C216 = kessaikubun;
+					hr.A_C211 = teiseiMaeAttr;
+					hr.A_C212 = teiseiMaeAttr;
+					hr.A_C213 = teiseiMaeAttr;
+					hr.A_C214 = teiseiMaeAttr;
+					hr.A_C215 = teiseiMaeAttr;
+					hr.A_C216 = teiseiMaeAttr;
 
-					hr.A_C221 = kessaikubun;
-					hr.A_C222 = kessaikubun;
-					hr.A_C223 = kessaikubun;
-					hr.A_C224 = kessaikubun;
-					hr.A_C225 = kessaikubun;
-					hr.A_C226 = kessaikubun;
+					hr.A_C221 = teiseiMaeAttr;
+					hr.A_C222 = teiseiMaeAttr;
+					hr.A_C223 = teiseiMaeAttr;
+					hr.A_C224 = teiseiMaeAttr;
+					hr.A_C225 = teiseiMaeAttr;
+					hr.A_C226 = teiseiMaeAttr;
 
-					hr.A_C231 = kessaikubun;
-					hr.A_C232 = kessaikubun;
-					hr.A_C233 = kessaikubun;
-					hr.A_C234 = kessaikubun;
-					hr.A_C235 = kessaikubun;
-					hr.A_C236 = kessaikubun;
+					hr.A_C231 = teiseiMaeAttr;
+					hr.A_C232 = teiseiMaeAttr;
+					hr.A_C233 = teiseiMaeAttr;
+					hr.A_C234 = teiseiMaeAttr;
+					hr.A_C235 = teiseiMaeAttr;
+					hr.A_C236 = teiseiMaeAttr;
 
-					hr.A_C241 = kessaikubun;
-					hr.A_C242 = kessaikubun;
-					hr.A_C243 = kessaikubun;
-					hr.A_C244 = kessaikubun;
-					hr.A_C245 = kessaikubun;
-					hr.A_C246 = kessaikubun;
+					hr.A_C241 = teiseiMaeAttr;
+					hr.A_C242 = teiseiMaeAttr;
+					hr.A_C243 = teiseiMaeAttr;
+					hr.A_C244 = teiseiMaeAttr;
+					hr.A_C245 = teiseiMaeAttr;
+					hr.A_C246 = teiseiMaeAttr;
 
-					hr.A_C251 = kessaikubun;
-					hr.A_C252 = kessaikubun;
-					hr.A_C253 = kessaikubun;
-					hr.A_C254 = kessaikubun;
-					hr.A_C255 = kessaikubun;
-					hr.A_C256 = kessaikubun;
+					hr.A_C251 = teiseiMaeAttr;
+					hr.A_C252 = teiseiMaeAttr;
+					hr.A_C253 = teiseiMaeAttr;
+					hr.A_C254 = teiseiMaeAttr;
+					hr.A_C255 = teiseiMaeAttr;
+					hr.A_C256 = teiseiMaeAttr;
 
-					hr.A_C261 = kessaikubun;
-					hr.A_C262 = kessaikubun;
-					hr.A_C263 = kessaikubun;
-					hr.A_C264 = kessaikubun;
-					hr.A_C265 = kessaikubun;
-					hr.A_C266 = kessaikubun;
+					hr.A_C261 = teiseiMaeAttr;
+					hr.A_C262 = teiseiMaeAttr;
+					hr.A_C263 = teiseiMaeAttr;
+					hr.A_C264 = teiseiMaeAttr;
+					hr.A_C265 = teiseiMaeAttr;
+					hr.A_C266 = teiseiMaeAttr;
 
-					hr.A_C271 = kessaikubun;
+					hr.A_C271 = teiseiMaeAttr;
 
 					// Summary lines are rebuilt only when C105 is 0. For other values the stored
 					// C1xx fields are kept as they are, and only the warning is cleared.

@@ -23,9 +23,9 @@ namespace JalvaTia.Hotei21 {
                 DB.SIYORY1Row dr;
                 int count = dt.Rows.Count;
 
-                // The screening type is read once from the filing header and applies to every row:
-                // 1 when DKIHON_T_1_1_2 is zero, otherwise 2.
-                byte byteShinsa = D["DKIHON_T_1_1_2"].I == 0 ? (byte)1 : (byte)2;
+                // The attribute of the 訂正前 columns is read once from the filing header and applies
+                // to every row: 1 when DKIHON_T_1_1_2 is zero, otherwise 2.
+                byte teiseiMaeAttr = D["DKIHON_T_1_1_2"].I == 0 ? (byte)1 : (byte)2;
 
                 // With no rows the loop does nothing and the table is left unchanged.
                 for (int i = 0; i < count; i++) {
@@ -35,49 +35,49 @@ namespace JalvaTia.Hotei21 {
                     // rather than once per field.
                     dr.BeginEdit();
                     // 申請手数料
-                    dr.A_C112 = byteShinsa;
-                    dr.A_C113 = byteShinsa;
-                    dr.A_C114 = byteShinsa;
-                    dr.A_C115 = byteShinsa;
+                    dr.A_C112 = teiseiMaeAttr;
+                    dr.A_C113 = teiseiMaeAttr;
+                    dr.A_C114 = teiseiMaeAttr;
+                    dr.A_C115 = teiseiMaeAttr;
                     // 取扱手数料
-                    dr.A_C121 = byteShinsa;
-                    dr.A_C122 = byteShinsa;
-                    dr.A_C123 = byteShinsa;
-                    dr.A_C124 = byteShinsa;
-                    dr.A_C125 = byteShinsa;
+                    dr.A_C121 = teiseiMaeAttr;
+                    dr.A_C122 = teiseiMaeAttr;
+                    dr.A_C123 = teiseiMaeAttr;
+                    dr.A_C124 = teiseiMaeAttr;
+                    dr.A_C125 = teiseiMaeAttr;
                     // 公告手数料Ⅰ
-                    dr.A_C131 = byteShinsa;
-                    dr.A_C132 = byteShinsa;
-                    dr.A_C133 = byteShinsa;
-                    dr.A_C134 = byteShinsa;
-                    dr.A_C135 = byteShinsa;
+                    dr.A_C131 = teiseiMaeAttr;
+                    dr.A_C132 = teiseiMaeAttr;
+                    dr.A_C133 = teiseiMaeAttr;
+                    dr.A_C134 = teiseiMaeAttr;
+                    dr.A_C135 = teiseiMaeAttr;
                     // 公告手数料Ⅱ
-                    dr.A_C141 = byteShinsa;
-                    dr.A_C142 = byteShinsa;
-                    dr.A_C143 = byteShinsa;
-                    dr.A_C144 = byteShinsa;
-                    dr.A_C145 = byteShinsa;
+                    dr.A_C141 = teiseiMaeAttr;
+                    dr.A_C142 = teiseiMaeAttr;
+                    dr.A_C143 = teiseiMaeAttr;
+                    dr.A_C144 = teiseiMaeAttr;
+                    dr.A_C145 = teiseiMaeAttr;
                     // 公告掲載手数料Ⅲ
-                    dr.A_C151 = byteShinsa;
-                    dr.A_C152 = byteShinsa;
-                    dr.A_C153 = byteShinsa;
-                    dr.A_C154 = byteShinsa;
-                    dr.A_C155 = byteShinsa;
+                    dr.A_C151 = teiseiMaeAttr;
+                    dr.A_C152 = teiseiMaeAttr;
+                    dr.A_C153 = teiseiMaeAttr;
+                    dr.A_C154 = teiseiMaeAttr;
+                    dr.A_C155 = teiseiMaeAttr;
                     // 審査手数料Ⅰ
-                    dr.A_C161 = byteShinsa;
-                    dr.A_C162 = byteShinsa;
-                    dr.A_C163 = byteShinsa;
-                    dr.A_C164 = byteShinsa;
-                    dr.A_C165 = byteShinsa;
+                    dr.A_C161 = teiseiMaeAttr;
+                    dr.A_C162 = teiseiMaeAttr;
+                    dr.A_C163 = teiseiMaeAttr;
+                    dr.A_C164 = teiseiMaeAttr;
+                    dr.A_C165 = teiseiMaeAttr;
                     // 実体審査手数料
-                    dr.A_C170 = byteShinsa;
+                    dr.A_C170 = teiseiMaeAttr;
                     // 公告手数料Ⅳ
-                    dr.A_C181 = byteShinsa;
-                    dr.A_C182 = byteShinsa;
-                    dr.A_C184 = byteShinsa;
-                    dr.A_C185 = byteShinsa;
-                    dr.A_C186 = byteShinsa;
-                    dr.A_C187 = byteShinsa;
+                    dr.A_C181 = teiseiMaeAttr;
+                    dr.A_C182 = teiseiMaeAttr;
+                    dr.A_C184 = teiseiMaeAttr;
+                    dr.A_C185 = teiseiMaeAttr;
+                    dr.A_C186 = teiseiMaeAttr;
+                    dr.A_C187 = teiseiMaeAttr;
                     // 予納合計額
                     dr.C88 = dr.C25 + dr.C35 + dr.C45 + dr.C55 + dr.C65;
                     // 訂正請求書の請求の趣旨

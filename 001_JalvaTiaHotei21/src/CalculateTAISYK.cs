@@ -37,7 +37,7 @@ namespace JalvaTia.Hotei21
                 int TBRCount = T.Rows.Count;
                 // When DKIHON_T_1_1_2 is 0 the code is 1, for any other value it is 2. The same
                 // code is then written to every A_ flag below, on every row.
-                byte YouHaraiSetteiKbn = ((D["DKIHON_T_1_1_2"].I == 0) ? (byte)(1) : (byte)(2));
+                byte teiseiMaeAttr = ((D["DKIHON_T_1_1_2"].I == 0) ? (byte)(1) : (byte)(2));
 
                 // An empty TAISYK1 table changes nothing.
                 for (I = 0; I < TBRCount; I++)
@@ -46,39 +46,39 @@ namespace JalvaTia.Hotei21
                     TR.BeginEdit();
 
                     // 区分
-                    TR.A_C114 = YouHaraiSetteiKbn;
-                    TR.A_C115 = YouHaraiSetteiKbn;
-                    TR.A_C116 = YouHaraiSetteiKbn;
-                    TR.A_C117 = YouHaraiSetteiKbn;
-                    TR.A_C118 = YouHaraiSetteiKbn;
-                    TR.A_C119 = YouHaraiSetteiKbn;
-                    TR.A_C130 = YouHaraiSetteiKbn;
-                    TR.A_C131 = YouHaraiSetteiKbn;
-                    TR.A_C132 = YouHaraiSetteiKbn;
-                    TR.A_C133 = YouHaraiSetteiKbn;
-                    TR.A_C134 = YouHaraiSetteiKbn;
-                    TR.A_C140 = YouHaraiSetteiKbn;
-                    TR.A_C141 = YouHaraiSetteiKbn;
-                    TR.A_C142 = YouHaraiSetteiKbn;
-                    TR.A_C143 = YouHaraiSetteiKbn;
-                    TR.A_C144 = YouHaraiSetteiKbn;
-                    TR.A_C150 = YouHaraiSetteiKbn;
-                    TR.A_C151 = YouHaraiSetteiKbn;
-                    TR.A_C152 = YouHaraiSetteiKbn;
-                    TR.A_C153 = YouHaraiSetteiKbn;
-                    TR.A_C154 = YouHaraiSetteiKbn;
-                    TR.A_C160 = YouHaraiSetteiKbn;
-                    TR.A_C161 = YouHaraiSetteiKbn;
-                    TR.A_C163 = YouHaraiSetteiKbn;
-                    TR.A_C164 = YouHaraiSetteiKbn;
-                    TR.A_C165 = YouHaraiSetteiKbn;
-                    TR.A_C166 = YouHaraiSetteiKbn;
-                    TR.A_C167 = YouHaraiSetteiKbn;
-                    TR.A_C168 = YouHaraiSetteiKbn;
-                    TR.A_C169 = YouHaraiSetteiKbn;
-                    TR.A_C170 = YouHaraiSetteiKbn;
-                    TR.A_C171 = YouHaraiSetteiKbn;
-                    TR.A_C180 = YouHaraiSetteiKbn;
+                    TR.A_C114 = teiseiMaeAttr;
+                    TR.A_C115 = teiseiMaeAttr;
+                    TR.A_C116 = teiseiMaeAttr;
+                    TR.A_C117 = teiseiMaeAttr;
+                    TR.A_C118 = teiseiMaeAttr;
+                    TR.A_C119 = teiseiMaeAttr;
+                    TR.A_C130 = teiseiMaeAttr;
+                    TR.A_C131 = teiseiMaeAttr;
+                    TR.A_C132 = teiseiMaeAttr;
+                    TR.A_C133 = teiseiMaeAttr;
+                    TR.A_C134 = teiseiMaeAttr;
+                    TR.A_C140 = teiseiMaeAttr;
+                    TR.A_C141 = teiseiMaeAttr;
+                    TR.A_C142 = teiseiMaeAttr;
+                    TR.A_C143 = teiseiMaeAttr;
+                    TR.A_C144 = teiseiMaeAttr;
+                    TR.A_C150 = teiseiMaeAttr;
+                    TR.A_C151 = teiseiMaeAttr;
+                    TR.A_C152 = teiseiMaeAttr;
+                    TR.A_C153 = teiseiMaeAttr;
+                    TR.A_C154 = teiseiMaeAttr;
+                    TR.A_C160 = teiseiMaeAttr;
+                    TR.A_C161 = teiseiMaeAttr;
+                    TR.A_C163 = teiseiMaeAttr;
+                    TR.A_C164 = teiseiMaeAttr;
+                    TR.A_C165 = teiseiMaeAttr;
+                    TR.A_C166 = teiseiMaeAttr;
+                    TR.A_C167 = teiseiMaeAttr;
+                    TR.A_C168 = teiseiMaeAttr;
+                    TR.A_C169 = teiseiMaeAttr;
+                    TR.A_C170 = teiseiMaeAttr;
+                    TR.A_C171 = teiseiMaeAttr;
+                    TR.A_C180 = teiseiMaeAttr;
 
                     // 退職所得差引額
                     if (Utility.DataFieldInputCheck(TR.A_C60))
