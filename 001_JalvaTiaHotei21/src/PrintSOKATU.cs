@@ -127,9 +127,9 @@ namespace JalvaTia.Hotei21
         else
         {
           string 要素 = outrec_.FieldName.要素３;
-          // Field 21 is set to 3.9 only when its text is at most 12 code page 932 bytes. Longer
-          // text keeps the form font.
-          if (要素 == null || 要素 != "21" || System.Text.Encoding.GetEncoding(932).GetByteCount(outrec_.Text[0]) > 12)
+          // Field 21 is set to 3.9 only when its text is longer than 12 code page 932 bytes. Text
+          // that fits keeps the form font.
+          if (要素 == null || 要素 != "21" || System.Text.Encoding.GetEncoding(932).GetByteCount(outrec_.Text[0]) <= 12)
             return;
           outrec_.Font = new Font(outrec_.Font.FontFamily, 3.9f, outrec_.Font.Style, outrec_.Font.Unit, outrec_.Font.GdiCharSet, outrec_.Font.GdiVerticalFont);
         }

@@ -231,6 +231,26 @@ namespace Hotei21.Tests
         }
 
         [Fact]
+        public void SummaryReportPrintsOnlyAMunicipalityNameTooLongForItsBoxSmaller()
+        {
+            DataManager d = NewHotei();
+            foreach (string name in new[] { "さいたま市中央区", "千代田区" })
+            {
+                DataRow row = d.T.Tables["KSITYO1"].NewRow();
+                row["VIEWIDX"] = d.T.Tables["KSITYO1"].Rows.Count + 1;
+                row["C21"] = name;
+                d.T.Tables["KSITYO1"].Rows.Add(row);
+            }
+            PrintClass pc = (PrintClass)PrintHoteiType.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SOKATU", d });
+            pc.SetSelectedItems(1);
+            List<OutRecClass> page = ((DrawClass)pc.DrawClasses[0]).GetOutRecords(1).Where(o => o.IsPrint).ToList();
+
+            // 16 bytes are printed smaller; 8 bytes keep the form's font (the second municipality is beside the first)
+            Assert.Equal(3.9f, Field(page, "SOKATU_D_1_C21").Font.Size);
+            Assert.Equal(4.5f, Field(page, "SOKATU_D_3_C21").Font.Size);
+        }
+
+        [Fact]
         public void PaymentSlipPrintsItsRecipientOnAllFourSlips()
         {
             DataManager d = NewHotei();
