@@ -954,6 +954,7 @@ namespace JalvaTia.Lambda
 				this.IsInUse = false;
 				this.ReadOnlyErrorMode = Win32ErrorCode.ERROR_SUCCESS;
 				this.isReadOnlyTemp = false;
+				this.invokeEvent = true;
 			}
 			catch( Exception )
 			{

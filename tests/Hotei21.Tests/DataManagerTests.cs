@@ -112,9 +112,17 @@ namespace Hotei21.Tests
             d["K01000_T_99_99_99992"].SS = "2";
             new LambdaStorage().Save(d, d.FilePath);
 
-            LambdaException error = Assert.Throws<LambdaException>(() => Opened(d.FilePath, true));
+            DataManager opened = NewData(TempFolder.Create());
+            opened.DBChangeEventEntry();
+            LambdaException error = Assert.Throws<LambdaException>(() => opened.Open(d.FilePath));
 
             Assert.Equal("データが改ざんされています", error.InnerException.Message);
+            // a new file made after the refusal counts its edits again
+            opened.New();
+            AddRow(opened, "KSYAIN1", 1, "山田　太郎", 0m);
+            opened.Modified = false;
+            opened.T.Tables["KSYAIN1"].Rows[0]["C2"] = 3000000m;
+            Assert.True(opened.Modified);
         }
 
         [Fact]
