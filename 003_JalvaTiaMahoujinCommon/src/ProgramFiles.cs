@@ -547,7 +547,15 @@ namespace JalvaTia.MahoujinCommon
                         string filePath = Path.Combine(systemDirectory, targetFileNames[checkIndex]);
                         if (File.Exists(filePath))
                         {
-                            this.isNeedVersionUp = MD5Check(filePath, targetMD5s[checkIndex]);
+                            // 読めないファイル、MD5 が空の時もダウンロードを行う
+                            try
+                            {
+                                this.isNeedVersionUp = MD5Check(filePath, targetMD5s[checkIndex]);
+                            }
+                            catch (Exception)
+                            {
+                                this.isNeedVersionUp = true;
+                            }
                         }
                         else
                         {

@@ -171,5 +171,47 @@ namespace Hotei21.Tests
                 }
             }
         }
+
+        [Fact]
+        public void FileWhoseInstalledCopyCannotBeReadIsDownloadedAgain()
+        {
+            string serverFolder = TempFolder.Create();
+            byte[] newer = Encoding.ASCII.GetBytes("newer build");
+            File.WriteAllBytes(Path.Combine(serverFolder, "UpdTestLocked.dll"), newer);
+            File.WriteAllText(Path.Combine(serverFolder, "Hotei21.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><ProgramFiles>" +
+                ProgramFileNode(1, "UpdTestLocked.dll", MD5Of(newer), 0).Replace("<TargetFiles/>",
+                    "<TargetFiles><TargetFile><FileName>UpdTestLocked.dll</FileName><MD5>" + MD5Of(newer) + "</MD5></TargetFile></TargetFiles>") +
+                "</ProgramFiles>");
+            string installed = Path.Combine(Application.StartupPath, "UpdTestLocked.dll");
+            File.WriteAllText(installed, "old build");
+            string update = FormDownload.DownloadDirectory;
+            bool updateExisted = Directory.Exists(update);
+            try
+            {
+                FormDownload form;
+                // the installed copy is held by another program, so its MD5 cannot be read
+                using (new FileStream(installed, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                using (UpdateServer server = new UpdateServer(serverFolder))
+                {
+                    form = RunDialog(server.URL.TrimEnd('/'), "Hotei21.xml");
+                }
+
+                Assert.Equal(FormDownload.MessageType.ダウンロード完了.ToString(), form.Controls.Find("labelMessage", true)[0].Text);
+                Assert.Equal(DownloadResultType.正常に完了しました, form.ProgramFiles["UpdTestLocked.dll"].DownloadResult);
+                form.Dispose();
+            }
+            finally
+            {
+                File.Delete(installed);
+                if (updateExisted)
+                {
+                    File.Delete(Path.Combine(update, "UpdTestLocked.dll"));
+                }
+                else if (Directory.Exists(update))
+                {
+                    Directory.Delete(update, true);
+                }
+            }
+        }
     }
 }
