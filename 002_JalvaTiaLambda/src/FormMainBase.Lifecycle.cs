@@ -350,7 +350,11 @@ namespace JalvaTia.Lambda
 					}
 
 					FendevioUpdateShow(false);
-
+					// 更新プログラムに引き渡して閉じた時は、ここで終わる
+					if(IsDisposed)
+					{
+						return;
+					}
 
 
 					configManager.Setting.OpenFileLogDataListControl = UCDataListRecentOpen;
