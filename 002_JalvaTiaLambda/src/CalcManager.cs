@@ -94,13 +94,11 @@ namespace JalvaTia.Lambda
                     LambdaException ex2 = new LambdaException("", ex);
                     this.MessageMan.MessageShow("M79", new string[] { ex2.Message, ex2.GetExceptionDetailString() });
                 }
-
-                // This line is skipped if an exception escapes, which leaves InvokeEvent false;
-                // the finally block releases only the mutex.
-                D.InvokeEvent = true;
             }
             finally
             {
+                // Events are turned back on even when an exception escapes.
+                D.InvokeEvent = true;
                 myMutex.ReleaseMutex();
             }
         }
