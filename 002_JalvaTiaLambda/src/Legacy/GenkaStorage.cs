@@ -407,18 +407,18 @@ namespace JalvaTia.Lambda.Legacy
                                 strDate = strDate.Replace(" ", "");
                                 // Spaces are removed before splitting, so "平成 20/01/01" gives the
                                 // parts "平成20", "01" and "01". A value without two slashes throws.
-                                metadata[j].Add("X_JIGYONENDOTOyy", strDate.Split('/')[0]);
-                                metadata[j].Add("X_JIGYONENDOTOmm", strDate.Split('/')[1]);
-                                metadata[j].Add("X_JIGYONENDOTOdd", strDate.Split('/')[2]);
+                                metadata[j].Add("X_JIGYONENDOFROMyy", strDate.Split('/')[0]);
+                                metadata[j].Add("X_JIGYONENDOFROMmm", strDate.Split('/')[1]);
+                                metadata[j].Add("X_JIGYONENDOFROMdd", strDate.Split('/')[2]);
                                 break;
                             case "事業年度終了日"://事業年度終了日:平成 20/12/31
                                 strDate = value;
                                 strDate = strDate.Replace(" ", "");
-                                // The end date is stored under the FROM keys and the start date
+                                // The start date is stored under the FROM keys and the end date
                                 // under the TO keys.
-                                metadata[j].Add("X_JIGYONENDOFROMyy", strDate.Split('/')[0]);
-                                metadata[j].Add("X_JIGYONENDOFROMmm", strDate.Split('/')[1]);
-                                metadata[j].Add("X_JIGYONENDOFROMdd", strDate.Split('/')[2]);
+                                metadata[j].Add("X_JIGYONENDOTOyy", strDate.Split('/')[0]);
+                                metadata[j].Add("X_JIGYONENDOTOmm", strDate.Split('/')[1]);
+                                metadata[j].Add("X_JIGYONENDOTOdd", strDate.Split('/')[2]);
                                 break;
                         }
                     }
