@@ -102,10 +102,11 @@ namespace JalvaTia.Lambda
             }
             String MachineInfo = this.GetProcessor();
             bool isSave = false;
-                // Retries every 500 ms until the append succeeds, so a log file that stays locked
-                // or unwritable keeps this call blocked. The list is not cleared afterwards, so a
-                // second call writes the same rows again.
-                while( isSave == false )
+            int retryCount = 0;
+                // Retries every 500 ms for up to 10 seconds; a log file that stays locked or
+                // unwritable is given up, and the results are kept. The list is not cleared
+                // afterwards, so a second call writes the same rows again.
+                while( isSave == false && retryCount++ < 20 )
                 {
                     try
                     {
