@@ -245,8 +245,8 @@ namespace JalvaTia.Hotei21
         }
 
         /// <summary>
-        /// Every failure is swallowed here, unlike the static AllExecute, which rethrows; the
-        /// relations are removed in either case.
+        /// As the static AllExecute, a failure is rethrown; the relations are removed in either
+        /// case.
         /// </summary>
         public override void AllExecute(EventArgs eventArgs_)
         {
@@ -266,6 +266,7 @@ namespace JalvaTia.Hotei21
             }
             catch 
             {
+                throw;
             }
             finally
             {
